@@ -1,0 +1,31 @@
+namespace nemsis334ems {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.nemsis.org")]
+    public enum EMDPerformed {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Null,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("2302001")]
+        Item2302001,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("2302003")]
+        Item2302003,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("2302005")]
+        Item2302005,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("2302007")]
+        Item2302007,
+    }
+}

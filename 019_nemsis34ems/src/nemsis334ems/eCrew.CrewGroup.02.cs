@@ -1,0 +1,35 @@
+namespace nemsis334ems {
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.nemsis.org")]
+    public partial class eCrewsECrewCrewGroupECrew02 {
+        
+        private string nvField;
+        
+        private MemberLevel valueField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string NV {
+            get {
+                return this.nvField;
+            }
+            set {
+                this.nvField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public MemberLevel Value {
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,68 @@
+namespace nemsis34ems {
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.nemsis.org")]
+    public enum MemberLevel {
+        [XmlEnumAttribute("")]
+        Null,
+
+        [XmlEnumAttribute("9925001")]
+        Item9925001,
+
+        [XmlEnumAttribute("9925003")]
+        Item9925003,
+
+        [XmlEnumAttribute("9925005")]
+        Item9925005,
+
+        [XmlEnumAttribute("9925007")]
+        Item9925007,
+
+        [XmlEnumAttribute("9925013")]
+        Item9925013,
+
+        [XmlEnumAttribute("9925015")]
+        Item9925015,
+
+        [XmlEnumAttribute("9925017")]
+        Item9925017,
+
+        [XmlEnumAttribute("9925019")]
+        Item9925019,
+
+        [XmlEnumAttribute("9925023")]
+        Item9925023,
+
+        [XmlEnumAttribute("9925025")]
+        Item9925025,
+
+        [XmlEnumAttribute("9925027")]
+        Item9925027,
+
+        [XmlEnumAttribute("9925029")]
+        Item9925029,
+
+        [XmlEnumAttribute("9925031")]
+        Item9925031,
+
+        [XmlEnumAttribute("9925033")]
+        Item9925033,
+
+        [XmlEnumAttribute("9925035")]
+        Item9925035,
+
+        [XmlEnumAttribute("9925037")]
+        Item9925037,
+
+        [XmlEnumAttribute("9925039")]
+        Item9925039,
+
+        [XmlEnumAttribute("9925041")]
+        Item9925041,
+
+        [XmlEnumAttribute("9925043")]
+        Item9925043,
+    }
+}

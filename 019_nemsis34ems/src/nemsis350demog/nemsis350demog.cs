@@ -1,0 +1,528 @@
+namespace nemsis350demog {
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.7.3081.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.nemsis.org")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.nemsis.org", IsNullable=false)]
+    public class DEMDataSet {
+        [System.Xml.Serialization.XmlAnyElementAttribute("VersionComment")]
+        public System.Xml.XmlComment VersionComment {
+            get {
+                System.Xml.XmlDocument doc = new System.Xml.XmlDocument();
+                return doc.CreateComment("Demographics 3.5.0");
+        }
+        set {
+        }
+    }
+        
+        private dCustomConfigurationDCustomConfigurationCustomGroup[] dCustomConfigurationField;
+        
+        private DEMDataSetDemographicReport[] demographicReportField;
+
+        [System.Xml.Serialization.XmlArrayItemAttribute("dCustomConfiguration.CustomGroup", IsNullable=false)]
+        public dCustomConfigurationDCustomConfigurationCustomGroup[] dCustomConfiguration {
+            get {
+                return this.dCustomConfigurationField;
+            }
+            set {
+                this.dCustomConfigurationField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("DemographicReport")]
+        public DEMDataSetDemographicReport[] DemographicReport {
+            get {
+                return this.demographicReportField;
+            }
+            set {
+                this.demographicReportField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.7.3081.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.nemsis.org")]
+    public class dCustomConfigurationDCustomConfigurationCustomGroup {
+        
+        private dCustomConfigurationDCustomConfigurationCustomGroupDCustomConfiguration01 dCustomConfiguration01Field;
+        
+        private string dCustomConfiguration02Field;
+        
+        private CustomDataType dCustomConfiguration03Field;
+        
+        private YesNoValues dCustomConfiguration04Field;
+        
+        private ElementUsage dCustomConfiguration05Field;
+        
+        private dCustomConfigurationDCustomConfigurationCustomGroupDCustomConfiguration06[] dCustomConfiguration06Field;
+        
+        private NV[] dCustomConfiguration07Field;
+        
+        private PN[] dCustomConfiguration08Field;
+        
+        private string dCustomConfiguration09Field;
+
+        private string customElementIDField;
+
+        [System.Xml.Serialization.XmlElementAttribute("dCustomConfiguration.01")]
+        public dCustomConfigurationDCustomConfigurationCustomGroupDCustomConfiguration01 dCustomConfiguration01 {
+            get {
+                return this.dCustomConfiguration01Field;
+            }
+            set {
+                this.dCustomConfiguration01Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("dCustomConfiguration.02")]
+        public string dCustomConfiguration02 {
+            get {
+                return this.dCustomConfiguration02Field;
+            }
+            set {
+                this.dCustomConfiguration02Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("dCustomConfiguration.03")]
+        public CustomDataType dCustomConfiguration03 {
+            get {
+                return this.dCustomConfiguration03Field;
+            }
+            set {
+                this.dCustomConfiguration03Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("dCustomConfiguration.04")]
+        public YesNoValues dCustomConfiguration04 {
+            get {
+                return this.dCustomConfiguration04Field;
+            }
+            set {
+                this.dCustomConfiguration04Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("dCustomConfiguration.05")]
+        public ElementUsage dCustomConfiguration05 {
+            get {
+                return this.dCustomConfiguration05Field;
+            }
+            set {
+                this.dCustomConfiguration05Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("dCustomConfiguration.06")]
+        public dCustomConfigurationDCustomConfigurationCustomGroupDCustomConfiguration06[] dCustomConfiguration06 {
+            get {
+                return this.dCustomConfiguration06Field;
+            }
+            set {
+                this.dCustomConfiguration06Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("dCustomConfiguration.07")]
+        public NV[] dCustomConfiguration07 {
+            get {
+                return this.dCustomConfiguration07Field;
+            }
+            set {
+                this.dCustomConfiguration07Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("dCustomConfiguration.08")]
+        public PN[] dCustomConfiguration08 {
+            get {
+                return this.dCustomConfiguration08Field;
+            }
+            set {
+                this.dCustomConfiguration08Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("dCustomConfiguration.09")]
+        public string dCustomConfiguration09 {
+            get {
+                return this.dCustomConfiguration09Field;
+            }
+            set {
+                this.dCustomConfiguration09Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string CustomElementID {
+            get {
+                return this.customElementIDField;
+            }
+            set {
+                this.customElementIDField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.7.3081.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.nemsis.org")]
+    public class dAgency {
+        
+        private string dAgency01Field;
+        
+        private dAgencyDAgency02 dAgency02Field;
+        
+        private dAgencyDAgency03 dAgency03Field;
+        
+        private dAgencyDAgency04 dAgency04Field;
+        
+        private dAgencyDAgencyAgencyServiceGroup[] dAgencyAgencyServiceGroupField;
+        
+        private dAgencyDAgency09 dAgency09Field;
+        
+        private dAgencyDAgency10[] dAgency10Field;
+        
+        private StateCertificationLicensureLevels dAgency11Field;
+        
+        private OrganizationStatus dAgency12Field;
+        
+        private OrganizationalType dAgency13Field;
+        
+        private dAgencyDAgency14 dAgency14Field;
+        
+        private dAgencyDAgencyAgencyYearGroup[] dAgencyAgencyYearGroupField;
+        
+        private EMSAgencyTimeZone dAgency23Field;
+        
+        private bool dAgency23FieldSpecified;
+        
+        private YesNoValues dAgency24Field;
+        
+        private bool dAgency24FieldSpecified;
+        
+        private dAgencyDAgency25[] dAgency25Field;
+
+        private dAgencyDAgency26[] dAgency26Field;
+        
+        [System.Xml.Serialization.XmlElementAttribute("dAgency.01")]
+        public string dAgency01 {
+            get {
+                return this.dAgency01Field;
+            }
+            set {
+                this.dAgency01Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("dAgency.02")]
+        public dAgencyDAgency02 dAgency02 {
+            get {
+                return this.dAgency02Field;
+            }
+            set {
+                this.dAgency02Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("dAgency.03", IsNullable=true)]
+        public dAgencyDAgency03 dAgency03 {
+            get {
+                return this.dAgency03Field;
+            }
+            set {
+                this.dAgency03Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("dAgency.04")]
+        public dAgencyDAgency04 dAgency04 {
+            get {
+                return this.dAgency04Field;
+            }
+            set {
+                this.dAgency04Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("dAgency.AgencyServiceGroup")]
+        public dAgencyDAgencyAgencyServiceGroup[] dAgencyAgencyServiceGroup {
+            get {
+                return this.dAgencyAgencyServiceGroupField;
+            }
+            set {
+                this.dAgencyAgencyServiceGroupField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("dAgency.09")]
+        public dAgencyDAgency09 dAgency09 {
+            get {
+                return this.dAgency09Field;
+            }
+            set {
+                this.dAgency09Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("dAgency.10", IsNullable=true)]
+        public dAgencyDAgency10[] dAgency10 {
+            get {
+                return this.dAgency10Field;
+            }
+            set {
+                this.dAgency10Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("dAgency.11")]
+        public StateCertificationLicensureLevels dAgency11 {
+            get {
+                return this.dAgency11Field;
+            }
+            set {
+                this.dAgency11Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("dAgency.12")]
+        public OrganizationStatus dAgency12 {
+            get {
+                return this.dAgency12Field;
+            }
+            set {
+                this.dAgency12Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("dAgency.13")]
+        public OrganizationalType dAgency13 {
+            get {
+                return this.dAgency13Field;
+            }
+            set {
+                this.dAgency13Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("dAgency.14")]
+        public dAgencyDAgency14 dAgency14 {
+            get {
+                return this.dAgency14Field;
+            }
+            set {
+                this.dAgency14Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("dAgency.AgencyYearGroup")]
+        public dAgencyDAgencyAgencyYearGroup[] dAgencyAgencyYearGroup {
+            get {
+                return this.dAgencyAgencyYearGroupField;
+            }
+            set {
+                this.dAgencyAgencyYearGroupField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("dAgency.23")]
+        public EMSAgencyTimeZone dAgency23 {
+            get {
+                return this.dAgency23Field;
+            }
+            set {
+                this.dAgency23Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool dAgency23Specified {
+            get {
+                return this.dAgency23FieldSpecified;
+            }
+            set {
+                this.dAgency23FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("dAgency.24")]
+        public YesNoValues dAgency24 {
+            get {
+                return this.dAgency24Field;
+            }
+            set {
+                this.dAgency24Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool dAgency24Specified {
+            get {
+                return this.dAgency24FieldSpecified;
+            }
+            set {
+                this.dAgency24FieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("dAgency.25", IsNullable=true)]
+        public dAgencyDAgency25[] dAgency25 {
+            get {
+                return this.dAgency25Field;
+            }
+            set {
+                this.dAgency25Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("dAgency.26", IsNullable=true)]
+        public dAgencyDAgency26[] dAgency26 {
+            get {
+                return this.dAgency26Field;
+            }
+            set {
+                this.dAgency26Field = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.7.3081.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.nemsis.org")]
+    public class dAgencyDAgencyAgencyServiceGroup {
+        
+        private dAgencyDAgencyAgencyServiceGroupDAgency05 dAgency05Field;
+        
+        private dAgencyDAgencyAgencyServiceGroupDAgency06[] dAgency06Field;
+        
+        private dAgencyDAgencyAgencyServiceGroupDAgency07[] dAgency07Field;
+        
+        private dAgencyDAgencyAgencyServiceGroupDAgency08[] dAgency08Field;
+        
+        private string correlationIDField;
+        
+        private string uUIDField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("dAgency.05")]
+        public dAgencyDAgencyAgencyServiceGroupDAgency05 dAgency05 {
+            get {
+                return this.dAgency05Field;
+            }
+            set {
+                this.dAgency05Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("dAgency.06")]
+        public dAgencyDAgencyAgencyServiceGroupDAgency06[] dAgency06 {
+            get {
+                return this.dAgency06Field;
+            }
+            set {
+                this.dAgency06Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("dAgency.07", IsNullable=true)]
+        public dAgencyDAgencyAgencyServiceGroupDAgency07[] dAgency07 {
+            get {
+                return this.dAgency07Field;
+            }
+            set {
+                this.dAgency07Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("dAgency.08", IsNullable=true)]
+        public dAgencyDAgencyAgencyServiceGroupDAgency08[] dAgency08 {
+            get {
+                return this.dAgency08Field;
+            }
+            set {
+                this.dAgency08Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string CorrelationID {
+            get {
+                return this.correlationIDField;
+            }
+            set {
+                this.correlationIDField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string UUID {
+            get {
+                return this.uUIDField;
+            }
+            set {
+                this.uUIDField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.7.3081.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.nemsis.org")]
+    public class dAgencyDAgency10 {
+        
+        private string correlationIDField;
+        
+        private string nvField;
+        
+        private TypeOfService valueField;
+        
+        private string valueAsAString;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string CorrelationID {
+            get {
+                return this.correlationIDField;
+            }
+            set {
+                this.correlationIDField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string NV {
+            get {
+                return this.nvField;
+            }
+            set {
+                this.nvField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value {
+            get {
+                return this.valueAsAString;
+            }
+            set {
+                if((System.Enum.TryParse<TypeOfService>(("Item" + value), true, out valueField) == true)) {
+                    valueAsAString = value;
+                }
+                else {
+                    throw new System.Exception("Incorrect Type of Service Value: " + value);
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,60 @@
+namespace nemsis350ems
+{
+    using System.Xml.Serialization;
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.7.3081.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.nemsis.org")]
+    public enum MentalStatusAssessment
+    {   
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Null,
+        [System.Xml.Serialization.XmlEnumAttribute("3519001")]
+        Item3519001,
+        [System.Xml.Serialization.XmlEnumAttribute("3519003")]
+        Item3519003,
+        [System.Xml.Serialization.XmlEnumAttribute("3519005")]
+        Item3519005,
+        [System.Xml.Serialization.XmlEnumAttribute("3519007")]
+        Item3519007,
+        [System.Xml.Serialization.XmlEnumAttribute("3519009")]
+        Item3519009,
+        [System.Xml.Serialization.XmlEnumAttribute("3519011")]
+        Item3519011,
+        [System.Xml.Serialization.XmlEnumAttribute("3519013")]
+        Item3519013,
+        [System.Xml.Serialization.XmlEnumAttribute("3519015")]
+        Item3519015,
+        [System.Xml.Serialization.XmlEnumAttribute("3519017")]
+        Item3519017,
+        [System.Xml.Serialization.XmlEnumAttribute("3519021")]
+        Item3519021,
+        [System.Xml.Serialization.XmlEnumAttribute("3519023")]
+        Item3519023,
+        [System.Xml.Serialization.XmlEnumAttribute("3519025")]
+        Item3519025,
+        [System.Xml.Serialization.XmlEnumAttribute("3519027")]
+        Item3519027,
+        [System.Xml.Serialization.XmlEnumAttribute("3519029")]
+        Item3519029,
+        [System.Xml.Serialization.XmlEnumAttribute("3519031")]
+        Item3519031,
+        [System.Xml.Serialization.XmlEnumAttribute("3519033")]
+        Item3519033,
+        [System.Xml.Serialization.XmlEnumAttribute("3519035")]
+        Item3519035,
+        [System.Xml.Serialization.XmlEnumAttribute("3519037")]
+        Item3519037,
+        [System.Xml.Serialization.XmlEnumAttribute("3519039")]
+        Item3519039,
+        [System.Xml.Serialization.XmlEnumAttribute("3519041")]
+        Item3519041,
+        [System.Xml.Serialization.XmlEnumAttribute("3519043")]
+        Item3519043,
+        [System.Xml.Serialization.XmlEnumAttribute("3519045")]
+        Item3519045,
+        [System.Xml.Serialization.XmlEnumAttribute("3519047")]
+        Item3519047,
+        [System.Xml.Serialization.XmlEnumAttribute("3519049")]
+        Item3519049,
+    }
+}

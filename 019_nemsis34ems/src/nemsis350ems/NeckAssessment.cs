@@ -1,0 +1,64 @@
+namespace nemsis350ems
+{
+    using System.Xml.Serialization;
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.7.3081.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.nemsis.org")]
+    public enum NeckAssessment
+    {   
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Null,
+        [System.Xml.Serialization.XmlEnumAttribute("3507001")]
+        Item3507001,
+        [System.Xml.Serialization.XmlEnumAttribute("3507003")]
+        Item3507003,
+        [System.Xml.Serialization.XmlEnumAttribute("3507005")]
+        Item3507005,
+        [System.Xml.Serialization.XmlEnumAttribute("3507007")]
+        Item3507007,
+        [System.Xml.Serialization.XmlEnumAttribute("3507009")]
+        Item3507009,
+        [System.Xml.Serialization.XmlEnumAttribute("3507011")]
+        Item3507011,
+        [System.Xml.Serialization.XmlEnumAttribute("3507013")]
+        Item3507013,
+        [System.Xml.Serialization.XmlEnumAttribute("3507015")]
+        Item3507015,
+        [System.Xml.Serialization.XmlEnumAttribute("3507017")]
+        Item3507017,
+        [System.Xml.Serialization.XmlEnumAttribute("3507019")]
+        Item3507019,
+        [System.Xml.Serialization.XmlEnumAttribute("3507025")]
+        Item3507025,
+        [System.Xml.Serialization.XmlEnumAttribute("3507027")]
+        Item3507027,
+        [System.Xml.Serialization.XmlEnumAttribute("3507029")]
+        Item3507029,
+        [System.Xml.Serialization.XmlEnumAttribute("3507031")]
+        Item3507031,
+        [System.Xml.Serialization.XmlEnumAttribute("3507033")]
+        Item3507033,
+        [System.Xml.Serialization.XmlEnumAttribute("3507035")]
+        Item3507035,
+        [System.Xml.Serialization.XmlEnumAttribute("3507037")]
+        Item3507037,
+        [System.Xml.Serialization.XmlEnumAttribute("3507039")]
+        Item3507039,
+        [System.Xml.Serialization.XmlEnumAttribute("3507045")]
+        Item3507045,
+        [System.Xml.Serialization.XmlEnumAttribute("3507047")]
+        Item3507047,
+        [System.Xml.Serialization.XmlEnumAttribute("3507049")]
+        Item3507049,
+        [System.Xml.Serialization.XmlEnumAttribute("3507051")]
+        Item3507051,
+        [System.Xml.Serialization.XmlEnumAttribute("3507053")]
+        Item3507053,
+        [System.Xml.Serialization.XmlEnumAttribute("3507055")]
+        Item3507055,
+        [System.Xml.Serialization.XmlEnumAttribute("3507057")]
+        Item3507057,
+        [System.Xml.Serialization.XmlEnumAttribute("3507059")]
+        Item3507059,
+    }
+}

@@ -1,0 +1,64 @@
+namespace nemsis350ems
+{
+    using System.Xml.Serialization;
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.7.3081.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.nemsis.org")]
+    public enum NeurologicalAssessment
+    {   
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Null,
+        [System.Xml.Serialization.XmlEnumAttribute("3520001")]
+        Item3520001,
+        [System.Xml.Serialization.XmlEnumAttribute("3520003")]
+        Item3520003,
+        [System.Xml.Serialization.XmlEnumAttribute("3520005")]
+        Item3520005,
+        [System.Xml.Serialization.XmlEnumAttribute("3520007")]
+        Item3520007,
+        [System.Xml.Serialization.XmlEnumAttribute("3520009")]
+        Item3520009,
+        [System.Xml.Serialization.XmlEnumAttribute("3520011")]
+        Item3520011,
+        [System.Xml.Serialization.XmlEnumAttribute("3520013")]
+        Item3520013,
+        [System.Xml.Serialization.XmlEnumAttribute("3520015")]
+        Item3520015,
+        [System.Xml.Serialization.XmlEnumAttribute("3520017")]
+        Item3520017,
+        [System.Xml.Serialization.XmlEnumAttribute("3520019")]
+        Item3520019,
+        [System.Xml.Serialization.XmlEnumAttribute("3520021")]
+        Item3520021,
+        [System.Xml.Serialization.XmlEnumAttribute("3520023")]
+        Item3520023,
+        [System.Xml.Serialization.XmlEnumAttribute("3520026")]
+        Item3520026,
+        [System.Xml.Serialization.XmlEnumAttribute("3520055")]
+        Item3520055,
+        [System.Xml.Serialization.XmlEnumAttribute("3520027")]
+        Item3520027,
+        [System.Xml.Serialization.XmlEnumAttribute("3520029")]
+        Item3520029,
+        [System.Xml.Serialization.XmlEnumAttribute("3520031")]
+        Item3520031,
+        [System.Xml.Serialization.XmlEnumAttribute("3520033")]
+        Item3520033,
+        [System.Xml.Serialization.XmlEnumAttribute("3520035")]
+        Item3520035,
+        [System.Xml.Serialization.XmlEnumAttribute("3520037")]
+        Item3520037,
+        [System.Xml.Serialization.XmlEnumAttribute("3520039")]
+        Item3520039,
+        [System.Xml.Serialization.XmlEnumAttribute("3520041")]
+        Item3520041,
+        [System.Xml.Serialization.XmlEnumAttribute("3520043")]
+        Item3520043,
+        [System.Xml.Serialization.XmlEnumAttribute("3520045")]
+        Item3520045,
+        [System.Xml.Serialization.XmlEnumAttribute("3520051")]
+        Item3520051,
+        [System.Xml.Serialization.XmlEnumAttribute("3520053")]
+        Item3520053,
+    }
+}

@@ -1,0 +1,52 @@
+namespace nemsis350ems
+{
+    using System.Xml.Serialization;
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.7.3081.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.nemsis.org")]
+    public enum OccupationIndustry
+    {   
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Null,
+        [System.Xml.Serialization.XmlEnumAttribute("2815001")]
+        Item2815001,
+        [System.Xml.Serialization.XmlEnumAttribute("2815003")]
+        Item2815003,
+        [System.Xml.Serialization.XmlEnumAttribute("2815005")]
+        Item2815005,
+        [System.Xml.Serialization.XmlEnumAttribute("2815007")]
+        Item2815007,
+        [System.Xml.Serialization.XmlEnumAttribute("2815009")]
+        Item2815009,
+        [System.Xml.Serialization.XmlEnumAttribute("2815011")]
+        Item2815011,
+        [System.Xml.Serialization.XmlEnumAttribute("2815013")]
+        Item2815013,
+        [System.Xml.Serialization.XmlEnumAttribute("2815015")]
+        Item2815015,
+        [System.Xml.Serialization.XmlEnumAttribute("2815017")]
+        Item2815017,
+        [System.Xml.Serialization.XmlEnumAttribute("2815019")]
+        Item2815019,
+        [System.Xml.Serialization.XmlEnumAttribute("2815021")]
+        Item2815021,
+        [System.Xml.Serialization.XmlEnumAttribute("2815023")]
+        Item2815023,
+        [System.Xml.Serialization.XmlEnumAttribute("2815025")]
+        Item2815025,
+        [System.Xml.Serialization.XmlEnumAttribute("2815027")]
+        Item2815027,
+        [System.Xml.Serialization.XmlEnumAttribute("2815029")]
+        Item2815029,
+        [System.Xml.Serialization.XmlEnumAttribute("2815031")]
+        Item2815031,
+        [System.Xml.Serialization.XmlEnumAttribute("2815033")]
+        Item2815033,
+        [System.Xml.Serialization.XmlEnumAttribute("2815035")]
+        Item2815035,
+        [System.Xml.Serialization.XmlEnumAttribute("2815037")]
+        Item2815037,
+        [System.Xml.Serialization.XmlEnumAttribute("2815039")]
+        Item2815039,
+    }
+}

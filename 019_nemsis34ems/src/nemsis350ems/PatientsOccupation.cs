@@ -1,0 +1,58 @@
+namespace nemsis350ems
+{
+    using System.Xml.Serialization;
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.7.3081.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.nemsis.org")]
+    public enum PatientsOccupation
+    {   
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Null,
+        [System.Xml.Serialization.XmlEnumAttribute("2816001")]
+        Item2816001,
+        [System.Xml.Serialization.XmlEnumAttribute("2816003")]
+        Item2816003,
+        [System.Xml.Serialization.XmlEnumAttribute("2816005")]
+        Item2816005,
+        [System.Xml.Serialization.XmlEnumAttribute("2816007")]
+        Item2816007,
+        [System.Xml.Serialization.XmlEnumAttribute("2816009")]
+        Item2816009,
+        [System.Xml.Serialization.XmlEnumAttribute("2816011")]
+        Item2816011,
+        [System.Xml.Serialization.XmlEnumAttribute("2816013")]
+        Item2816013,
+        [System.Xml.Serialization.XmlEnumAttribute("2816015")]
+        Item2816015,
+        [System.Xml.Serialization.XmlEnumAttribute("2816017")]
+        Item2816017,
+        [System.Xml.Serialization.XmlEnumAttribute("2816019")]
+        Item2816019,
+        [System.Xml.Serialization.XmlEnumAttribute("2816021")]
+        Item2816021,
+        [System.Xml.Serialization.XmlEnumAttribute("2816023")]
+        Item2816023,
+        [System.Xml.Serialization.XmlEnumAttribute("2816025")]
+        Item2816025,
+        [System.Xml.Serialization.XmlEnumAttribute("2816027")]
+        Item2816027,
+        [System.Xml.Serialization.XmlEnumAttribute("2816029")]
+        Item2816029,
+        [System.Xml.Serialization.XmlEnumAttribute("2816031")]
+        Item2816031,
+        [System.Xml.Serialization.XmlEnumAttribute("2816033")]
+        Item2816033,
+        [System.Xml.Serialization.XmlEnumAttribute("2816035")]
+        Item2816035,
+        [System.Xml.Serialization.XmlEnumAttribute("2816037")]
+        Item2816037,
+        [System.Xml.Serialization.XmlEnumAttribute("2816039")]
+        Item2816039,
+        [System.Xml.Serialization.XmlEnumAttribute("2816041")]
+        Item2816041,
+        [System.Xml.Serialization.XmlEnumAttribute("2816043")]
+        Item2816043,
+        [System.Xml.Serialization.XmlEnumAttribute("2816045")]
+        Item2816045,
+    }
+}

@@ -1,6 +1,5 @@
 using Microsoft.VisualBasic;
 using System.Windows.Forms;
-using RALBEREN.CodeData.Rendering;
 
 namespace lorvaNix
 {

@@ -1,12 +1,8 @@
 using System;
 using System.Runtime.Serialization;
 using System.ServiceModel;
-using nemsis334;
-using nemsis35;
-using nemsis34;
 using System.Security.Principal;
 
-using nemsis3Transfer;
 
 namespace nemsis3WS
 {

@@ -68,7 +68,7 @@ namespace NemsisDetermination.Shared
         }
 
         /// <summary>
-        /// Resets the chart and both lists so each PRID starts from an empty result, then loads
+        /// Resets the chart, both lists and the working DataSet so each PRID starts from an empty result, then loads
         /// data before deciding.
         /// </summary>
         public void SetExportedDataSets(ulong prid)
@@ -77,6 +77,7 @@ namespace NemsisDetermination.Shared
             ChartInfo.PRID = prid;
             ExportDataSetList = new List<string>();
             _configuredDatasetList = new List<string>();
+            _lib.DetermineDS = new DataSet();
 
             loadBaseQueries();
             createExportDataset();
@@ -331,7 +332,7 @@ namespace NemsisDetermination.Shared
             cardiacArrestRegistry();
 
             /// After all is computed, determine the (last minute) exclusions.
-            foreach (String iDataset in ExportDataSetList)
+            foreach (String iDataset in ExportDataSetList.ToList())
             {
                 excludeDataSet(iDataset);
             }

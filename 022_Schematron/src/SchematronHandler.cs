@@ -19,7 +19,8 @@ namespace Schematron
         ERROR,
         WARNING,
         PASS,
-        INFO
+        INFO,
+        Report
     };
 
     public class SchematronHandler

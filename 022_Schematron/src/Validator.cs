@@ -58,7 +58,7 @@ namespace Schematron
             {
                 // Relies on the configured directory ending in a path separator, since the pieces
                 // are joined by plain concatenation.
-                XSL_DIRECTORY = XSL_DIRECTORY + nemsisVerison + "\\DEMOG\\";
+                XSL_DIRECTORY = XSL_DIRECTORY + nemsisVerison + Path.DirectorySeparatorChar + "DEMOG" + Path.DirectorySeparatorChar;
                 if (System.IO.File.Exists(XSL_DIRECTORY + "DNorraTiaSetFinal.xsl"))
                 {
                     XSLValidationFiles.Add(XSL_DIRECTORY + "DNorraTiaSetFinal.xsl");
@@ -66,7 +66,7 @@ namespace Schematron
             }
             else
             {
-                XSL_DIRECTORY = XSL_DIRECTORY + nemsisVerison + "\\EMS\\";
+                XSL_DIRECTORY = XSL_DIRECTORY + nemsisVerison + Path.DirectorySeparatorChar + "EMS" + Path.DirectorySeparatorChar;
                 if (System.IO.File.Exists(XSL_DIRECTORY + "NorraTiaSetFinal.xsl"))
                 {
                     XSLValidationFiles.Add(XSL_DIRECTORY + "NorraTiaSetFinal.xsl");
@@ -114,7 +114,7 @@ namespace Schematron
 
                 // Gives the document a base URI so relative references in the stylesheets can
                 // resolve.
-                builde.BaseUri = new Uri(FileToValidateDirectory + @"\" + filename);
+                builde.BaseUri = new Uri(Path.Combine(FileToValidateDirectory, filename));
                 XdmNode node = builde.Build(sr);
 
                 foreach (string validationFile in XSLValidationFiles)

@@ -68,9 +68,9 @@ namespace RALBEREN.CodeData.Utilities.OggVorbis
 
 		protected override unsafe void Allocate()
 		{
-			// Reserves 720 bytes of native memory for the OggVorbis_File structure; the size has
-			// to stay at least the native size of that structure.
-			OggVorbisFile = (OggVorbis_File*)NativeVorbisFileInterface.OperatorNew( 720 );
+			// Reserves native memory for the OggVorbis_File structure; the size has to stay at
+			// least the native size of that structure.
+			OggVorbisFile = (OggVorbis_File*)NativeVorbisFileInterface.OperatorNew( (ulong)sizeof( OggVorbis_File ) );
 		}
 
 		protected override unsafe void Deallocate()
@@ -89,7 +89,7 @@ namespace RALBEREN.CodeData.Utilities.OggVorbis
 					{
 						// The file handle is read before ov_clear, because clearing the structure
 						// can reset datasource.
-						int h = q->datasource;
+						void* h = q->datasource;
 						NativeVorbisFileInterface.ov_clear( (OggVorbis_File*)q );
 						NativeVorbisFileInterface.fclose( h );
 					}

@@ -1,4 +1,5 @@
 using System.IO;
+using RALBEREN.CodeData.Utilities.MixedMode;
 
 namespace RALBEREN.CodeData.Utilities.OggVorbis
 {
@@ -32,6 +33,17 @@ namespace RALBEREN.CodeData.Utilities.OggVorbis
 				}
 				while ( NativeVorbisFileInterface.ogg_stream_flush( oggStreamState, oggPage ) != 0 );
 			}
+		}
+
+		/// <summary>
+		/// Writes one page, header then body, and counts it.
+		/// </summary>
+		private static unsafe void WritePage( Stream outputStream, ogg_page* oggPage, ref long bytesWritten, ref long pagesWritten )
+		{
+			MixedModeHelpers.WriteBytesToStream( outputStream, (byte*)oggPage->header, &oggPage->header_len );
+			MixedModeHelpers.WriteBytesToStream( outputStream, (byte*)oggPage->body, &oggPage->body_len );
+			bytesWritten += oggPage->header_len + oggPage->body_len;
+			pagesWritten++;
 		}
 
 	}

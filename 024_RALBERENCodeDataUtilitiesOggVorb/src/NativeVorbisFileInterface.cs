@@ -1,3 +1,4 @@
+using System;
 using System.Runtime.InteropServices;
 using System.Security;
 
@@ -14,9 +15,9 @@ namespace RALBEREN.CodeData.Utilities.OggVorbis
 	public unsafe struct ogg_packet
 	{
 		public sbyte* packet;
-		public int bytes;
-		public int b_o_s;
-		public int e_o_s;
+		public long bytes;
+		public long b_o_s;
+		public long e_o_s;
 		public long granulepos;
 		public long packetno;
 	}
@@ -36,9 +37,9 @@ namespace RALBEREN.CodeData.Utilities.OggVorbis
 	public unsafe struct ogg_stream_state
 	{
 		public sbyte* body_data;
-		public int body_storage;
-		public int body_fill;
-		public int body_returned;
+		public long body_storage;
+		public long body_fill;
+		public long body_returned;
 		public int* lacing_vals;
 		public long* granule_vals;
 		public long lacing_storage;
@@ -53,8 +54,8 @@ namespace RALBEREN.CodeData.Utilities.OggVorbis
 		public int header_fill;
 		public int e_o_s;
 		public int b_o_s;
-		public int serialno;
-		public int pageno;
+		public long serialno;
+		public long pageno;
 		public long packetno;
 		public long granulepos;
 	}
@@ -65,9 +66,9 @@ namespace RALBEREN.CodeData.Utilities.OggVorbis
 	{
 		public float** pcm;
 		public oggpack_buffer opb;
-		public int lW;
-		public int W;
-		public int nW;
+		public long lW;
+		public long W;
+		public long nW;
 		public int pcmend;
 		public int mode;
 		public int eofflag;
@@ -75,14 +76,14 @@ namespace RALBEREN.CodeData.Utilities.OggVorbis
 		public long sequence;
 		public vorbis_dsp_state* vd;
 		public void* localstore;
-		public int localtop;
-		public int localalloc;
-		public int totaluse;
+		public long localtop;
+		public long localalloc;
+		public long totaluse;
 		public alloc_chain* reap;
-		public int glue_bits;
-		public int time_bits;
-		public int floor_bits;
-		public int res_bits;
+		public long glue_bits;
+		public long time_bits;
+		public long floor_bits;
+		public long res_bits;
 		public void* @internal;
 	}
 
@@ -90,11 +91,11 @@ namespace RALBEREN.CodeData.Utilities.OggVorbis
 	[SecurityCritical]
 	public unsafe struct oggpack_buffer
 	{
-		public int endbyte;
+		public long endbyte;
 		public int endbit;
 		public sbyte* buffer;
 		public sbyte* ptr;
-		public int storage;
+		public long storage;
 	}
 
 	[StructLayout( LayoutKind.Sequential )]
@@ -136,10 +137,9 @@ namespace RALBEREN.CodeData.Utilities.OggVorbis
 	public unsafe struct OggVorbis_File
 	{
 		/// <summary>
-		/// The handle is held as an int and later passed to fclose, which assumes handles fit into
-		/// 32 bits.
+		/// The FILE* from fopen, later passed to fclose.
 		/// </summary>
-		public int datasource;
+		public void* datasource;
 		public int seekable;
 		public long offset;
 		public long end;
@@ -147,13 +147,13 @@ namespace RALBEREN.CodeData.Utilities.OggVorbis
 		public int links;
 		public long* offsets;
 		public long* dataoffsets;
-		public int* serialnos;
+		public long* serialnos;
 		public long* pcmlengths;
 		public vorbis_info* vi;
 		public vorbis_comment* vc;
 		public long pcm_offset;
 		public int ready_state;
-		public int current_serialno;
+		public long current_serialno;
 		public int current_link;
 		public double bittrack;
 		public double samptrack;
@@ -161,10 +161,20 @@ namespace RALBEREN.CodeData.Utilities.OggVorbis
 		public vorbis_dsp_state vd;
 		public vorbis_block vb;
 		/// <summary>
-		/// Four inline ints hold the callback slots at the end of the structure; their size affects
+		/// The four callback pointers sit inline at the end of the structure; their size counts in
 		/// the total passed to OperatorNew.
 		/// </summary>
-		public fixed int callbacks[4];
+		public ov_callbacks callbacks;
+	}
+
+	[StructLayout( LayoutKind.Sequential )]
+	[SecurityCritical]
+	public struct ov_callbacks
+	{
+		public IntPtr read_func;
+		public IntPtr seek_func;
+		public IntPtr close_func;
+		public IntPtr tell_func;
 	}
 
 	[StructLayout( LayoutKind.Sequential )]
@@ -186,11 +196,11 @@ namespace RALBEREN.CodeData.Utilities.OggVorbis
 	{
 		public int version;
 		public int channels;
-		public int rate;
-		public int bitrate_upper;
-		public int bitrate_nominal;
-		public int bitrate_lower;
-		public int bitrate_window;
+		public long rate;
+		public long bitrate_upper;
+		public long bitrate_nominal;
+		public long bitrate_lower;
+		public long bitrate_window;
 		public void* codec_setup;
 	}
 
@@ -230,14 +240,35 @@ namespace RALBEREN.CodeData.Utilities.OggVorbis
 		/// come from that same runtime.
 		/// </summary>
 		[DllImport( "msvcrt.dll", EntryPoint = "fclose", CallingConvention = CallingConvention.Cdecl )]
-		public static extern int fclose( int stream );
+		public static extern unsafe int fclose( void* stream );
+
+		[DllImport( "msvcrt.dll", EntryPoint = "fopen", CallingConvention = CallingConvention.Cdecl )]
+		public static extern unsafe void* fopen( sbyte* filename, sbyte* mode );
 
 		/// <summary>
-		/// The C runtime allocation operator, imported by its mangled name; memory from it has to
+		/// Finds a C runtime function by name, for the callbacks that vorbisfile reads through.
+		/// </summary>
+		[DllImport( "libc.so.6", EntryPoint = "dlsym", CallingConvention = CallingConvention.Cdecl )]
+		public static extern IntPtr dlsym( IntPtr handle, string symbol );
+
+		/// <summary>
+		/// The C++ runtime allocation operator, imported by its mangled name; memory from it has to
 		/// be freed by that same runtime.
 		/// </summary>
-		[DllImport( "msvcrt.dll", EntryPoint = "??2@YAPAXI@Z", CallingConvention = CallingConvention.Cdecl )]
-		public static extern unsafe void* OperatorNew( uint size );
+		[DllImport( "libstdc++.so.6", EntryPoint = "_Znwm", CallingConvention = CallingConvention.Cdecl )]
+		public static extern unsafe void* OperatorNew( ulong size );
+
+		[DllImport( "vorbisfile.dll", CallingConvention = CallingConvention.Cdecl )]
+		public static extern unsafe int ov_open_callbacks( void* datasource, OggVorbis_File* vf, sbyte* initial, long ibytes, ov_callbacks callbacks );
+
+		[DllImport( "vorbisfile.dll", CallingConvention = CallingConvention.Cdecl )]
+		public static extern unsafe long ov_read( OggVorbis_File* vf, byte* buffer, int length, int bigendianp, int word, int sgned, int* bitstream );
+
+		[DllImport( "vorbisfile.dll", CallingConvention = CallingConvention.Cdecl )]
+		public static extern unsafe long ov_seekable( OggVorbis_File* vf );
+
+		[DllImport( "vorbisfile.dll", CallingConvention = CallingConvention.Cdecl )]
+		public static extern unsafe long ov_streams( OggVorbis_File* vf );
 
 		/// <summary>
 		/// Any of the ov_*_total calls can return a negative error value instead of a size or

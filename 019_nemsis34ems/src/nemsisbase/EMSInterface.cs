@@ -2,7 +2,6 @@ using System.CodeDom;
 using System.Data.Common;
 using System.Xml.Serialization;
 using nemsisbase;
-using nemsis350ems;
 using System.Xml.Schema;
 
 namespace nemsisbase

@@ -1,0 +1,8 @@
+namespace NemsisDetermination.Contracts
+{
+    public interface INemsisDeterminationService
+    {
+        void SetExportedDataSets(ulong prid);
+        string GetExportedDataSets();
+    }
+}

@@ -15,6 +15,9 @@ namespace WindowsInstaller.CustomActions
         public CustomActionInstaller()
         {
             InitializeComponent();
+            // Mono's installutil hands no context to the installers it runs; until a host sets
+            // its own, the messages go to the console.
+            Context = new InstallContext(null, new[] { "LogToConsole=true" });
         }
 
         public override void Install(IDictionary stateSaver)

@@ -18,7 +18,7 @@ namespace WindowsInstaller.CustomActions
             _installer = new CustomActionInstaller();
             // InstallAfter logs through Context, so a context must exist before Transform is
             // called.
-            _installer.Context = new InstallContext("CustomInstall.log", null);
+            _installer.Context = new InstallContext("CustomInstall.log", new string[0]);
         }
 
         public void Transform()

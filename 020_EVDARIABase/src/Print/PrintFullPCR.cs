@@ -729,7 +729,7 @@ namespace EVDARIA.Base.Print {
 
 
 			s.Append("</table></td>");
-			s.Append("<td bgcolor=\"##E8E8E8\" Align=\"right\" VALIGN=\"TOP\">"); 
+			s.Append("<td bgcolor=\"#E8E8E8\" Align=\"right\" VALIGN=\"TOP\">"); 
 			s.Append("<TABLE border=\"0\" cellspacing=\"0\" cellpadding=\"0\" style=\"font:8pt\" CLASS=\"p\">");      
 			s.Append("<tr>");  
 			decimal lpmOdom = System.Convert.ToDecimal(ctlPR["LPM_ODOM"]);

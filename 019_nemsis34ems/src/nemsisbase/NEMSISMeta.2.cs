@@ -1,4 +1,6 @@
+using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.IO;
 using System.Reflection;
 
@@ -7,6 +9,18 @@ namespace nemsisbase
     public partial class NEMSISMeta
     {
         private const string ResourcePrefix = "nemsisbase.NEMSISMeta.";
+
+        /// <summary>The data set type of a PCR (EMS) document, from the setting of the same name.</summary>
+        public static int NorraTiaSetEnum
+        {
+            get { return Convert.ToInt32(ConfigurationManager.AppSettings["NorraTiaSetEnum"]); }
+        }
+
+        /// <summary>The data set type of a demographics (DEM) document, from the setting of the same name.</summary>
+        public static int DNorraTiaSetEnum
+        {
+            get { return Convert.ToInt32(ConfigurationManager.AppSettings["DNorraTiaSetEnum"]); }
+        }
 
         /// <summary>
         /// Holds the NEMSIS data dictionary of every version shipped (the embedded files

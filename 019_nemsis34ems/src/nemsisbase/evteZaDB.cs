@@ -174,15 +174,21 @@ namespace nemsisbase
             }
         }
 
+        /// <summary>
+        /// Settings written at run time (the cached field meta) stand beside the configured ones for
+        /// the whole application server; the appSettings collection itself is read-only on Mono.
+        /// </summary>
+        private static readonly System.Collections.Concurrent.ConcurrentDictionary<string, string> runtimeSettings = new System.Collections.Concurrent.ConcurrentDictionary<string, string>();
+
         private static string GetSetting(string key)
         {
-            return ConfigurationManager.AppSettings.Get(key);
+            string value;
+            return runtimeSettings.TryGetValue(key, out value) ? value : ConfigurationManager.AppSettings.Get(key);
         }
 
         private static void SetSetting(string key, string value)
         {
-            ConfigurationManager.AppSettings.Set(key, value);
-            ConfigurationManager.RefreshSection("appSettings");
+            runtimeSettings[key] = value;
         }
 
         public string DBConnectionCheck()
@@ -310,13 +316,13 @@ namespace nemsisbase
                     SetSetting("FieldMetaXML", versionUserRole);
                 }
 
-                if (string.IsNullOrEmpty(ConfigurationManager.AppSettings["FieldMetaXML"]))
+                if (string.IsNullOrEmpty(GetSetting("FieldMetaXML")))
                 {
                     meta.Tables.Add(NEMSISMeta.FieldMetaDS(versionUserRole));
                 }
                 else
                 {
-                    meta.Tables.Add(NEMSISMeta.FieldMetaDS(ConfigurationManager.AppSettings["FieldMetaXML"]));
+                    meta.Tables.Add(NEMSISMeta.FieldMetaDS(GetSetting("FieldMetaXML")));
                 }                
             }            
             finally

@@ -210,8 +210,8 @@ namespace nemsis3Transfer
             string csvAllEnabled = "";
             // Submitting covers Test and Production connections. Status checking covers Test and
             // StatusOnly, so Production-only connections are never status-checked here.
-            if (mode.Equals(TRANSFERMODE.SUBMIT)) csvAllEnabled = string.Format("{0},{1}", (int)WebServiceEnabled.Test, (int)WebServiceEnabled.Production);
-            if (mode.Equals(TRANSFERMODE.STATUSCHECK)) csvAllEnabled = string.Format("{0},{1}", (int)WebServiceEnabled.Test, (int)WebServiceEnabled.StatusOnly);
+            if (mode.Equals(TRANSFERMODE.SUBMIT)) csvAllEnabled = string.Format("{0},{1}", (int)ENABLEDMODE.SUBMIT_AND_CHECK, (int)ENABLEDMODE.SUBMIT_ONLY);
+            if (mode.Equals(TRANSFERMODE.STATUSCHECK)) csvAllEnabled = string.Format("{0},{1}", (int)ENABLEDMODE.SUBMIT_AND_CHECK, (int)ENABLEDMODE.CHECK_ONLY);
 
             using (OracleConnection DBConn = new OracleConnection(connectionString))
             {

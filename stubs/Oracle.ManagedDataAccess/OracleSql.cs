@@ -38,6 +38,7 @@ namespace Oracle.ManagedDataAccess.Client
                 return "@p" + (found.Count - 1);
             });
             names = found;
+            masked = AliasSubqueries(masked);
             if (masked.Contains("(+)"))
             {
                 masked = OuterJoins(masked);
@@ -111,6 +112,25 @@ namespace Oracle.ManagedDataAccess.Client
             text.Append(filters.Count > 0 ? " where " + string.Join(" and ", filters) + " " : " ");
 
             return sql.Substring(0, from.Index + from.Length) + text + sql.Substring(condEnd);
+        }
+
+        /// <summary>PostgreSQL 15 wants an alias on every subquery in FROM; Oracle does not.</summary>
+        private static string AliasSubqueries(string sql)
+        {
+            foreach (Match from in Regex.Matches(sql, @"\bfrom\s*\(", Options).Cast<Match>().Reverse())
+            {
+                int depth = 0, i = from.Index + from.Length - 1;
+                for (; i < sql.Length; i++)
+                {
+                    if (sql[i] == '(') depth++;
+                    else if (sql[i] == ')' && --depth == 0) break;
+                }
+                if (i < sql.Length && !Regex.IsMatch(sql.Substring(i + 1), @"^\s*(?!(where|order|group|union|minus|connect|start|having)\b)[A-Za-z_]", Options))
+                {
+                    sql = sql.Insert(i + 1, " subquery" + from.Index);
+                }
+            }
+            return sql;
         }
 
         /// <summary>Splits on a separator that stands outside parentheses.</summary>

@@ -82,7 +82,7 @@ namespace nemsis334ems
                 }
                 catch (Exception ex)
                 {
-                    db.LogSystemError(ex.Message + " " + ex.StackTrace);
+                    db.LogSystemError(ex.Message + " " + ex.StackTrace, prid);
                     db.LogError("We are sorry. A system error occurred. We have been notified, please contact support for additional assistance.");
                 }
                 finally
@@ -110,7 +110,7 @@ namespace nemsis334ems
                 }
                 catch (Exception ex)
                 {
-                    db.LogSystemError(ex.Message + " " + ex.StackTrace);
+                    db.LogSystemError(ex.Message + " " + ex.StackTrace, prid);
                     db.LogError("We are sorry. A system error occurred. We have been notified, please contact support for additional assistance.");
                 }
                 finally
@@ -233,7 +233,7 @@ namespace nemsis334ems
                 XmlNamespaceManager namespaceManager = new XmlNamespaceManager(nameTable);
                 namespaceManager.AddNamespace("ab", "http://www.nemsis.org");
 
-                db.SaveFile(WEBSERVICEID.NEMSIS3, DocumentElementString, new int[] { prid }, fileInfo, false);
+                db.SaveFile(WEBSERVICEID.EMS, DocumentElementString, new int[] { prid }, fileInfo, false);
             }
         }
 
@@ -302,6 +302,15 @@ namespace nemsis334ems
             {
                 ds.eState = stateElements.ToArray();
             }
+        }
+
+        /// <summary>
+        /// Builds the set for one report over the db already assigned, without saving it.
+        /// </summary>
+        object EMSInterface.GenerateNorraTiaSetFields(int prid)
+        {
+            GenerateNorraTiaSet(prid);
+            return ds;
         }
 
         private bool dsContains(string field)

@@ -1,4 +1,5 @@
 using nemsisbase;
+using System.Collections.Generic;
 using System.Xml.Serialization;
 
 namespace nemsis334ems
@@ -29,6 +30,11 @@ namespace nemsis334ems
         public GenerationLogger Export(int service, WebServiceInfo ws)
         {
             return thisDemog.Export(service, ws);
+        }
+
+        public object GenerateDEMDataSetFields(int[] services, WebServiceInfo ws, string groupedDAgency01, Dictionary<string, string> customConfigDict)
+        {
+            return thisDemog.GenerateDEMDataSetFields(services, ws, groupedDAgency01, customConfigDict);
         }
     }
 }

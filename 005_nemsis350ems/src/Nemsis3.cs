@@ -91,7 +91,7 @@ namespace nemsis350ems
                 {
                     // Any failure in building or saving is caught here, so callers see errors only
                     // through the returned logger.
-                    db.LogSystemError(e.Message + " " + e.StackTrace);//logging the e.Message seems redundant, however in certain server configurations the full stack trace is ommited in the inner exception
+                    db.LogSystemError(e.Message + " " + e.StackTrace, prid);//logging the e.Message seems redundant, however in certain server configurations the full stack trace is ommited in the inner exception
                     db.LogError("We are sorry. A system error occurred. We have been notified, please contact support for additional assistance.");
                 }
                 finally
@@ -124,7 +124,7 @@ namespace nemsis350ems
                 }
                 catch (Exception e)
                 {
-                    db.LogSystemError(e.Message + " " + e.StackTrace);//logging the e.Message seems redundant, however in certain server configurations the full stack trace is ommited in the inner exception
+                    db.LogSystemError(e.Message + " " + e.StackTrace, prid);//logging the e.Message seems redundant, however in certain server configurations the full stack trace is ommited in the inner exception
                     db.LogError("We are sorry. A system error occurred. We have been notified, please contact support for additional assistance.");
                 }
                 finally
@@ -281,7 +281,7 @@ namespace nemsis350ems
                 XmlNamespaceManager xnm = new XmlNamespaceManager(nameTable);
                 xnm.AddNamespace("ab", "http://www.nemsis.org");
                 // The saved file is tied to this one record, and the metadata travels with it.
-                db.SaveFile(WEBSERVICEID.EXPORT_EMS, DocumentElementString, new int[] { prid }, metaVars);
+                db.SaveFile(WEBSERVICEID.EMS, DocumentElementString, new int[] { prid }, metaVars);
                 evtezapcr = null;
             }
         }

@@ -19,17 +19,19 @@ namespace nemsis3WS {
     /// Holds one dataset's submission outcome: the server report, its request handle and status
     /// code, a generation log, and a local XML document of warnings and errors.
     /// </summary>
-    public class NEMSISResults {
+    public class NEMSISResults : nemsis3Transfer.INEMSISResults {
 
         nemsis3Transfer.NEMSISv3WS.SubmitDataReport report = null;
         string requestHandle;
         int statusCode ;
         string dataset;
+        string version;
         GenerationLogger logger ;
         LocalReportDocument returnReport;
         public int NOT_A_NUMBER = -9999;
-        public NEMSISResults( string ds ){
+        public NEMSISResults( string ds, string schemaVersion ){
             dataset = ds;
+            version = schemaVersion;
             logger  = new GenerationLogger();
             returnReport = new LocalReportDocument();
         }
@@ -38,6 +40,15 @@ namespace nemsis3WS {
                 return dataset;
             }
         }
+        public string Version{
+            get{
+                return version;
+            }
+        }
+        /// <summary>
+        /// Whether a send to the web service was attempted, answered or not.
+        /// </summary>
+        public bool AttemptedTransfer { get; set; }
         public LocalReportDocument ReportDocument{
             get{
                 return returnReport;

@@ -9,6 +9,7 @@ using Schematron;
 using System.IO;
 using System.Text;
 using System.Runtime.Serialization.Json;
+using TorriDex = nemsis3Transfer.TorriDex;
 
 namespace nemsis3WS
 {
@@ -383,7 +384,7 @@ namespace nemsis3WS
             foreach (string wsid in WSIDArray)
             {
                 WebServiceInfo ws = new WebServiceInfo(Convert.ToInt32(wsid), ec.Connection.ConnectionString, true);
-                t.SubmitToState(ws, null, dateFrom, dateTo, 0, exported, STATEFILEMODE.WEBSERVICE);
+                t.SubmitToState(ws, null, dateFrom, dateTo, 0, exported, nemsis3Transfer.STATEFILEMODE.WEBSERVICE);
             }
             return "";
         }
@@ -421,7 +422,7 @@ namespace nemsis3WS
                 }
             }
 
-            int fileID = emsExportLogger.SaveFile(WEBSERVICEID.ems12, ds.CompositeDocString, PRIDs.ToArray(), changeValues, true);
+            int fileID = emsExportLogger.SaveFile(WEBSERVICEID.EMS, ds.CompositeDocString, PRIDs.ToArray(), changeValues, true);
             // A file id of zero or below means the save failed; the logger's XML is e-mailed for
             // diagnosis.
             if (fileID <= 0)
@@ -452,7 +453,7 @@ namespace nemsis3WS
             WebServiceInfo ws = new WebServiceInfo(Convert.ToInt32(WSID), ec.Connection.ConnectionString, true);
             // The start date is taken from ws.FromDate, and the file mode is fixed to WEBSERVICE,
             // so dateFrom and fileMode are not used.
-            t.SubmitToState(ws, serviceIDs, ws.FromDate, dateTo, PRID, exported, STATEFILEMODE.WEBSERVICE);
+            t.SubmitToState(ws, serviceIDs, ws.FromDate, dateTo, PRID, exported, nemsis3Transfer.STATEFILEMODE.WEBSERVICE);
             return "";
         }
 
@@ -547,7 +548,7 @@ namespace nemsis3WS
                         if (EMSPIC.Contains(ws.Dataset))
                         {
                             resultSet.AttemptedTransfer = true;
-                            returnString = EMSPICport.SubmitData(ws.UserName, ws.Password, ws.Organization, ref requestType, submitPayload, value.ToString(), ws.Version, "", ref requestHandle, ref report);
+                            returnString = EMSPICport.SubmitData(ws.UserName, ws.Password, ws.Organization, ref requestType, submitPayload, value.ToString(), ws.Version, "", out requestHandle, out report);
                         }
                         else
                         {
@@ -618,7 +619,7 @@ namespace nemsis3WS
                                 resultSet.AttemptedTransfer = true;
                                 // The WCF path sends the caller's schemaVersion, while the EMSPIC
                                 // and hand-built paths send ws.Version.
-                                returnString = port.SubmitData(ws.UserName, ws.Password, ws.Organization, ref requestType, submitPayload, value.ToString(), schemaVersion, "", ref requestHandle, ref report);
+                                returnString = port.SubmitData(ws.UserName, ws.Password, ws.Organization, ref requestType, submitPayload, value.ToString(), schemaVersion, "", out requestHandle, out report);
                             }
                         }
                         resultSet.UpdateReport(report, returnString, requestHandle);
@@ -676,12 +677,12 @@ namespace nemsis3WS
             List<string> EMSPIC = new List<string> { "NC" };
             // A status of -1 is e-mailed and logged as an error; 0 skips report processing; any
             // other code is parsed for server, validation, schematron and custom entries.
-            if (resultSet.StatusCode.Equals("-1"))
+            if (resultSet.StatusCode == -1)
             {
                 resultSet.Log.LogAndEmail(WSID, 1, resultSet.RequestHandle, "", "", -1);
                 resultSet.Log.Error("Error with Request Handle: " + resultSet.RequestHandle);
             }
-            else if (!resultSet.StatusCode.Equals("0"))
+            else if (resultSet.StatusCode != 0)
             {
                 try
                 {

@@ -4,9 +4,7 @@ using System.Data;
 using System.Linq;
 using System.Xml.Serialization;
 using nemsisbase;
-using nemsisbase.util;
 using nemsis350ems;
-using Invoice = nemsis350ems.Invoice;
 
 public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
 {

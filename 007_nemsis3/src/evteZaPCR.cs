@@ -1,6 +1,5 @@
 using nemsis350ems;
 using nemsisbase;
-using nemsisutil;
 using System;
 using System.Collections.Generic;
 using System.Data;

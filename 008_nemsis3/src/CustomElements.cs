@@ -1,7 +1,4 @@
 using nemsisbase;
-using nemsisbase.table;
-using nemsiscode334.map;
-using nemsiscode334.properties;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -431,7 +428,7 @@ public class CustomElements
     /// medField is appended raw, so it must begin with its own " AND ". mapToNEMSIS3 is set only
     /// when a row is found.
     /// </summary>
-    public DataRow Search(string fieldName, ref bool mapToNEMSIS3, string eventID, string seq, string medField)
+    public DataRow Search(string fieldName, ref bool mapToNEMSIS3, string eventID = null, string seq = null, string medField = null)
     {
         // The values are joined straight into a DataTable filter. A quote in fieldName breaks the
         // expression.

@@ -87,7 +87,7 @@ public partial class Nemsis3Demog:DEMInterface
 
         // The one generated document covers all requested services. DATASET and NEMSIS_VERSION
         // travel with it as file parameters.
-        db.SaveFile(WEBSERVICEID.DEMO_FILE, DocumentElementString, services, fileParms, false);
+        db.SaveFile(WEBSERVICEID.DEMOG, DocumentElementString, services, fileParms, false);
 
         return ds;
 

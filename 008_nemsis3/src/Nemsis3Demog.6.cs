@@ -6,7 +6,6 @@ using System.Data;
 using System.Linq;
 using System.Xml.Serialization;
 using System.Data.SqlClient;
-using NS3_User_JobResponsibilities = nemsis334common.NS3_User_JobResponsibilities;
 
 public partial class Nemsis3Demog : DEMInterface
 {

@@ -1,5 +1,15 @@
 using nemsis3;
+#if NEMSIS34
+// The 3.4 assembly links this file too: its schema classes stand in namespace nemsis34ems.
+using nemsis334ems = nemsis34ems;
+using nemsis34ems;
+#elif NEMSIS350
+// The 3.5.0 assembly links this file too: its schema classes stand in namespace nemsis350ems.
+using nemsis334ems = nemsis350ems;
+using nemsis350ems;
+#else
 using nemsis334ems;
+#endif
 using System;
 using System.Collections.Generic;
 using System.Linq;

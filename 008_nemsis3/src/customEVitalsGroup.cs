@@ -1,4 +1,9 @@
+#if NEMSIS350
+// The 3.5.0 assembly links this file too.
+using nemsis350ems;
+#else
 using nemsis334ems;
+#endif
 
 /// <summary>
 /// This is a property holder only; nothing here checks or links IsPTA and PTANull.

@@ -580,7 +580,7 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
         string pttype = "";
         // Scans every Cardiac procedure for the event. When several match, the last lead type
         // found sets the default ECG type.
-        List<DataRow> procActionsPR = this.db.GetRows("PR_PROCEDURES", $"PROCEDURE='Cardiac' AND EVENTID = {eventID}");
+        List<DataRow> procActionsPR = this.db.GetRows("PR_PROCEDURES", $"PROCEDURE='Cardiac' AND EVENTID = {eventID}").ToList();
         foreach (DataRow row in procActionsPR)
         {
             if (!string.IsNullOrEmpty(row["NEMSIS3"].ToString()))

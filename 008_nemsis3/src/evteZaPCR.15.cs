@@ -58,7 +58,7 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
     /// This function will perform the necessary handling for a date field that
     /// has no value, so that when exported it is one of the null values.
     /// </summary>
-    public void DefaultNullTimeString(dynamic tmp, string fieldName, string fieldValue, bool isNotApplicable)
+    public void DefaultNullTimeString(dynamic tmp, string fieldName, string fieldValue, bool isNotApplicable = false)
     {
         //If schema Version is Partial then don't default the nulls (others may have pending changes to be merged)
         if (this.schemaVersion == PARTIAL)

@@ -503,6 +503,41 @@ public partial class evteZaPCR : nemsis334ems.NorraTiaSetHeaderPatientCareReport
         return eCrewCrew02;
     }
 
+    // one crew group a crew member of the chart, in crew order: state ID and level from the member's state row, role from the crew row
+    public nemsis334ems.eCrewsECrewCrewGroup[] Crew()
+    {
+        List<nemsis334ems.eCrewsECrewCrewGroup> groups = new List<nemsis334ems.eCrewsECrewCrewGroup>();
+        DataSet crewInfo = GetCrewStateInfo();
+        foreach (DataRow member in crewInfo.Tables["PRIMARYCREW"].Rows)
+        {
+            bool processCrew = true;
+            DataRow stateRow = FindCrewStateRow("USER_ID = " + member["USER_ID"] + " AND STATE_ID IS NOT NULL", crewInfo);
+            nemsis334ems.eCrewsECrewCrewGroup group = new nemsis334ems.eCrewsECrewCrewGroup();
+
+            nemsis334ems.eCrewsECrewCrewGroupECrew01 crew01 = new nemsis334ems.eCrewsECrewCrewGroupECrew01();
+            if (string.IsNullOrEmpty(stateRow["STATE_ID"].ToString()))
+                crew01.NV = NOTRECORDED;
+            else
+                crew01.Value = db.Format("eCrew.01", stateRow["STATE_ID"].ToString());
+            group.eCrew01 = crew01;
+
+            group.eCrew02 = Process_eCrew02(ref processCrew, stateRow["STATE_LEVEL"].ToString());
+
+            nemsis334ems.eCrewsECrewCrewGroupECrew03 crew03 = new nemsis334ems.eCrewsECrewCrewGroupECrew03();
+            string roleCode = db.StandardLookupByValue("TB_CREW_ROLE", member["ROLE"].ToString());
+            if (string.IsNullOrEmpty(roleCode))
+                crew03.NV = NOTRECORDED;
+            else if (IsNull(roleCode))
+                crew03.NV = roleCode;
+            else
+                crew03.Value = (nemsis334ems.CrewMemberRoles)EnumParse(typeof(nemsis334ems.CrewMemberRoles), "Item" + roleCode, true);
+            group.eCrew03 = new nemsis334ems.eCrewsECrewCrewGroupECrew03[] { crew03 };
+
+            groups.Add(group);
+        }
+        return groups.ToArray();
+    }
+
     // for states that have different crew formats than national, gets secondary crew details from secondary crew dataset
     private DataSet GetCrewStateInfo()
     {

@@ -1,4 +1,3 @@
-using NEMSIS;
 using nemsis334ems;
 using System;
 using nemsisbase;

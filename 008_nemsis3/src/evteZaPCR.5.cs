@@ -1,6 +1,5 @@
 using nemsis334ems;
 using nemsisbase;
-using nemsiscode334;
 using System;
 using System.Data;
 using System.Linq;

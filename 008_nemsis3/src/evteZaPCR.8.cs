@@ -342,7 +342,7 @@ public partial class evteZaPCR : nemsis334ems.NorraTiaSetHeaderPatientCareReport
                 // or fewer go whole into eOther20.
                 if (all.Length > 2)
                 {
-                    var reverse = all.Reverse();
+                    var reverse = Enumerable.Reverse(all);
                     var first = reverse.First();
                     var last = String.Join(" ", reverse.Skip(1).Reverse().ToArray());
 

@@ -1,5 +1,4 @@
 using System;
-using static nemsisbase.DBA.PyDict;
 using System.Collections.Generic;
 using System.Globalization;
 using nemsisbase;
@@ -334,7 +333,7 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
             {
                 bool foundScores = false;
                 //STATE SPECIFIC
-                string[] scores = db.StrokeScores(prid, eventID, 18, ref foundScores);
+                string[] scores = db.StrokeScores(prid, eventID, 18, out foundScores);
                 if (foundScores)
                 {
                     customElements.AddAdditionalResult(StateSpecific.RaceStrokeScores(scores, correlationID));

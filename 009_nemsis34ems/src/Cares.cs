@@ -1,6 +1,4 @@
-using ConnectCare.Lib;
 using nemsis34ems;
-using nemsis34ems.Serializers;
 using nemsis3;
 using nemsisbase;
 using System;

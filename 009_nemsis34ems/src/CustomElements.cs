@@ -476,7 +476,7 @@ public class CustomElements
     /// </summary>
     /// <param name="fieldName"></param>
     /// <returns></returns>
-    public DataRow Search(string fieldName,ref bool mapToNEMSIS3, string eventID, string seq, string medField)
+    public DataRow Search(string fieldName,ref bool mapToNEMSIS3, string eventID = null, string seq = null, string medField = null)
     {
         // Filter values are spliced in unquoted for eventID and seq, so they must be numeric text;
         // medField is appended raw and must begin with its own " AND ".

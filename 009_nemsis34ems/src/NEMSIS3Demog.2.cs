@@ -1,7 +1,6 @@
 #pragma warning disable 1591
 
 using System;
-using nemsis34demog = NEMSIS34Exports.NEMSIS34DemogSchematron;
 using nemsisbase;
 using System.Collections.Generic;
 using System.Linq;

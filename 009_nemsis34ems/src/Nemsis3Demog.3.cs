@@ -627,7 +627,7 @@ public partial class Nemsis3Demog : DEMInterface
         customValues["NEMSIS_VERSION"] = exportVersion;
         // The generated document is saved for every service in the batch, tagged with its dataset
         // and NEMSIS version.
-        db.SaveFile(WEBSERVICEID.DEM, DocumentElementString, services, customValues, false);
+        db.SaveFile(WEBSERVICEID.DEMOG, DocumentElementString, services, customValues, false);
 
         return ds;
     }

@@ -38,7 +38,7 @@ public partial class Nemsis3Demog : DEMInterface
             // the local NAME, including the 100-character cut above.
             if (db.QueryDataSetMeta(nemsisDataSet, "state_name_as_disposition01").ToString().Equals("1"))
             {
-                facility.dFacility02 = db.GetHospitalStateName(hospitalID: dr["HOSP_ID"].ToString(), dataset: nemsisDataSet);
+                facility.dFacility02 = db.GetHospitalStateName(null, dr["HOSP_ID"].ToString(), nemsisDataSet);
             }
 
             // The internal hospital ID is exported only for the US and BILL datasets; every other
@@ -498,7 +498,7 @@ public partial class Nemsis3Demog : DEMInterface
             if (dsContains("dPersonnel.11"))
             {
                 var dob = new dPersonnelDPersonnelPersonnelGroupDPersonnel11();
-                DefaultNullTime(dob, "dPersonnel.11", dr["DOB"].ToString());
+                DefaultNullTime(dob, "dPersonnel.11", dr["DOB"].ToString(), false);
                 dPersonnelPersonnelGroup.dPersonnel11 = dob;
             }
             if (dsContains("dPersonnel.12")) dPersonnelPersonnelGroup.dPersonnel12 = ProcessPersonnelGender(dr["GENDER"].ToString());

@@ -463,7 +463,7 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
 			var mockedResponse = new eResponse();
 			var eResponseGroup = new eResponseEResponseAgencyGroup();
 			var unitId = db.GetValue("PR_MAIN.UNIT_ID");
-			eResponseGroup.eResponse01 = agencyNumber; // from sql
+			eResponseGroup.eResponse01 = this.agencyNumber; // from sql
 			var eResponse02 = new eResponseEResponseAgencyGroupEResponse02();
 			if (dsContains("eResponse.02"))
 				defaultNull(eResponse02, "eResponse.02", ServiceInfo["SERVICE_NAME"].ToString());

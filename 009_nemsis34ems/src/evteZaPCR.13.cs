@@ -273,7 +273,7 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
 			if (nemsisDataSet.Equals("SC"))
 			{
 				bool found = false;
-				string[] raceResults = db.StrokeScores(prid, eventId, 18, ref found);
+				string[] raceResults = db.StrokeScores(prid, eventId, 18, out found);
 				if (found)
 				{
 					customElements.AddAdditionalResult(StateSpecific.RaceStrokeScores(raceResults, CorrelationID));

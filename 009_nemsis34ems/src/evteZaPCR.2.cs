@@ -1,6 +1,4 @@
-using ChartsCSV;
 using nemsisbase;
-using nemsis34;
 using nemsis34ems;
 
 using System;
@@ -233,7 +231,7 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
             // When NJAutoPopulateEmpty is set, a missing time is filled with CLOSESTPATIENTDATE,
             // and so is a time for which IsPTA does not return false. Otherwise eExam.03 is only
             // set when a time exists.
-            if ((NJAutoPopulateEmpty && !string.IsNullOrEmpty(eventDateTime) && IsPTA(eventDateTime) != false) || (NJAutoPopulateEmpty && string.IsNullOrEmpty(eventDateTime)))
+            if ((NJAutoPopulateEmpty && !string.IsNullOrEmpty(eventDateTime) && IsPTA(eventDateTime, null) != false) || (NJAutoPopulateEmpty && string.IsNullOrEmpty(eventDateTime)))
             {
                 time.Value = TZString(CLOSESTPATIENTDATE);
                 assessmentGroup.eExam03 = time;

@@ -68,7 +68,7 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
             eArrest_02.NV = NOTAPPLICABLE;
         else if (string.IsNullOrEmpty(db.GetValue("PR_CARDIAC_ARREST.ETIOLOGY")))
             eArrest_02.NV = NOTRECORDED;
-        else if (this.IsNull(db.StandardLookup("PR_CARDIAC_ARREST.ETIOLOGY", "nemsis3")))
+        else if (IsNull(db.StandardLookup("PR_CARDIAC_ARREST.ETIOLOGY", "nemsis3")))
             eArrest_02.NV = db.StandardLookup("PR_CARDIAC_ARREST.ETIOLOGY", "nemsis3");
         else
         {
@@ -216,7 +216,7 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
         else
         {
             string firstRhythm = db.StandardLookup("PR_CARDIAC_ARREST.first_rhythm", "nemsis3");
-            if (this.IsNull(firstRhythm))
+            if (IsNull(firstRhythm))
                 eArrest_11.NV = firstRhythm;
             else if (firstRhythm.Equals("3011003"))//Item3011001  Shockable rhythm     Item3011003 Non-shockable rhythm
                 eArrest_11.NV = NOTAPPLICABLE;
@@ -254,7 +254,7 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
         string outcome = db.StandardLookup("PR_HOSP_UPDATE.NEURO_OUTCOME", "nemsis3").ToString();
         // eArrest.13 is emitted only when the dataset includes it and the lookup gives a real
         // code. In every other case the Specified flag is cleared, so the element is omitted.
-        if (dsContains("eArrest.13") && !string.IsNullOrEmpty(outcome) && !this.IsNull(outcome))
+        if (dsContains("eArrest.13") && !string.IsNullOrEmpty(outcome) && !IsNull(outcome))
         {
             eArrestParent.eArrest13 = (NeurologicalOutcomeAtDischarge)EnumParse(typeof(NeurologicalOutcomeAtDischarge), "Item" + outcome, true);
             eArrestParent.eArrest13Specified = true;
@@ -371,7 +371,7 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
 
                 if (string.IsNullOrEmpty(nemsisCode))
                     rhythm.NV = NOTRECORDED;
-                else if (this.IsNull(nemsisCode))
+                else if (IsNull(nemsisCode))
                     rhythm.NV = nemsisCode;
                 //Since we're providing multiple possible rhythms we just attempt to parse the rhines as a rhythm type
                 else
@@ -422,7 +422,7 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
             {
                 // The code must be numeric here, because Convert.ToInt32 throws on other text.
                 // Null-value codes are copied into NV unchanged.
-                if (this.IsNull(Convert.ToInt32(nemsisCodeToExtract)))
+                if (IsNull(Convert.ToInt32(nemsisCodeToExtract)))
                 {
                     eCrewCrewGroupECrew.NV = nemsisCodeToExtract.ToString();
                 }
@@ -453,6 +453,44 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
 
         return eCrewCrewGroupECrew;
     }
+    /// <summary>
+    /// eCrew: one group a crew member of the chart, in crew order. The state ID and level come
+    /// from the member's state row (see FindCrewStateRow), the role from the crew row.
+    /// </summary>
+    public eCrewsECrewCrewGroup[] Crew()
+    {
+        List<eCrewsECrewCrewGroup> crewGroups = new List<eCrewsECrewCrewGroup>();
+        DataSet crewInfo = GetCrewStateInfo();
+        foreach (DataRow member in crewInfo.Tables["PRIMARYCREW"].Rows)
+        {
+            bool processCrew = true;
+            DataRow stateRow = FindCrewStateRow("USER_ID = " + member["USER_ID"] + " AND STATE_ID IS NOT NULL", crewInfo);
+            eCrewsECrewCrewGroup group = new eCrewsECrewCrewGroup();
+
+            eCrewsECrewCrewGroupECrew01 memberID = new eCrewsECrewCrewGroupECrew01();
+            if (string.IsNullOrEmpty(stateRow["STATE_ID"].ToString()))
+                memberID.NV = NOTRECORDED;
+            else
+                memberID.Value = db.Format("eCrew.01", stateRow["STATE_ID"].ToString());
+            group.eCrew01 = memberID;
+
+            group.eCrew02 = Process_eCrew02(ref processCrew, stateRow["STATE_LEVEL"].ToString());
+
+            eCrewsECrewCrewGroupECrew03 role = new eCrewsECrewCrewGroupECrew03();
+            string roleCode = db.StandardLookupByValue("TB_CREW_ROLE", member["ROLE"].ToString());
+            if (string.IsNullOrEmpty(roleCode))
+                role.NV = NOTRECORDED;
+            else if (IsNull(roleCode))
+                role.NV = roleCode;
+            else
+                role.Value = (CrewMemberRoles)EnumParse(typeof(CrewMemberRoles), "Item" + roleCode, true);
+            group.eCrew03 = new eCrewsECrewCrewGroupECrew03[] { role };
+
+            crewGroups.Add(group);
+        }
+        return crewGroups.ToArray();
+    }
+
     //Ordering of eCrew groups must be done to comply with NEMSIS Schema
     private DataSet GetCrewStateInfo()
     {
@@ -496,7 +534,7 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
         else
         {
             string EMD = db.StandardLookup("PR_MAIN.EMD", "nemsis3");
-            if (this.IsNull(EMD))
+            if (IsNull(EMD))
                 eDispatch_02.NV = EMD;
             else
                 eDispatch_02.Value = (EMDPerformed)EnumParse(typeof(EMDPerformed), "Item" + EMD, true);

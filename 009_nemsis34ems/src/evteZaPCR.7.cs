@@ -307,7 +307,7 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
                     // written whole to eOther.20.
                     if (strArr.Length > 2)
                     {
-                        var reversed = strArr.Reverse();
+                        var reversed = Enumerable.Reverse(strArr);
                         var lastElement = reversed.First();
                         var allButFirst = reversed.Skip(1);
                         var revAllButFirst = allButFirst.Reverse();

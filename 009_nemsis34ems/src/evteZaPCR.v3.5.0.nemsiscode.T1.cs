@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Data;
 using nemsis34ems;
 using nemsisbase;
-using chartsConverter;
 
 public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport {
 

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using SupportingFiles;
 using nemsisbase;
 
 public partial class evteZaPCR : nemsis34ems.NorraTiaSetHeaderPatientCareReport

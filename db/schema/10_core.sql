@@ -17,6 +17,16 @@ create or replace function stringaggb_step(state text, value numeric) returns te
 $$ select stringagg_step(state, value::text) $$;
 create or replace aggregate stringaggb(numeric) (sfunc = stringaggb_step, stype = text);
 
+-- Oracle compares a character value with a number by converting the characters to a number.
+create or replace function oracle_char_num_eq(a text, b numeric) returns boolean language sql immutable as $$ select a::numeric = b $$;
+create or replace function oracle_num_char_eq(a numeric, b text) returns boolean language sql immutable as $$ select a = b::numeric $$;
+create or replace function oracle_char_num_ne(a text, b numeric) returns boolean language sql immutable as $$ select a::numeric <> b $$;
+create or replace function oracle_num_char_ne(a numeric, b text) returns boolean language sql immutable as $$ select a <> b::numeric $$;
+create operator = (leftarg = text, rightarg = numeric, function = oracle_char_num_eq, commutator = =);
+create operator = (leftarg = numeric, rightarg = text, function = oracle_num_char_eq, commutator = =);
+create operator <> (leftarg = text, rightarg = numeric, function = oracle_char_num_ne, commutator = <>);
+create operator <> (leftarg = numeric, rightarg = text, function = oracle_num_char_ne, commutator = <>);
+
 create or replace function nemsis3_uuid() returns varchar language sql as $$ select gen_random_uuid()::varchar $$;
 
 -- Errors logged by GenerationLogger.LogAndEmail.

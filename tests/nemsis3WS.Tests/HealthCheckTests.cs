@@ -14,7 +14,7 @@ namespace nemsis3WS.Tests
         public void ShowsTheExceptionWhenTheDatabaseCannotBeReached()
         {
             // oraEMSI points at a port where no database listens.
-            string text = Site.Start(Site.Root(config => config.Replace("Port=5432", "Port=1"))).Get("HealthCheck.aspx");
+            string text = Site.Start(Site.Root(config => System.Text.RegularExpressions.Regex.Replace(config, "Port=[0-9]+", "Port=1"))).Get("HealthCheck.aspx");
             Assert.NotEqual("DBOK", text.Trim());
             Assert.StartsWith("Npgsql.NpgsqlException", text.Trim());
             Assert.Contains("nemsisbase.evteZaDB.DBConnectionCheck", text);

@@ -4,9 +4,8 @@ using System.Linq;
 using nemsisbase;
 using System.Data;
 using System.IO;
+using nemsis334ems;
 
-namespace nemsis334ems
-{
     public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
     {
         private DataTable ralberenTypes;
@@ -798,5 +797,3 @@ namespace nemsis334ems
 
 
     }
-
-}

@@ -6,8 +6,6 @@ using System.Data;
 using nemsis334ems;
 using nemsisbase;
 
-namespace nemsiscode
-{
     public partial class evteZaPCR : nemsis334ems.NorraTiaSetHeaderPatientCareReport
     {
         /// <summary>
@@ -883,4 +881,3 @@ namespace nemsiscode
             return e01;
         }
     }
-}

@@ -1,5 +1,4 @@
-namespace nemsis34ems
-{
+using nemsis34ems;
     using nemsisbase;
     using System;
     using System.Collections.Generic;
@@ -696,4 +695,3 @@ namespace nemsis34ems
             return destinationGroup;
         }
     }
-}

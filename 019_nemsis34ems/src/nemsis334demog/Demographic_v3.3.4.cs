@@ -408,6 +408,10 @@ namespace nemsis334demog {
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("9914199")]
         Item9914199,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("1")]
+        Item1,
     }
     
     /// <remarks/>
@@ -518,6 +522,14 @@ namespace nemsis334demog {
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("1701011")]
         Item1701011,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("3")]
+        Item3,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("0")]
+        Item0,
     }
     
     /// <remarks/>
@@ -565,6 +577,10 @@ namespace nemsis334demog {
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("9920019")]
         Item9920019,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("3")]
+        Item3,
     }
     
     /// <remarks/>
@@ -647,5 +663,17 @@ namespace nemsis334demog {
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("9923003")]
         Item9923003,
+        
+        /// <remarks/>
+        No = Item9923001,
+        
+        /// <remarks/>
+        Yes = Item9923003,
+        
+        /// <remarks/>
+        Item2 = Item9923003,
+        
+        /// <remarks/>
+        Item1 = Item9923001,
     }
 }

@@ -104,6 +104,10 @@ namespace nemsis334demog {
         
         [System.Xml.Serialization.XmlEnumAttribute("9911033")]
         Item9911033,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("10")]
+        Item10,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
@@ -125,6 +129,10 @@ namespace nemsis334demog {
         
         [System.Xml.Serialization.XmlEnumAttribute("1301007")]
         Item1301007,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("3020003")]
+        Item3020003,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
@@ -278,6 +286,10 @@ namespace nemsis334demog {
         
         [System.Xml.Serialization.XmlEnumAttribute("9925043")]
         Item9925043,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("9910055")]
+        Item9910055,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
@@ -452,6 +464,10 @@ namespace nemsis334demog {
         
         [System.Xml.Serialization.XmlEnumAttribute("1215019")]
         Item1215019,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("10")]
+        Item10,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
@@ -804,5 +820,11 @@ namespace nemsis334demog {
         
         [System.Xml.Serialization.XmlEnumAttribute("9913009")]
         Item9913009,
+        
+        /// <remarks/>
+        D,
+        
+        /// <remarks/>
+        Fax,
     }
 }

@@ -43,5 +43,9 @@ namespace nemsis334ems {
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("4226015")]
         Item4226015,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("9910002")]
+        Item9910002,
     }
 }

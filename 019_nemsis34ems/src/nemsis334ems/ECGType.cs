@@ -43,5 +43,21 @@ namespace nemsis334ems {
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("3304015")]
         Item3304015,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("7701001")]
+        Item7701001,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("12ledECG")]
+        Item12ledECG,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("15LeadECG")]
+        Item15LeadECG,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("18LeadECG")]
+        Item18LeadECG,
     }
 }

@@ -27,5 +27,9 @@ namespace nemsis334ems {
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("2223007")]
         Item2223007,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("1")]
+        Item1,
     }
 }

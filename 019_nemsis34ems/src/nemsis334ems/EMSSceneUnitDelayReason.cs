@@ -91,5 +91,9 @@ namespace nemsis334ems {
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("2210039")]
         Item2210039,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("10")]
+        Item10,
     }
 }

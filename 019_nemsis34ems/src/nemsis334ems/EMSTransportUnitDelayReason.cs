@@ -75,5 +75,9 @@ namespace nemsis334ems {
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("2211031")]
         Item2211031,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("7")]
+        Item7,
     }
 }

@@ -103,6 +103,10 @@ namespace nemsis334ems
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("4513023")]
         Item4513023,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("12")]
+        Item12,
     }
 
     /// <remarks/>
@@ -165,6 +169,10 @@ namespace nemsis334ems
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("4515033")]
         Item4515033,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("16")]
+        Item16,
     }
 
     /// <remarks/>
@@ -206,6 +214,14 @@ namespace nemsis334ems
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("4512019")]
         Item4512019,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("2")]
+        Item2,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("1")]
+        Item1,
     }
 
     /// <remarks/>
@@ -580,6 +596,26 @@ namespace nemsis334ems
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("9918007")]
         Item9918007,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("1")]
+        Item1,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("2")]
+        Item2,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("3")]
+        Item3,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("4")]
+        Item4,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("0")]
+        Item0,
     }
 
     /// <remarks/>
@@ -627,6 +663,9 @@ namespace nemsis334ems
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("4221023")]
         Item4221023,
+        
+        /// <remarks/>
+        PsychiatricTreatmentFacility,
     }
 
     /// <remarks/>
@@ -650,6 +689,14 @@ namespace nemsis334ems
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("3328007")]
         Item3328007,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("02")]
+        Item02,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("03")]
+        Item03,
     }
 
     /// <remarks/>
@@ -667,6 +714,12 @@ namespace nemsis334ems
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("4109003")]
         Item4109003,
+        
+        /// <remarks/>
+        Manual,
+        
+        /// <remarks/>
+        Synchronous,
     }
 
     /// <remarks/>
@@ -802,6 +855,10 @@ namespace nemsis334ems
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("2215021")]
         Item2215021,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("2")]
+        Item2,
     }
 
     /// <remarks/>
@@ -852,6 +909,9 @@ namespace nemsis334ems
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("2907031")]
         Item2907031,
+        
+        /// <remarks/>
+        OccupantAspectOfInterventionAttemptedButUnableToDetermineIfOccupantSafetyEquipmentWasUsed,
     }
 
     /// <remarks/>

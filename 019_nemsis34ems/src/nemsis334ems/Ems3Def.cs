@@ -216,6 +216,34 @@ namespace nemsis334ems {
 
         [System.Xml.Serialization.XmlEnumAttribute("9908035")]
         Item9908035,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("3")]
+        Item3,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("15")]
+        Item15,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("17")]
+        Item17,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("18")]
+        Item18,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("4")]
+        Item4,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("14")]
+        Item14,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("16")]
+        Item16,
     }
     
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.nemsis.org")]
@@ -594,6 +622,22 @@ namespace nemsis334ems {
 
         [System.Xml.Serialization.XmlEnumAttribute("4212043")]
         Item4212043,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("4")]
+        Item4,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("5")]
+        Item5,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("6")]
+        Item6,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("9922005")]
+        Item9922005,
     }
     
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.nemsis.org")]

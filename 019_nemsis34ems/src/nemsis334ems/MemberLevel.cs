@@ -91,5 +91,20 @@ namespace nemsis334ems {
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("9925043")]
         Item9925043,
+        
+        /// <remarks/>
+        EMS6,
+        
+        /// <remarks/>
+        EMS5,
+        
+        /// <remarks/>
+        EMS8,
+        
+        /// <remarks/>
+        EMS9,
+        
+        /// <remarks/>
+        EMS7,
     }
 }

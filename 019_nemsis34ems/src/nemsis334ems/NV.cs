@@ -23,5 +23,17 @@ namespace nemsis334ems {
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("7701005")]
         Item7701005,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("7707003")]
+        Item7707003,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("1")]
+        Item1,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("2")]
+        Item2,
     }
 }

@@ -49,6 +49,27 @@ namespace nemsis334ems {
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("4106013")]
         Item4106013,
+        
+        /// <remarks/>
+        External_Defibrillation,
+        
+        /// <remarks/>
+        Automatic_Defibrillation,
+        
+        /// <remarks/>
+        Manual_Defibrillation,
+        
+        /// <remarks/>
+        Synchronous_Defibrillation,
+        
+        /// <remarks/>
+        External,
+        
+        /// <remarks/>
+        Synchronous_Cardioversion,
+        
+        /// <remarks/>
+        Fixed_Rate,
     }
     
     /// <remarks/>
@@ -277,6 +298,10 @@ namespace nemsis334ems {
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("4218019")]
         Item4218019,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("7800")]
+        Item7800,
     }
     
     /// <remarks/>
@@ -368,6 +393,9 @@ namespace nemsis334ems {
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("2908009")]
         Item2908009,
+        
+        /// <remarks/>
+        AirbagDeploymentDidNotOccur,
     }
     
     /// <remarks/>

@@ -31,5 +31,8 @@ namespace nemsis334ems {
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("9913009")]
         Item9913009,
+        
+        /// <remarks/>
+        Business,
     }
 }

@@ -16,5 +16,14 @@ namespace nemsis334ems {
         
         [System.Xml.Serialization.XmlEnumAttribute("9922005")]
         Item9922005,
+        
+        /// <remarks/>
+        No = Item9922001,
+        
+        /// <remarks/>
+        Yes = Item9922005,
+        
+        /// <remarks/>
+        Unknown = Item9922003,
     }
 }

@@ -13,5 +13,23 @@ namespace nemsis334ems {
         
         [System.Xml.Serialization.XmlEnumAttribute("9923003")]
         Item9923003,
+        
+        /// <remarks/>
+        Yes = Item9923003,
+        
+        /// <remarks/>
+        No = Item9923001,
+        
+        /// <remarks/>
+        Item2 = Item9923003,
+        
+        /// <remarks/>
+        Item1 = Item9923001,
+        
+        /// <remarks/>
+        Item2880001 = Item9923003,
+        
+        /// <remarks/>
+        Item2804001 = Item9923001,
     }
 }

@@ -203,6 +203,9 @@ namespace nemsis334ems {
         
         [System.Xml.Serialization.XmlEnumAttribute("2650017")]
         Item2650017,
+        
+        /// <remarks/>
+        CCT,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
@@ -720,6 +723,10 @@ namespace nemsis334ems {
         
         [System.Xml.Serialization.XmlEnumAttribute("2807017")]
         Item2807017,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("9911001")]
+        Item9911001,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
@@ -762,6 +769,10 @@ namespace nemsis334ems {
         
         [System.Xml.Serialization.XmlEnumAttribute("2808021")]
         Item2808021,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("9908021")]
+        Item9908021,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
@@ -915,6 +926,15 @@ namespace nemsis334ems {
         
         [System.Xml.Serialization.XmlEnumAttribute("2803005")]
         Item2803005,
+        
+        /// <remarks/>
+        PrimarySymptom,
+        
+        /// <remarks/>
+        OtherAssociatedSymptom,
+        
+        /// <remarks/>
+        SecondarySymptom,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]

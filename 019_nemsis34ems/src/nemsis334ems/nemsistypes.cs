@@ -156,6 +156,10 @@ namespace nemsis334ems {
         
         [System.Xml.Serialization.XmlEnumAttribute("3907047")]
         Item3907047,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("17")]
+        Item17,
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
@@ -663,6 +667,10 @@ namespace nemsis334ems {
         
         [System.Xml.Serialization.XmlEnumAttribute("4220021")]
         Item4220021,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("7")]
+        Item7,
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
@@ -828,6 +836,9 @@ namespace nemsis334ems {
         
         [System.Xml.Serialization.XmlEnumAttribute("2622019")]
         Item2622019,
+        
+        /// <remarks/>
+        Self,
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
@@ -924,6 +935,12 @@ namespace nemsis334ems {
         
         [System.Xml.Serialization.XmlEnumAttribute("2640003")]
         Item2640003,
+        
+        /// <remarks/>
+        NonEmergency,
+        
+        /// <remarks/>
+        Emergency,
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]

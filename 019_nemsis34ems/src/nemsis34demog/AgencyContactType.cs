@@ -34,5 +34,17 @@ namespace nemsis34demog {
         
         [System.Xml.Serialization.XmlEnumAttribute("1101017")]
         Item1101017,
+
+        [System.Xml.Serialization.XmlEnumAttribute("1101003")]
+        Item2 = Item1101003,
+
+        [System.Xml.Serialization.XmlEnumAttribute("1101005")]
+        Item3 = Item1101005,
+
+        [System.Xml.Serialization.XmlEnumAttribute("1101007")]
+        Item4 = Item1101007,
+
+        [System.Xml.Serialization.XmlEnumAttribute("1101011")]
+        Item6 = Item1101011,
     }
 }

@@ -58,5 +58,8 @@ namespace nemsis34demog {
         
         [System.Xml.Serialization.XmlEnumAttribute("1211035")]
         Item1211035,
+
+        [System.Xml.Serialization.XmlEnumAttribute("1211017")]
+        Item9 = Item1211017,
     }
 }

@@ -74,6 +74,9 @@ namespace nemsis34demog {
         
         [System.Xml.Serialization.XmlEnumAttribute("1215019")]
         Item1215019,
+
+        [System.Xml.Serialization.XmlEnumAttribute("1215017")]
+        Item9 = Item1215017,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.33440")]
@@ -411,6 +414,12 @@ namespace nemsis34demog {
         
         [System.Xml.Serialization.XmlEnumAttribute("9913009")]
         Item9913009,
+
+        [System.Xml.Serialization.XmlEnumAttribute("9913001")]
+        Item0 = Item9913001,
+
+        [System.Xml.Serialization.XmlEnumAttribute("9913009")]
+        Item4 = Item9913009,
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.33440")]
@@ -756,6 +765,9 @@ namespace nemsis34demog {
         
         [System.Xml.Serialization.XmlEnumAttribute("9914225")]
         Item9914225,
+
+        [System.Xml.Serialization.XmlEnumAttribute("9914001")]
+        Item1 = Item9914001,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.33440")]
@@ -843,6 +855,9 @@ namespace nemsis34demog {
         
         [System.Xml.Serialization.XmlEnumAttribute("1701017")]
         Item1701017,
+
+        [System.Xml.Serialization.XmlEnumAttribute("1701005")]
+        Item3 = Item1701005,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.33440")]
@@ -879,6 +894,9 @@ namespace nemsis34demog {
         
         [System.Xml.Serialization.XmlEnumAttribute("9920019")]
         Item9920019,
+
+        [System.Xml.Serialization.XmlEnumAttribute("9920005")]
+        Item3 = Item9920005,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.33440")]
@@ -939,5 +957,11 @@ namespace nemsis34demog {
         
         [System.Xml.Serialization.XmlEnumAttribute("9923003")]
         Item9923003,
+
+        [System.Xml.Serialization.XmlEnumAttribute("9923001")]
+        Item0 = Item9923001,
+
+        [System.Xml.Serialization.XmlEnumAttribute("9923003")]
+        Item1 = Item9923003,
     }
 }

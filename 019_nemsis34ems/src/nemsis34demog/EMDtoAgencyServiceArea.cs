@@ -13,5 +13,8 @@ namespace nemsis34demog {
         
         [System.Xml.Serialization.XmlEnumAttribute("1213005")]
         Item1213005,
+
+        [System.Xml.Serialization.XmlEnumAttribute("1213001")]
+        Item0 = Item1213001,
     }
 }

@@ -10,5 +10,8 @@ namespace nemsis34demog {
         
         [System.Xml.Serialization.XmlEnumAttribute("9904003")]
         Item9904003,
+
+        [System.Xml.Serialization.XmlEnumAttribute("9913001")]
+        Item9913001,
     }
 }

@@ -19,5 +19,17 @@ namespace nemsis34demog {
         
         [System.Xml.Serialization.XmlEnumAttribute("1531007")]
         Item1531007,
+
+        [System.Xml.Serialization.XmlEnumAttribute("1531001")]
+        Item1 = Item1531001,
+
+        [System.Xml.Serialization.XmlEnumAttribute("1531003")]
+        Item2 = Item1531003,
+
+        [System.Xml.Serialization.XmlEnumAttribute("1531005")]
+        Item3 = Item1531005,
+
+        [System.Xml.Serialization.XmlEnumAttribute("1531007")]
+        Item4 = Item1531007,
     }
 }

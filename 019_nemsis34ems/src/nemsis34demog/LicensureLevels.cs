@@ -52,5 +52,8 @@ namespace nemsis34demog {
         
         [System.Xml.Serialization.XmlEnumAttribute("9911033")]
         Item9911033,
+
+        [System.Xml.Serialization.XmlEnumAttribute("9911015")]
+        Item8 = Item9911015,
     }
 }

@@ -16,5 +16,8 @@ namespace nemsis34demog {
         
         [System.Xml.Serialization.XmlEnumAttribute("1301007")]
         Item1301007,
+
+        [System.Xml.Serialization.XmlEnumAttribute("1301003")]
+        Item2 = Item1301003,
     }
 }

@@ -64,5 +64,8 @@ namespace nemsis34demog {
         
         [System.Xml.Serialization.XmlEnumAttribute("9925043")]
         Item9925043,
+
+        [System.Xml.Serialization.XmlEnumAttribute("9913003")]
+        Item9913003,
     }
 }

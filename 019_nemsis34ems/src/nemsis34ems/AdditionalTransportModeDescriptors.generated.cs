@@ -48,5 +48,8 @@ namespace nemsis34ems {
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("4218019")]
         Item4218019,
+
+        [System.Xml.Serialization.XmlEnumAttribute("4218011")]
+        YesUsingLightsorSirens = Item4218011,
     }
 }

@@ -28,5 +28,8 @@ namespace nemsis34ems {
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("2908009")]
         Item2908009,
+
+        [System.Xml.Serialization.XmlEnumAttribute("2908009")]
+        Airbags_not_applicable_to_vehicle = Item2908009,
     }
 }

@@ -24,5 +24,14 @@ namespace nemsis34ems {
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("3004007")]
         Item3004007,
+
+        [System.Xml.Serialization.XmlEnumAttribute("3004007")]
+        ByALayBystander = Item3004007,
+
+        [System.Xml.Serialization.XmlEnumAttribute("3004005")]
+        ByEMS = Item3004005,
+
+        [System.Xml.Serialization.XmlEnumAttribute("3004005")]
+        ByFirstResponder = Item3004005,
     }
 }

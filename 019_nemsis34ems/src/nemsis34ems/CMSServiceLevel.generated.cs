@@ -44,5 +44,8 @@ namespace nemsis34ems {
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("2650017")]
         Item2650017,
+
+        [System.Xml.Serialization.XmlEnumAttribute("2650015")]
+        SpecialtyCare = Item2650015,
     }
 }

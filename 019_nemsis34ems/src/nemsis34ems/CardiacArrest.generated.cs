@@ -20,5 +20,11 @@ namespace nemsis34ems {
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("3001005")]
         Item3001005,
+
+        [System.Xml.Serialization.XmlEnumAttribute("3001001")]
+        No = Item3001001,
+
+        [System.Xml.Serialization.XmlEnumAttribute("3001003")]
+        YesArrestPriorToEMSArrival = Item3001003,
     }
 }

@@ -40,5 +40,8 @@ namespace nemsis34ems {
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("3002015")]
         Item3002015,
+
+        [System.Xml.Serialization.XmlEnumAttribute("3002011")]
+        O = Item3002011,
     }
 }

@@ -192,6 +192,9 @@ namespace nemsis34ems {
         
         [System.Xml.Serialization.XmlEnumAttribute("3013007")]
         Item3013007,
+
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item0 = Null,
     }
     
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.nemsis.org")]
@@ -210,6 +213,15 @@ namespace nemsis34ems {
         
         [System.Xml.Serialization.XmlEnumAttribute("2707005")]
         Item2707005,
+
+        [System.Xml.Serialization.XmlEnumAttribute("2707001")]
+        Item1 = Item2707001,
+
+        [System.Xml.Serialization.XmlEnumAttribute("2707003")]
+        Item2 = Item2707003,
+
+        [System.Xml.Serialization.XmlEnumAttribute("2707005")]
+        Item3 = Item2707005,
     }
     
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.nemsis.org")]
@@ -390,6 +402,12 @@ namespace nemsis34ems {
         
         [System.Xml.Serialization.XmlEnumAttribute("8801023")]
         Item8801023,
+
+        [System.Xml.Serialization.XmlEnumAttribute("8801023")]
+        Item11 = Item8801023,
+
+        [System.Xml.Serialization.XmlEnumAttribute("8801019")]
+        Item9 = Item8801019,
     }
     
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.nemsis.org")]
@@ -411,6 +429,9 @@ namespace nemsis34ems {
         
         [System.Xml.Serialization.XmlEnumAttribute("3326007")]
         Item3326007,
+
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        NotSet = Null,
     }
     
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.nemsis.org")]
@@ -620,6 +641,9 @@ namespace nemsis34ems {
         
         [System.Xml.Serialization.XmlEnumAttribute("9913009")]
         Item9913009,
+
+        [System.Xml.Serialization.XmlEnumAttribute("9913009")]
+        Business = Item9913009,
     }
     
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.nemsis.org")]
@@ -878,6 +902,9 @@ namespace nemsis34ems {
         
         [System.Xml.Serialization.XmlEnumAttribute("3907051")]
         Item3907051,
+
+        [System.Xml.Serialization.XmlEnumAttribute("9922015")]
+        Item9922015,
     }
     
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.nemsis.org")]

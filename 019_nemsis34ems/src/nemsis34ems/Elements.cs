@@ -244,6 +244,9 @@ public enum ComplaintAnatomicLocation {
     
     [System.Xml.Serialization.XmlEnumAttribute("2807017")]
     Item2807017,
+
+        [System.Xml.Serialization.XmlEnumAttribute("2807011")]
+        Item14 = Item2807011,
 }
 
 [System.Serializable()]
@@ -286,6 +289,9 @@ public enum ComplaintOrganSystem {
     
     [System.Xml.Serialization.XmlEnumAttribute("2808021")]
     Item2808021,
+
+        [System.Xml.Serialization.XmlEnumAttribute("2808011")]
+        Item24 = Item2808011,
 }
 
 [System.Serializable()]
@@ -439,6 +445,15 @@ public enum ComplaintType {
     
     [System.Xml.Serialization.XmlEnumAttribute("2803005")]
     Item2803005,
+
+        [System.Xml.Serialization.XmlEnumAttribute("2803001")]
+        ChiefComplaint = Item2803001,
+
+        [System.Xml.Serialization.XmlEnumAttribute("2803003")]
+        GeneralComplaint = Item2803003,
+
+        [System.Xml.Serialization.XmlEnumAttribute("2803005")]
+        InitialComplaint = Item2803005,
 }
 
 [System.Serializable()]
@@ -616,6 +631,9 @@ public enum CurrentMedicationAdministrationRoute {
     
     [System.Xml.Serialization.XmlEnumAttribute("9927061")]
     Item9927061,
+
+        [System.Xml.Serialization.XmlEnumAttribute("7701001")]
+        Item7701001,
 }
 
 [System.Serializable()]
@@ -733,6 +751,18 @@ public enum CustomDataType {
     
     [System.Xml.Serialization.XmlEnumAttribute("9902011")]
     Item9902011,
+
+        [System.Xml.Serialization.XmlEnumAttribute("9902005")]
+        Item3 = Item9902005,
+
+        [System.Xml.Serialization.XmlEnumAttribute("9902009")]
+        Item5 = Item9902009,
+
+        [System.Xml.Serialization.XmlEnumAttribute("9902001")]
+        _1 = Item9902001,
+
+        [System.Xml.Serialization.XmlEnumAttribute("9902009")]
+        _5 = Item9902009,
 }
 
 [System.Serializable()]
@@ -895,6 +925,9 @@ public enum DispositionInstruction {
     
     [System.Xml.Serialization.XmlEnumAttribute("4226015")]
     Item4226015,
+
+        [System.Xml.Serialization.XmlEnumAttribute("4226001")]
+        InitiatedTransportOnArrivalAtHospital = Item4226001,
 }
 
 [System.Serializable()]

@@ -26,5 +26,11 @@ namespace nemsis34ems {
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("4219007")]
         Item4219007,
+
+        [System.Xml.Serialization.XmlEnumAttribute("4219003")]
+        Item2 = Item4219003,
+
+        [System.Xml.Serialization.XmlEnumAttribute("4219005")]
+        Item3 = Item4219005,
     }
 }

@@ -22,5 +22,11 @@ namespace nemsis34ems {
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("9906005")]
         Item9906005,
+
+        [System.Xml.Serialization.XmlEnumAttribute("9906003")]
+        Male = Item9906003,
+
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        None = Null,
     }
 }

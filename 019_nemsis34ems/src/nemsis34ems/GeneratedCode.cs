@@ -362,6 +362,9 @@ namespace nemsis34ems {
     
     [System.Xml.Serialization.XmlEnumAttribute("3313005")]
     Item3313005,
+
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        NotSet = Null,
   }
   
   [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.33440")]
@@ -524,6 +527,9 @@ namespace nemsis34ems {
     
     [System.Xml.Serialization.XmlEnumAttribute("4220021")]
     Item4220021,
+
+        [System.Xml.Serialization.XmlEnumAttribute("4220013")]
+        OtherLocalPolicy = Item4220013,
   }
   
   [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.33440")]
@@ -563,6 +569,9 @@ namespace nemsis34ems {
     
     [System.Xml.Serialization.XmlEnumAttribute("4009019")]
     Item4009019,
+
+        [System.Xml.Serialization.XmlEnumAttribute("9911001")]
+        _9911001,
   }
   
   [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.33440")]
@@ -686,6 +695,9 @@ namespace nemsis34ems {
     
     [System.Xml.Serialization.XmlEnumAttribute("2622019")]
     Item2622019,
+
+        [System.Xml.Serialization.XmlEnumAttribute("2622001")]
+        Self = Item2622001,
   }
   
   [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.33440")]
@@ -704,6 +716,9 @@ namespace nemsis34ems {
     
     [System.Xml.Serialization.XmlEnumAttribute("3331005")]
     Item3331005,
+
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        NotSet = Null,
   }
   
   [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.33440")]
@@ -749,6 +764,9 @@ namespace nemsis34ems {
     
     [System.Xml.Serialization.XmlEnumAttribute("3315013")]
     Item3315013,
+
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        NotSet = Null,
   }
   
   [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.33440")]
@@ -782,6 +800,12 @@ namespace nemsis34ems {
     
     [System.Xml.Serialization.XmlEnumAttribute("2640003")]
     Item2640003,
+
+        [System.Xml.Serialization.XmlEnumAttribute("2640001")]
+        Emergency = Item2640001,
+
+        [System.Xml.Serialization.XmlEnumAttribute("2640003")]
+        NonEmergency = Item2640003,
   }
   
   [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.33440")]
@@ -965,5 +989,8 @@ namespace nemsis34ems {
     
     [System.Xml.Serialization.XmlEnumAttribute("4513023")]
     Item4513023,
+
+        [System.Xml.Serialization.XmlEnumAttribute("4513001")]
+        SignatureReasonQualityAssuranceReview = Item4513001,
   }
 }

@@ -74,5 +74,26 @@ namespace nemsis34ems {
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("9908035")]
         Item9908035,
+
+        [System.Xml.Serialization.XmlEnumAttribute("9908027")]
+        Item12 = Item9908027,
+
+        [System.Xml.Serialization.XmlEnumAttribute("9908029")]
+        Item13 = Item9908029,
+
+        [System.Xml.Serialization.XmlEnumAttribute("9908031")]
+        Item14 = Item9908031,
+
+        [System.Xml.Serialization.XmlEnumAttribute("9908033")]
+        Item15 = Item9908033,
+
+        [System.Xml.Serialization.XmlEnumAttribute("9908035")]
+        Item16 = Item9908035,
+
+        [System.Xml.Serialization.XmlEnumAttribute("9908005")]
+        Item3 = Item9908005,
+
+        [System.Xml.Serialization.XmlEnumAttribute("9908007")]
+        Item4 = Item9908007,
     }
 }

@@ -90,5 +90,14 @@ namespace nemsis34ems {
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("70")]
         Item70,
+
+        [System.Xml.Serialization.XmlEnumAttribute("AlivewithROSC")]
+        AlivewithROSC,
+
+        [System.Xml.Serialization.XmlEnumAttribute("NotAttempted")]
+        NotAttempted,
+
+        [System.Xml.Serialization.XmlEnumAttribute("Unsuccessful")]
+        Unsuccessful,
     }
 }

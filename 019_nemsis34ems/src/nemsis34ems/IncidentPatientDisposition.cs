@@ -73,5 +73,17 @@ namespace nemsis34ems {
 
         [XmlEnumAttribute("4212043")]
         Item4212043,
+
+        [System.Xml.Serialization.XmlEnumAttribute("4212020")]
+        PatientEvaluatedCareProvidedUnitDisposition4212020,
+
+        [System.Xml.Serialization.XmlEnumAttribute("4212007")]
+        Item4 = Item4212007,
+
+        [System.Xml.Serialization.XmlEnumAttribute("4212009")]
+        Item5 = Item4212009,
+
+        [System.Xml.Serialization.XmlEnumAttribute("4212011")]
+        Item6 = Item4212011,
     }
 }

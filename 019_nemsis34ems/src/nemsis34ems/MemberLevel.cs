@@ -64,5 +64,20 @@ namespace nemsis34ems {
 
         [XmlEnumAttribute("9925043")]
         Item9925043,
+
+        [System.Xml.Serialization.XmlEnumAttribute("9925003")]
+        Item02 = Item9925003,
+
+        [System.Xml.Serialization.XmlEnumAttribute("9925005")]
+        Item03 = Item9925005,
+
+        [System.Xml.Serialization.XmlEnumAttribute("9925007")]
+        Item04 = Item9925007,
+
+        [System.Xml.Serialization.XmlEnumAttribute("9925031")]
+        Item13 = Item9925031,
+
+        [System.Xml.Serialization.XmlEnumAttribute("9925039")]
+        Item17 = Item9925039,
     }
 }

@@ -25,5 +25,8 @@ namespace nemsis34ems {
 
         [XmlEnumAttribute("3311011")]
         Item3311011,
+
+        [System.Xml.Serialization.XmlEnumAttribute("3311005")]
+        Item03 = Item3311005,
     }
 }

@@ -16,5 +16,14 @@ namespace nemsis34ems {
 
         [XmlEnumAttribute("7701005")]
         Item7701005,
+
+        [System.Xml.Serialization.XmlEnumAttribute("7701001")]
+        Item1 = Item7701001,
+
+        [System.Xml.Serialization.XmlEnumAttribute("7701003")]
+        Item2 = Item7701003,
+
+        [System.Xml.Serialization.XmlEnumAttribute("7701003")]
+        NotRecorded = Item7701003,
     }
 }

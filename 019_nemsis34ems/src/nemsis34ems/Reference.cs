@@ -96,6 +96,9 @@ namespace nemsis34ems {
         
         [System.Xml.Serialization.XmlEnumAttribute("2211031")]
         Item2211031,
+
+        [System.Xml.Serialization.XmlEnumAttribute("2211013")]
+        Item7 = Item2211013,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.33440")]
@@ -156,6 +159,9 @@ namespace nemsis34ems {
         
         [System.Xml.Serialization.XmlEnumAttribute("2212033")]
         Item2212033,
+
+        [System.Xml.Serialization.XmlEnumAttribute("2212017")]
+        Item9 = Item2212017,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.33440")]
@@ -216,6 +222,9 @@ namespace nemsis34ems {
         
         [System.Xml.Serialization.XmlEnumAttribute("2209033")]
         Item2209033,
+
+        [System.Xml.Serialization.XmlEnumAttribute("2209013")]
+        Item7 = Item2209013,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.33440")]
@@ -237,6 +246,18 @@ namespace nemsis34ems {
         
         [System.Xml.Serialization.XmlEnumAttribute("9903007")]
         Item9903007,
+
+        [System.Xml.Serialization.XmlEnumAttribute("9903001")]
+        Item1 = Item9903001,
+
+        [System.Xml.Serialization.XmlEnumAttribute("9903005")]
+        Item3 = Item9903005,
+
+        [System.Xml.Serialization.XmlEnumAttribute("9903007")]
+        Item4 = Item9903007,
+
+        [System.Xml.Serialization.XmlEnumAttribute("9903005")]
+        _3 = Item9903005,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.33440")]
@@ -324,6 +345,15 @@ namespace nemsis34ems {
         
         [System.Xml.Serialization.XmlEnumAttribute("70")]
         Item70,
+
+        [System.Xml.Serialization.XmlEnumAttribute("AlivewithROSC")]
+        AlivewithROSC,
+
+        [System.Xml.Serialization.XmlEnumAttribute("NotAttempted")]
+        NotAttempted,
+
+        [System.Xml.Serialization.XmlEnumAttribute("Unsuccessful")]
+        Unsuccessful,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.33440")]
@@ -603,6 +633,18 @@ namespace nemsis34ems {
         
         [System.Xml.Serialization.XmlEnumAttribute("3304015")]
         Item3304015,
+
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item00 = Null,
+
+        [System.Xml.Serialization.XmlEnumAttribute("3304007")]
+        Item04 = Item3304007,
+
+        [System.Xml.Serialization.XmlEnumAttribute("3304011")]
+        Item06 = Item3304011,
+
+        [System.Xml.Serialization.XmlEnumAttribute("3304013")]
+        Item07 = Item3304013,
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.33440")]
@@ -738,6 +780,9 @@ namespace nemsis34ems {
         
         [System.Xml.Serialization.XmlEnumAttribute("9905041")]
         Item9905041,
+
+        [System.Xml.Serialization.XmlEnumAttribute("9906019")]
+        Item9906019,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.33440")]
@@ -774,6 +819,9 @@ namespace nemsis34ems {
         
         [System.Xml.Serialization.XmlEnumAttribute("2208017")]
         Item2208017,
+
+        [System.Xml.Serialization.XmlEnumAttribute("2208015")]
+        Item8 = Item2208015,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.33440")]
@@ -795,6 +843,9 @@ namespace nemsis34ems {
         
         [System.Xml.Serialization.XmlEnumAttribute("2223007")]
         Item2223007,
+
+        [System.Xml.Serialization.XmlEnumAttribute("2223001")]
+        EmergentLightsandSirens = Item2223001,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.33440")]
@@ -864,6 +915,9 @@ namespace nemsis34ems {
         
         [System.Xml.Serialization.XmlEnumAttribute("2210039")]
         Item2210039,
+
+        [System.Xml.Serialization.XmlEnumAttribute("2210019")]
+        Item10 = Item2210019,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.33440")]
@@ -894,6 +948,9 @@ namespace nemsis34ems {
         
         [System.Xml.Serialization.XmlEnumAttribute("2205013")]
         Item2205013,
+
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Unknown = Null,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.33440")]

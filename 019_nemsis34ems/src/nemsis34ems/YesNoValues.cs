@@ -19,5 +19,38 @@ namespace nemsis34ems {
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("9923003")]
         Item9923003,
+
+        [System.Xml.Serialization.XmlEnumAttribute("7701007")]
+        Item7701007,
+
+        [System.Xml.Serialization.XmlEnumAttribute("9922005")]
+        Item9922005,
+
+        [System.Xml.Serialization.XmlEnumAttribute("9923001")]
+        Item1 = Item9923001,
+
+        [System.Xml.Serialization.XmlEnumAttribute("9923003")]
+        Item2 = Item9923003,
+
+        [System.Xml.Serialization.XmlEnumAttribute("9923001")]
+        Item2002 = Item9923001,
+
+        [System.Xml.Serialization.XmlEnumAttribute("9923003")]
+        Item2003 = Item9923003,
+
+        [System.Xml.Serialization.XmlEnumAttribute("9923001")]
+        N = Item9923001,
+
+        [System.Xml.Serialization.XmlEnumAttribute("9923001")]
+        No = Item9923001,
+
+        [System.Xml.Serialization.XmlEnumAttribute("9923003")]
+        Y = Item9923003,
+
+        [System.Xml.Serialization.XmlEnumAttribute("9923003")]
+        Yes = Item9923003,
+
+        [System.Xml.Serialization.XmlEnumAttribute("9923001")]
+        _1 = Item9923001,
     }
 }

@@ -59,6 +59,9 @@ namespace nemsis34ems {
         
         [System.Xml.Serialization.XmlEnumAttribute("4515033")]
         Item4515033,
+
+        [System.Xml.Serialization.XmlEnumAttribute("4515001")]
+        AuthorBlockedFieldSignature = Item4515001,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.33440")]
@@ -98,6 +101,12 @@ namespace nemsis34ems {
         
         [System.Xml.Serialization.XmlEnumAttribute("4512019")]
         Item4512019,
+
+        [System.Xml.Serialization.XmlEnumAttribute("4512003")]
+        SignatureTypeImageWasScanned = Item4512003,
+
+        [System.Xml.Serialization.XmlEnumAttribute("4512001")]
+        SignatureTypeOnForm = Item4512001,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.33440")]
@@ -392,6 +401,12 @@ namespace nemsis34ems {
         
         [System.Xml.Serialization.XmlEnumAttribute("4217007")]
         Item4217007,
+
+        [System.Xml.Serialization.XmlEnumAttribute("4217001")]
+        Item1 = Item4217001,
+
+        [System.Xml.Serialization.XmlEnumAttribute("4217007")]
+        Item4 = Item4217007,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.33440")]
@@ -479,6 +494,24 @@ namespace nemsis34ems {
         
         [System.Xml.Serialization.XmlEnumAttribute("9918007")]
         Item9918007,
+
+        [System.Xml.Serialization.XmlEnumAttribute("7701001")]
+        Item7701001,
+
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Item0 = Null,
+
+        [System.Xml.Serialization.XmlEnumAttribute("9918001")]
+        Item1 = Item9918001,
+
+        [System.Xml.Serialization.XmlEnumAttribute("9918003")]
+        Item2 = Item9918003,
+
+        [System.Xml.Serialization.XmlEnumAttribute("9918005")]
+        Item3 = Item9918005,
+
+        [System.Xml.Serialization.XmlEnumAttribute("9918007")]
+        Item4 = Item9918007,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.33440")]
@@ -524,6 +557,15 @@ namespace nemsis34ems {
         
         [System.Xml.Serialization.XmlEnumAttribute("4221023")]
         Item4221023,
+
+        [System.Xml.Serialization.XmlEnumAttribute("4221011")]
+        AllOtherDestinations = Item4221011,
+
+        [System.Xml.Serialization.XmlEnumAttribute("4221003")]
+        EmergencyDepartmentWithASpecialtyService = Item4221003,
+
+        [System.Xml.Serialization.XmlEnumAttribute("4221011")]
+        PriveAssistedTransport = Item4221011,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.33440")]
@@ -545,6 +587,12 @@ namespace nemsis34ems {
         
         [System.Xml.Serialization.XmlEnumAttribute("3328007")]
         Item3328007,
+
+        [System.Xml.Serialization.XmlEnumAttribute("3328005")]
+        Other = Item3328005,
+
+        [System.Xml.Serialization.XmlEnumAttribute("3328005")]
+        Pain_Scale_Not_Noted = Item3328005,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.33440")]
@@ -560,6 +608,12 @@ namespace nemsis34ems {
         
         [System.Xml.Serialization.XmlEnumAttribute("4109003")]
         Item4109003,
+
+        [System.Xml.Serialization.XmlEnumAttribute("4109001")]
+        AED = Item4109001,
+
+        [System.Xml.Serialization.XmlEnumAttribute("4109003")]
+        Manual = Item4109003,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.33440")]
@@ -689,6 +743,15 @@ namespace nemsis34ems {
         
         [System.Xml.Serialization.XmlEnumAttribute("2215021")]
         Item2215021,
+
+        [System.Xml.Serialization.XmlEnumAttribute("2215013")]
+        EMT_Basic = Item2215013,
+
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        NotApplicable = Null,
+
+        [System.Xml.Serialization.XmlEnumAttribute("")]
+        Unknown = Null,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.33440")]
@@ -737,6 +800,9 @@ namespace nemsis34ems {
         
         [System.Xml.Serialization.XmlEnumAttribute("2907031")]
         Item2907031,
+
+        [System.Xml.Serialization.XmlEnumAttribute("2907015")]
+        None = Item2907015,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.33440")]
@@ -995,5 +1061,14 @@ namespace nemsis34ems {
         
         [System.Xml.Serialization.XmlEnumAttribute("9922005")]
         Item9922005,
+
+        [System.Xml.Serialization.XmlEnumAttribute("9922001")]
+        No = Item9922001,
+
+        [System.Xml.Serialization.XmlEnumAttribute("9922003")]
+        Unknown = Item9922003,
+
+        [System.Xml.Serialization.XmlEnumAttribute("9922005")]
+        Yes = Item9922005,
     }
 }

@@ -371,6 +371,8 @@ namespace nemsis350demog {
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("1213005")]
         Item1213005,
+        [System.Xml.Serialization.XmlEnumAttribute("1213001")]
+        Item0 = Item1213001,
     }
     
     /// <remarks/>

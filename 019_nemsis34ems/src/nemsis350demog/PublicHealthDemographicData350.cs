@@ -686,6 +686,8 @@ namespace nemsis350demog
         
         [System.Xml.Serialization.XmlEnumAttribute("9914225")]
         Item9914225,
+        [System.Xml.Serialization.XmlEnumAttribute("9914001")]
+        Item0 = Item9914001,
     }
     
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.nemsis.org")]
@@ -827,6 +829,8 @@ namespace nemsis350demog
         
         [System.Xml.Serialization.XmlEnumAttribute("9920019")]
         Item9920019,
+        [System.Xml.Serialization.XmlEnumAttribute("9920005")]
+        Air = Item9920005,
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.nemsis.org")]
@@ -886,5 +890,10 @@ namespace nemsis350demog
         
         [System.Xml.Serialization.XmlEnumAttribute("9923003")]
         Item9923003,
+        [System.Xml.Serialization.XmlEnumAttribute("9923001")]
+        Item0 = Item9923001,
+
+        [System.Xml.Serialization.XmlEnumAttribute("9923003")]
+        Item1 = Item9923003,
     }
 }

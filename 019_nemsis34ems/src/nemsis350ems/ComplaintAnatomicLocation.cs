@@ -47,5 +47,7 @@ namespace nemsis350ems {
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("2807017")]
         Item2807017,
+        [System.Xml.Serialization.XmlEnumAttribute("2807001")]
+        Item1 = Item2807001,
     }
 }

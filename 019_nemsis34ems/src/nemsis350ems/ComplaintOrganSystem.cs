@@ -55,5 +55,7 @@ namespace nemsis350ems {
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("2808021")]
         Item2808021,
+        [System.Xml.Serialization.XmlEnumAttribute("2808001")]
+        Item1 = Item2808001,
     }
 }

@@ -23,5 +23,13 @@ namespace nemsis350ems {
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("2803005")]
         Item2803005,
+        [System.Xml.Serialization.XmlEnumAttribute("2803001")]
+        Item1 = Item2803001,
+
+        [System.Xml.Serialization.XmlEnumAttribute("2803003")]
+        Item2 = Item2803003,
+
+        [System.Xml.Serialization.XmlEnumAttribute("2803005")]
+        Item3 = Item2803005,
     }
 }

@@ -35,5 +35,10 @@ namespace nemsis350ems {
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("9902011")]
         Item9902011,
+        [System.Xml.Serialization.XmlEnumAttribute("9902005")]
+        Item3 = Item9902005,
+
+        [System.Xml.Serialization.XmlEnumAttribute("9902009")]
+        Item5 = Item9902009,
     }
 }

@@ -43,5 +43,7 @@ namespace nemsis350ems {
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("4226015")]
         Item4226015,
+        [System.Xml.Serialization.XmlEnumAttribute("8815003")]
+        _8815003,
     }
 }

@@ -40,5 +40,19 @@ namespace nemsis350ems
         Item9925041,
         [System.Xml.Serialization.XmlEnumAttribute("9925043")]
         Item9925043,
+        [System.Xml.Serialization.XmlEnumAttribute("9925001")]
+        Item1 = Item9925001,
+
+        [System.Xml.Serialization.XmlEnumAttribute("9925003")]
+        Item3 = Item9925003,
+
+        [System.Xml.Serialization.XmlEnumAttribute("9925005")]
+        Item4 = Item9925005,
+
+        [System.Xml.Serialization.XmlEnumAttribute("9925007")]
+        Item5 = Item9925007,
+
+        [System.Xml.Serialization.XmlEnumAttribute("9925031")]
+        Item10 = Item9925031,
     }
 }

@@ -404,7 +404,12 @@ namespace nemsis350ems {
     
     [System.Xml.Serialization.XmlEnumAttribute("4219011")]
     Item4219011,
-  }
+    [System.Xml.Serialization.XmlEnumAttribute("4219001")]
+    Critical = Item4219001,
+
+    [System.Xml.Serialization.XmlEnumAttribute("4219005")]
+    NonCritical_Stable = Item4219005,
+}
   
   [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.7.3081.0")]
   [System.SerializableAttribute()]
@@ -878,7 +883,27 @@ namespace nemsis350ems {
     
     [System.Xml.Serialization.XmlEnumAttribute("9908047")]
     Item9908047,
-  }
+    [System.Xml.Serialization.XmlEnumAttribute("9908005")]
+    Y3028003 = Item9908005,
+
+    [System.Xml.Serialization.XmlEnumAttribute("9908007")]
+    Y3028004 = Item9908007,
+
+    [System.Xml.Serialization.XmlEnumAttribute("9908027")]
+    Y3028011 = Item9908027,
+
+    [System.Xml.Serialization.XmlEnumAttribute("9908029")]
+    Y3028012 = Item9908029,
+
+    [System.Xml.Serialization.XmlEnumAttribute("9908031")]
+    Y3028013 = Item9908031,
+
+    [System.Xml.Serialization.XmlEnumAttribute("9908033")]
+    Y3028014 = Item9908033,
+
+    [System.Xml.Serialization.XmlEnumAttribute("9908035")]
+    Y3028015 = Item9908035,
+}
   
   [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.7.3081.0")]
   [System.SerializableAttribute()]

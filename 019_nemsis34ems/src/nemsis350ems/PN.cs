@@ -38,5 +38,10 @@ namespace nemsis350ems
         Item8801029,
         [System.Xml.Serialization.XmlEnumAttribute("8801031")]
         Item8801031,
+        [System.Xml.Serialization.XmlEnumAttribute("8801019")]
+        Item9 = Item8801019,
+
+        [System.Xml.Serialization.XmlEnumAttribute("8801023")]
+        Item11 = Item8801023,
     }
 }

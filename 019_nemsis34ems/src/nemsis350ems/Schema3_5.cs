@@ -38,6 +38,8 @@ namespace nemsis350ems {
         
         [System.Xml.Serialization.XmlEnumAttribute("4218019")]
         Item4218019,
+        [System.Xml.Serialization.XmlEnumAttribute("4218015")]
+        O8 = Item4218015,
     }
 
     [System.Serializable()]

@@ -591,6 +591,11 @@ namespace nemsis350ems {
 
         [System.Xml.Serialization.XmlEnumAttribute("4217007")]
         Item4217007,
+        [System.Xml.Serialization.XmlEnumAttribute("4217001")]
+        BasicLifeSupportAmbulance = Item4217001,
+
+        [System.Xml.Serialization.XmlEnumAttribute("4217007")]
+        AdvancedLifeSupportAmbulance = Item4217007,
     }
     
     [System.Serializable()]
@@ -846,6 +851,8 @@ namespace nemsis350ems {
 
         [System.Xml.Serialization.XmlEnumAttribute("4221041")]
         Item4221041,
+        [System.Xml.Serialization.XmlEnumAttribute("4221001")]
+        Residence = Item4221001,
     }
     
     [System.Serializable()]

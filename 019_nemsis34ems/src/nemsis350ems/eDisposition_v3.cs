@@ -27,6 +27,11 @@ namespace nemsis350ems {
         
         [System.Xml.Serialization.XmlEnumAttribute("4227011")]
         Item4227011,
+        [System.Xml.Serialization.XmlEnumAttribute("4227001")]
+        TransportedByThisUnit = Item4227001,
+
+        [System.Xml.Serialization.XmlEnumAttribute("4227007")]
+        AlreadyTransported = Item4227007,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.7.3081.0")]
@@ -369,6 +374,11 @@ namespace nemsis350ems {
         
         [System.Xml.Serialization.XmlEnumAttribute("9922005")]
         Item9922005,
+        [System.Xml.Serialization.XmlEnumAttribute("9922001")]
+        Item1 = Item9922001,
+
+        [System.Xml.Serialization.XmlEnumAttribute("9922005")]
+        Item3 = Item9922005,
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.7.3081.0")]
@@ -384,5 +394,10 @@ namespace nemsis350ems {
         
         [System.Xml.Serialization.XmlEnumAttribute("9923003")]
         Item9923003,
+        [System.Xml.Serialization.XmlEnumAttribute("9923001")]
+        Item1 = Item9923001,
+
+        [System.Xml.Serialization.XmlEnumAttribute("9923003")]
+        Item2 = Item9923003,
     }
 }

@@ -823,6 +823,8 @@ namespace nemsis350ems {
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("4220021")]
         Item4220021,
+        [System.Xml.Serialization.XmlEnumAttribute("4220015")]
+        PatientRequestPreference = Item4220015,
     }
     
     /// <remarks/>

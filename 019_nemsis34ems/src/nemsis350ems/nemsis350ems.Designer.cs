@@ -178,6 +178,8 @@ namespace nemsis350ems {
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("2223007")]
         Item2223007,
+        [System.Xml.Serialization.XmlEnumAttribute("9904001")]
+        Item9904001,
     }
 
     /// <remarks/>
@@ -352,6 +354,17 @@ namespace nemsis350ems {
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("2205035")]
         Item2205035,
+        [System.Xml.Serialization.XmlEnumAttribute("9924009")]
+        Item9924009,
+
+        [System.Xml.Serialization.XmlEnumAttribute("2215013")]
+        Item2215013,
+
+        [System.Xml.Serialization.XmlEnumAttribute("2221005")]
+        Item2221005,
+
+        [System.Xml.Serialization.XmlEnumAttribute("2701007")]
+        Item2701007,
     }
 
     /// <remarks/>
@@ -737,6 +750,14 @@ namespace nemsis350ems {
         /// <remarks/>
         [System.Xml.Serialization.XmlEnumAttribute("9903007")]
         Item9903007,
+        [System.Xml.Serialization.XmlEnumAttribute("9903001")]
+        Item1 = Item9903001,
+
+        [System.Xml.Serialization.XmlEnumAttribute("9903005")]
+        Item3 = Item9903005,
+
+        [System.Xml.Serialization.XmlEnumAttribute("9903007")]
+        Item4 = Item9903007,
     }
 
     /// <remarks/>

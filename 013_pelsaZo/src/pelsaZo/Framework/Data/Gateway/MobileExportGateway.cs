@@ -61,7 +61,7 @@ namespace pelsaZo.Framework.Data.Gateway
             {
                 // A value equal to some key's name would be rewritten by a later replacement, so
                 // such values are rejected before any replacement is made.
-                if (parameters.Keys.Contains(param.Value))
+                if (param.Value != null && parameters.Keys.Contains(param.Value))
                 {
                     throw new Exception("Value cannot be identical to the name of a parameter: " + param.Key + " - " + param.Value);
                 }

@@ -3,6 +3,7 @@ using pelsaZo.Common;
 using pelsaZo.Common.Logger;
 using pelsaZo.Framework.Data.Gateway;
 using log4net;
+using LogManager = pelsaZo.Common.Logger.LogManager;
 using nemsisbase;
 using System;
 using System.Collections.Generic;
@@ -491,7 +492,7 @@ namespace pelsaZo.Framework.Data.NemsisSqlite
                 string tableName = "DISPATCH_MAIN";
                 if (!data.Tables.Contains(tableName))
                 {
-                    DataTable tbl = _mobileExportGateway.ExecuteParameterQuery(telviRo.Framework.Data.MobileExportQueries.GET_DISPATCH_MAIN, Parameter.AddServiceIdParameter(sid.ToSafeString()).ToDictionary());
+                    DataTable tbl = _mobileExportGateway.ExecuteParameterQuery(telviRo.Framework.Data.MobileExportQueries.GET_DISPATCH_MAIN, Parameter.AddPridParameter(sid.ToSafeString()).ToDictionary());
                     tbl.TableName = tableName;
                     data.Tables.Add(tbl);
                 }
@@ -2400,6 +2401,91 @@ namespace pelsaZo.Framework.Data.NemsisSqlite
         {
             hasScores = false;
             return null;
+        }
+
+        /// <summary>
+        /// Generate a new UUID for the chart and save it on PR_MAIN.
+        /// </summary>
+        public string GetNEMSISUUID(int prid, string olduuid)
+        {
+            string uuid = Guid.NewGuid().ToString();
+            _mobileExportGateway.ExecuteScalar("update PR_MAIN set UUID = :UUID where PRID = :PRID", Parameter.AddParameter("UUID", uuid).AddPridParameter(prid.ToString()).ToDictionary());
+            return uuid;
+        }
+
+        public XDocument CrewLevelOverride(int prid, string dataset, string crewID)
+        {
+            return new XDocument();
+        }
+
+        public string LookupEMSStateID(string dataset, int ems_id)
+        {
+            return EMSStateCode(ems_id.ToString(), dataset);
+        }
+
+        public DataTable GetWebServiceInfo(int WSID)
+        {
+            return GetWebServiceInfo(WSID.ToString());
+        }
+
+        public string GetServiceNameById(int id)
+        {
+            return _mobileExportGateway.ExecuteScalar("select SERVICE_NAME from SERVICES where SERVICE_ID = :SERVICEID", Parameter.AddServiceIdParameter(id.ToString()).ToDictionary()).ToSafeString();
+        }
+
+        // The mobile database holds charts only: no demographics, web service submissions or queue.
+        public DataRowCollection GetDemographicCorrelation(string dataset, string version, string elementNumber)
+        {
+            return new DataTable().Rows;
+        }
+
+        public DataRowCollection GetDemographicGroupCorrelation(string dataset, string version, string elementNumber)
+        {
+            return new DataTable().Rows;
+        }
+
+        public DataRowCollection GetDemographicCustomValues(string dataset, string verison, string elementNumber)
+        {
+            return new DataTable().Rows;
+        }
+
+        public string GetBaseID(int wsID, string dataset, string version, int serviceID)
+        {
+            return string.Empty;
+        }
+
+        public DataRow[] GetWebServicesEnabledForAutoDEMSubmission(string nemsisDataSet = "", int serviceID = 0)
+        {
+            return null;
+        }
+
+        public string GetHospitalRNBillingID(string hosp_id, int service_id)
+        {
+            return string.Empty;
+        }
+
+        public bool SaveUUIDDemogAgencyGroup(int service_id, string state, bool update = false)
+        {
+            return false;
+        }
+
+        public bool SaveUUIDforMedicationOrProcedureGroup(int service_id, int licensureMasterID, string stateCode, bool isProcedureGroup, bool update = false)
+        {
+            return false;
+        }
+
+        public DataRow[] GetDemogQueue()
+        {
+            return new DataRow[0];
+        }
+
+        public void UpdateQueueStatus(int serviceId)
+        {
+        }
+
+        public string GetRecipientEMailList(int service_id)
+        {
+            return string.Empty;
         }
     }
 }

@@ -1,0 +1,24 @@
+namespace nemsis34demog {
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.nemsis.org")]
+    public partial class dCustomResultsDCustomResultsResultsGroupDCustomResults01 {
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public PN PN { get; set; }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public NV NV { get; set; }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool NVSpecified { get; set; }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PNSpecified { get; set; }
+
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value { get; set; }
+    }
+}

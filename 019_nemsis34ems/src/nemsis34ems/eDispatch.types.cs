@@ -1,0 +1,15 @@
+namespace nemsis34ems {
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.nemsis.org")]
+    public partial class eDispatchEDispatch02 {
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string NV { get; set; }
+
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public EMDPerformed Value { get; set; }
+    }
+}

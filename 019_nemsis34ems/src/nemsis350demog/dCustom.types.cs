@@ -1,0 +1,31 @@
+namespace nemsis350demog {
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.7.3081.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.nemsis.org")]
+    public partial class dCustomConfigurationDCustomConfigurationCustomGroupDCustomConfiguration01 {
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string nemsisElement { get; set; }
+
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value { get; set; }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.7.3081.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.nemsis.org")]
+    public partial class dCustomConfigurationDCustomConfigurationCustomGroupDCustomConfiguration06 {
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string customValueDescription { get; set; }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string nemsisCode { get; set; }
+
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value { get; set; }
+    }
+}

@@ -1,0 +1,72 @@
+namespace nemsis350ems {
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.7.3081.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.nemsis.org")]
+    public partial class eCustomConfigurationECustomConfigurationCustomGroupECustomConfiguration01 {
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string nemsisElement { get; set; }
+
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value { get; set; }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.7.3081.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.nemsis.org")]
+    public partial class eCustomConfigurationECustomConfigurationCustomGroupECustomConfiguration06 {
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string customValueDescription { get; set; }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string nemsisCode { get; set; }
+
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value { get; set; }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.7.3081.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.nemsis.org")]
+    public partial class eCustomResultsECustomResultsResultsGroup {
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string CorrelationID { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute("eCustomResults.01", IsNullable=true)]
+        public eCustomResultsECustomResultsResultsGroupECustomResults01[] eCustomResults01 { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute("eCustomResults.02")]
+        public string eCustomResults02 { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute("eCustomResults.03")]
+        public string eCustomResults03 { get; set; }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.7.3081.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.nemsis.org")]
+    public partial class eCustomResultsECustomResultsResultsGroupECustomResults01 {
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public PN PN { get; set; }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public NV NV { get; set; }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PNSpecified { get; set; }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool NVSpecified { get; set; }
+
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value { get; set; }
+    }
+}

@@ -68,5 +68,19 @@ namespace MDTComm
 			if (CompletedTableEvent != null)
 				CompletedTableEvent("SCHEMA");
 		}
+
+		// Replaces each code table the server sent (CDTBDL) the way a re-download does, then tells
+		// the host that the update is done.
+		private void UpdateCodeTables(string sfilename)
+		{
+			DataSet codeTables = new DataSet();
+			codeTables.ReadXml(sfilename);
+
+			foreach (DataTable codeTable in codeTables.Tables)
+				ProcessRDLTable(codeTable.TableName, sfilename);
+
+			if (UpdateCompleteEvent != null)
+				UpdateCompleteEvent();
+		}
 	}
 }

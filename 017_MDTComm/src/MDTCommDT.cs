@@ -36,6 +36,25 @@ public event AuthStatusEventHandler AuthStatus;
         public event CompleteObjectEventHandler CompleteObject;
         public event tblListRecEventHandler tblListRec;
         public event uploadCompleteEventHandler uploadComplete;
+
+        // MDTCommDT.2-.4 raise the events through these names, as Visual Basic names an event's backing field.
+        private AccessExpiredEventHandler AccessExpiredEvent { get { return AccessExpired; } }
+        private AttachCompleteEventHandler AttachCompleteEvent { get { return AttachComplete; } }
+        private AuthStatusEventHandler AuthStatusEvent { get { return AuthStatus; } }
+        private CompleteObjectEventHandler CompleteObjectEvent { get { return CompleteObject; } }
+        private CompletedTableEventHandler CompletedTableEvent { get { return CompletedTable; } }
+        private CreatingTableEventHandler CreatingTableEvent { get { return CreatingTable; } }
+        private IncomingPrintSytleEventHandler IncomingPrintSytleEvent { get { return IncomingPrintSytle; } }
+        private IncomingRainofFireEventHandler IncomingRainofFireEvent { get { return IncomingRainofFire; } }
+        private PrintStyleCompleteEventHandler PrintStyleCompleteEvent { get { return PrintStyleComplete; } }
+        private ReDownloadTableEventHandler ReDownloadTableEvent { get { return ReDownloadTable; } }
+        private RegStatusEventHandler RegStatusEvent { get { return RegStatus; } }
+        private UpdateCompleteEventHandler UpdateCompleteEvent { get { return UpdateComplete; } }
+        private chartUploadCompleteEventHandler chartUploadCompleteEvent { get { return chartUploadComplete; } }
+        private errorEventEventHandler errorEventEvent { get { return errorEvent; } }
+        private newTimeStampEventHandler newTimeStampEvent { get { return newTimeStamp; } }
+        private tblListRecEventHandler tblListRecEvent { get { return tblListRec; } }
+        private uploadCompleteEventHandler uploadCompleteEvent { get { return uploadComplete; } }
         
 #endregion
 
@@ -184,6 +203,9 @@ public event AuthStatusEventHandler AuthStatus;
         }
 
 
+        // The same 18 delegates stand in MDTCommDT.5.cs in the form that Main.cs and MDTCommDT.2-.4
+        // use; this older copy is not built.
+#if MDTCOMMDT_OLD_DELEGATES
         public delegate void AuthStatusEventHandler(byte byte1);
         public delegate void ProcessingTableEventHandler(string s);
         public delegate void CreatingTableEventHandler(string sTableName, string s);
@@ -202,6 +224,7 @@ public event AuthStatusEventHandler AuthStatus;
         public delegate void CompleteObjectEventHandler(byte byte1);
         public delegate void tblListRecEventHandler(int lng1);
         public delegate void uploadCompleteEventHandler();
+#endif
         
     }
 

@@ -734,14 +734,14 @@ namespace MDTComm
                 {
                     if (AttachLength > 0)
                     {
-                        if (checked(length + messStore.Length) < AttachLength)
+                        if (checked(length - i + messStore.Length) < AttachLength)
                         {
-                            messStore.Write(e.Segment.Buffer, i, length);
+                            messStore.Write(e.Segment.Buffer, i, length - i);
                             i = length;
                         }
-                        else if (checked(length + messStore.Length) == AttachLength)
+                        else if (checked(length - i + messStore.Length) == AttachLength)
                         {
-                            messStore.Write(e.Segment.Buffer, i, length);
+                            messStore.Write(e.Segment.Buffer, i, length - i);
                             HandleRainOfFire(messStore.ToArray(), fileName, DocDirectory);
                             messStore.Close();
                             messStore = new MemoryStream();
@@ -757,19 +757,19 @@ namespace MDTComm
                             messStore.Close();
                             messStore = new MemoryStream();
                             AttachLength = 0;
-                            i = tLen;
+                            i += tLen;
                         }
                     }
                     else if (PrintLength > 0)
                     {
-                        if (checked(length + messStore.Length) < PrintLength)
+                        if (checked(length - i + messStore.Length) < PrintLength)
                         {
-                            messStore.Write(e.Segment.Buffer, i, length);
+                            messStore.Write(e.Segment.Buffer, i, length - i);
                             i = length;
                         }
-                        else if (checked(length + messStore.Length) == PrintLength)
+                        else if (checked(length - i + messStore.Length) == PrintLength)
                         {
-                            messStore.Write(e.Segment.Buffer, i, length);
+                            messStore.Write(e.Segment.Buffer, i, length - i);
                             HandlePrint(messStore.ToArray(), PrintFile);
                             messStore.Close();
                             messStore = new MemoryStream();
@@ -785,7 +785,7 @@ namespace MDTComm
                             messStore.Close();
                             messStore = new MemoryStream();
                             PrintLength = 0;
-                            i = tLen;
+                            i += tLen;
                         }
                     }
                     else

@@ -1,0 +1,1 @@
+-- No foreign keys among the downloaded tables.

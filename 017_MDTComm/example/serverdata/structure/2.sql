@@ -1,0 +1,1 @@
+CREATE TABLE TB_MEDS (ID int NOT NULL, NAME varchar(100) NULL, ROUTE varchar(20) NULL)

@@ -328,12 +328,12 @@ namespace nemsis3WS {
         }
 
         private void ConvertValidationRow(Schematron.ValidationEntry row) {
-            // Report rows use the Pattern alone. Other rows append text built from DiagElements
-            // and MissingElements, and both must be well-formed XML with a root element or
-            // XDocument.Parse throws. The diagnostics attribute holds both raw strings joined by a
-            // space.
+            // Report rows, and PASS rows, which carry no diagnostics, use the Pattern alone. Other
+            // rows append text built from DiagElements and MissingElements, and both must be
+            // well-formed XML with a root element or XDocument.Parse throws. The diagnostics
+            // attribute holds both raw strings joined by a space.
             AddSchematronEntry(row.Record01, row.PassFail.ToString("G"),
-               row.PassFail.Equals(PassFail.Report) ? row.Pattern : row.MessageText + ProcessDiagnostics(row.DiagElements) + ProcessMissing(row.MissingElements),
+               row.PassFail.Equals(PassFail.Report) || row.PassFail.Equals(PassFail.PASS) ? row.Pattern : row.MessageText + ProcessDiagnostics(row.DiagElements) + ProcessMissing(row.MissingElements),
                 row.ErrorLevel.ToString(), row.Agency01, row.Agency02, row.Agency04,
                 row.DiagElements + " " + row.MissingElements, row.RuleID);
         }
@@ -346,7 +346,7 @@ namespace nemsis3WS {
                     ValidationEntry ve = (ValidationEntry)dr;
                     // This is the same text ConvertValidationRow chooses, so the uniqueness check
                     // compares the message as it is shown.
-                    string outputMessage = ve.PassFail.Equals(PassFail.Report) ? ve.Pattern : ve.MessageText;
+                    string outputMessage = ve.PassFail.Equals(PassFail.Report) || ve.PassFail.Equals(PassFail.PASS) ? ve.Pattern : ve.MessageText;
                     if (!uniqueFields.Contains(outputMessage)) {
                         ConvertValidationRow(ve);
                     }

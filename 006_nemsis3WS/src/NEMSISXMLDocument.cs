@@ -45,7 +45,6 @@ namespace nemsis3WS
             string schemaFile = Path.Combine(ConfigurationManager.AppSettings["xsdFileDirectory"] ?? "", NEMSISVersion,
                 (NEMSISDataSetType == NEMSISMeta.DNorraTiaSetEnum ? "DEMDataSet" : "NorraTiaSet") + ".xsd");
             XmlReaderSettings settings = new XmlReaderSettings { ValidationType = ValidationType.Schema };
-            settings.ValidationFlags |= XmlSchemaValidationFlags.ReportValidationWarnings;
             settings.Schemas.Add(null, schemaFile);
             settings.ValidationEventHandler += (sender, e) => report.AddValidationEntry(id.ToString(),
                 e.Severity == XmlSeverityType.Error ? LocalReportDocument.ERROR : LocalReportDocument.WARNING,

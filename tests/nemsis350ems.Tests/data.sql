@@ -45,6 +45,14 @@ insert into pr_main (prid, parent_prid, ptid, service_id, cmdfac_id, created_by,
 insert into pr_main (prid, parent_prid, service_id, cmdfac_id) values (35002, 35002, 3502, 3510);
 insert into pr_main (prid, parent_prid, service_id, cmdfac_id, unit_id, unit_staff, ih, dt_disp, dt_available)
   values (35003, 35003, 3501, 3511, 3505, 3507, 3508, '2024-06-02 13:00:00', '2024-06-02 13:30:00');
+-- Its dispatch complaint.
+delete from tb_dispcomp where id = 3540;
+delete from tb_nemsis3_complaint where id = 3512;
+delete from tb_prcategory where id = 3540;
+insert into tb_prcategory (id, show_injdetails) values (3540, 0);
+insert into tb_dispcomp (id, nemsis_complaint_id) values (3540, '3512');
+insert into tb_nemsis3_complaint (id, nemsis3) values (3512, 2301027);
+update pr_main set dispcomp = 3540 where prid = 35001;
 insert into pr_ptmain (prid, ptid, fname, lname, dob) values (35001, 35501, 'Ada', 'Lindqvist', '1958-04-12');
 insert into units (id, service_id, unit_type) values (3505, 3501, 3506);
 insert into tb_unit_staffing (id, nemsis3) values (3507, 2215003);

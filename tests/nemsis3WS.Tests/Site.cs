@@ -6,8 +6,9 @@ using System.Web.Hosting;
 namespace nemsis3WS.Tests
 {
     /// <summary>
-    /// The site as the server hosts it: a copy of its folder (web.config, pages, bin/) run by
-    /// ASP.NET in its own application domain, answering requests for its pages.
+    /// The site as the server hosts it: a copy of its folder (web.config, pages, xsd/, bin/) run by
+    /// ASP.NET in its own application domain, answering requests for its pages and calls of its
+    /// service class.
     /// </summary>
     public class Site : MarshalByRefObject
     {
@@ -15,21 +16,27 @@ namespace nemsis3WS.Tests
         {
             string test = AppDomain.CurrentDomain.BaseDirectory;
             string root = Path.Combine(Path.GetTempPath(), "nemsis3WS-site-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(Path.Combine(root, "bin"));
-            foreach (string file in Directory.GetFiles(Path.Combine(test, "site")))
-            {
-                File.Copy(file, Path.Combine(root, Path.GetFileName(file)));
-            }
-            foreach (string file in Directory.GetFiles(test))
-            {
-                File.Copy(file, Path.Combine(root, "bin", Path.GetFileName(file)));
-            }
-            if (editWebConfig != null)
-            {
-                string config = Path.Combine(root, "web.config");
-                File.WriteAllText(config, editWebConfig(File.ReadAllText(config)));
-            }
+            Copy(Path.Combine(test, "site"), root);
+            Copy(test, Path.Combine(root, "bin"));
+            // The server runs in the site's folder, which web.config's relative folders name.
+            string config = Path.Combine(root, "web.config");
+            string text = File.ReadAllText(config).Replace("value=\"xsd/\"", "value=\"" + root + "/xsd/\"")
+                .Replace("value=\"bin/schematron/\"", "value=\"" + root + "/bin/schematron/\"");
+            File.WriteAllText(config, editWebConfig == null ? text : editWebConfig(text));
             return root;
+        }
+
+        private static void Copy(string from, string to)
+        {
+            foreach (string file in Directory.GetFiles(from, "*", SearchOption.AllDirectories))
+            {
+                string target = Path.Combine(to, file.Substring(from.Length).TrimStart('/'));
+                if (!target.StartsWith(Path.Combine(to, "site")))
+                {
+                    Directory.CreateDirectory(Path.GetDirectoryName(target));
+                    File.Copy(file, target, true);
+                }
+            }
         }
 
         public static Site Start(string root)
@@ -44,6 +51,12 @@ namespace nemsis3WS.Tests
                 HttpRuntime.ProcessRequest(new SimpleWorkerRequest(page, query, output));
                 return output.ToString();
             }
+        }
+
+        /// <summary>Calls an operation of the service (Service.svc's class) in the site.</summary>
+        public string Call(string operation, params object[] arguments)
+        {
+            return (string)typeof(NEMSISService).GetMethod(operation).Invoke(new NEMSISService(), arguments);
         }
 
         public override object InitializeLifetimeService() => null;

@@ -63,9 +63,9 @@ public class ExportTests
         Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
     }
 
-    private static XElement Export(int prid, out GenerationLogger log)
+    private static XElement Export(int prid, out GenerationLogger log, string dataset = "WY")
     {
-        var exporter = new nemsis34ems.Nemsis3("WY", "3.4.0", -1, 61);
+        var exporter = new nemsis34ems.Nemsis3(dataset, "3.4.0", -1, 61);
         log = exporter.NorraTiaSet(prid);
         return exporter.GetDocumentElementString() == null ? null : XElement.Parse(exporter.GetDocumentElementString());
     }
@@ -92,6 +92,17 @@ public class ExportTests
 
         string saved = (string)ChartsDatabase.Scalar("select x.data::text from pr_ext_nemsis3_output o join pr_ext_nemsis3_output_xml x on x.id = o.id where o.prid = @prid and o.dataset = 'WY' and o.nemsis_version = '3.4.0'", 1001);
         Assert.Contains("<ePatient.02>Doe</ePatient.02>", saved);
+    }
+
+    [Fact]
+    public void CaresExportChecksTheRegistrysRequiredElements()
+    {
+        XElement doc = Export(1001, out GenerationLogger log, "CARES");
+
+        Assert.NotNull(doc);
+        // The chart has no arrest section and no release-from-care time.
+        Assert.Contains("When this agency function (eResponse.07) includes treatment and/or transport, patient actual released from care (eTimes.15) must be answered.", log.Errors);
+        Assert.Contains("When cardiac arrest identified after arrival of EMS (eArrest.02=9905045 or 9905047), arrest witnessed (eArrest.03) must be answered.", log.Errors);
     }
 
     [Fact]

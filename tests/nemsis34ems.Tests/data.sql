@@ -2,7 +2,7 @@
 -- chart 1001 of patient 501. Re-runnable: the rows of these IDs are replaced.
 delete from services where service_id in (1, 2);
 delete from services_export where service_id = 1;
-delete from tb_nemsis3_dataset_config where dataset = 'WY';
+delete from tb_nemsis3_dataset_config where dataset in ('WY', 'CARES');
 delete from tb_nemsis3_state_elements where dataset = 'WY';
 delete from pr_main where prid in (1001, 1002);
 delete from pt_main where ptid = 501;
@@ -39,6 +39,10 @@ insert into services (service_id, service_name, cmdfac_id, state, ground) values
 insert into services_export (service_id, state, agency_number, general_state_id, state_state_id, run_state_id, statefips, default_mcd, nemsis3_demog_export_config)
   values (1, 'WY', 'A100', 'WY-A100', 'WY-A100', 'A100', '56', '56001', 1);
 insert into tb_nemsis3_dataset_config (dataset) values ('WY');
+-- The agency also reports to the cardiac arrest registry (CARES).
+insert into services_export (service_id, state, agency_number, general_state_id, state_state_id, run_state_id, statefips, default_mcd)
+  values (1, 'CARES', 'A100', 'WY-A100', 'WY-A100', 'A100', '56', '56001');
+insert into tb_nemsis3_dataset_config (dataset, custom) values ('CARES', 1);
 insert into tb_nemsis3_state_elements (dataset, version, nemsis_datasetname, elementnumber, elem_attributes)
   select 'WY', '3.4.0', 'DEMDataSet', e, '' from unnest(string_to_array('dAgency.01 dAgency.02 dAgency.10 dAgency.22 dAgency.23 dConfiguration.06 dConfiguration.08 dConfiguration.12 dConfiguration.14 dConfiguration.17 dContact.01 dContact.02 dContact.03 dContact.04 dContact.05 dContact.06 dContact.07 dContact.08 dContact.09 dContact.10 dContact.11 dContact.12 dContact.13 dContact.14 dContact.15 dContact.16 dContact.31 dDevice.01 dDevice.02 dDevice.03 dDevice.04 dDevice.05 dDevice.06 dFacility.01 dFacility.03 dFacility.13 dFacility.15 dLocation.04 dLocation.05 dLocation.06 dLocation.07 dLocation.08 dLocation.09 dLocation.10 dLocation.11 dPersonnel.01 dPersonnel.02 dPersonnel.03 dPersonnel.04 dPersonnel.05 dPersonnel.06 dPersonnel.07 dPersonnel.08 dPersonnel.09 dPersonnel.10 dPersonnel.11 dPersonnel.12 dPersonnel.13 dPersonnel.14 dPersonnel.15 dPersonnel.16 dPersonnel.17 dPersonnel.18 dPersonnel.19 dPersonnel.20 dPersonnel.21 dPersonnel.22 dPersonnel.23 dPersonnel.24 dPersonnel.25 dPersonnel.26 dPersonnel.27 dPersonnel.28 dPersonnel.29 dPersonnel.30 dPersonnel.31 dPersonnel.32 dPersonnel.33 dPersonnel.34 dPersonnel.35 dPersonnel.36 dPersonnel.37 dPersonnel.38 dPersonnel.39 dState.01 dVehicle.01 dVehicle.02 dVehicle.03 dVehicle.04 dVehicle.05 dVehicle.06 dVehicle.07 dVehicle.08 dVehicle.09 dVehicle.10 dVehicle.11 dVehicle.12 dVehicle.13', ' ')) e;
 insert into tb_nemsis3_state_elements (dataset, version, nemsis_datasetname, elementnumber, elem_attributes)

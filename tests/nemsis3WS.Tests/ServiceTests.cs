@@ -111,7 +111,7 @@ namespace nemsis3WS.Tests
             // The document passed its XSD, so its Schematron rules ran.
             Assert.Contains(report.Elements("LocalSchematron"), e => (string)e.Attribute("RULEID") == "nemSch_e001");
             Assert.Equal(1m, Count("select count(*) from pr_ext_nemsis3_output o, pr_ext_nemsis3_output_xml x where o.id = x.id and o.prid = " + prid
-                + " and o.nemsis_version = '" + version + "'"));
+                + " and o.dataset = '" + dataset + "' and o.nemsis_version = '" + version + "'"));
             Assert.Equal(0m, Count("select attempted_transfer from pr_ext_nemsis3_transfer_log where prid = " + prid + " order by id desc limit 1"));
         }
 

@@ -13,7 +13,8 @@ namespace nemsis3WS.Tests
     /// <summary>
     /// The site with the charts and agencies of the exporters' tests (3.3.4: agency 334, chart
     /// 33401; 3.4: agency 1, chart 1001; 3.5.0: agency 3501, chart 35001), the NEMSIS web service
-    /// stand-in and the S3 stand-in; web service 801 sends agency 1's WY charts and demographics.
+    /// stand-in and the S3 stand-in; web service 801 sends agency 1's WY charts and demographics
+    /// (its demographic configuration: data/demog34.sql).
     /// </summary>
     public sealed class ServiceSite : IDisposable
     {
@@ -33,7 +34,7 @@ namespace nemsis3WS.Tests
             server = new NemsisWsServer.Server(port, "agency", "secret");
             server.Start();
 
-            foreach (string data in new[] { "334", "34", "350" })
+            foreach (string data in new[] { "334", "34", "350", "demog34" })
             {
                 Execute(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data", data + ".sql")));
             }
@@ -147,6 +148,15 @@ namespace nemsis3WS.Tests
             ServiceSite.Execute("update pr_main set hpi = 'Narrative " + Guid.NewGuid() + "' where prid = 1001");
         }
 
+        /// <summary>
+        /// Gives agency 1's unit a new local ID (dConfiguration.16): the web service refuses a
+        /// document it already holds.
+        /// </summary>
+        private static void NewUnitID()
+        {
+            ServiceSite.Execute("update units set unit_local_id = 'M" + Guid.NewGuid().ToString("N").Substring(0, 8) + "' where id = 3401");
+        }
+
         private static decimal LastLog(string column, string where)
         {
             return Count("select " + column + " from pr_ext_nemsis3_transfer_log where " + where + " order by id desc limit 1");
@@ -221,6 +231,30 @@ namespace nemsis3WS.Tests
             Assert.Equal(1m, Count("select count(*) from pr_ext_nemsis3_files f, pr_ext_nemsis3_files_xml x where f.id = x.file_id and f.id = " + int.Parse(fileID)));
             Assert.Equal(1m, Count("select count(*) from pr_ext_nemsis3_output_file where prid = 1001 and file_id = " + fileID));
             Assert.Equal("No records Found.", service.Site.Call("ExportBulk", 1, "A100", "7", "01/01/2020", "01/02/2020", "WY", "3.4.0", 1, 0, "", "", ""));
+        }
+
+        [Fact]
+        public void SubmitDemogToNEMSISSendsTheAgencysDemographics()
+        {
+            NewUnitID();
+
+            XElement report = Report(service.Site.Call("SubmitDemogToNEMSIS", "3.4.0", 1, "WY", ServiceSite.WSID, 7));
+
+            Assert.Equal("", Errors(report));
+            Assert.Equal(1m, LastLog("attempted_transfer", "service_id = 1"));
+            Assert.Equal(62m, LastLog("request_data_schema", "service_id = 1"));
+            Assert.Equal(1m, LastLog("status_code", "service_id = 1"));
+            Assert.Equal(1m, Count("select exported from service_demog_files_v3 f, service_demog_files_v3_svc s where f.id = s.file_id and s.service_id = 1 order by f.id desc limit 1"));
+        }
+
+        [Fact]
+        public void SubmitDemogToNemsisBasedOnThresholdAnswersBlankWhenSent()
+        {
+            NewUnitID();
+
+            Assert.Equal("", service.Site.Call("SubmitDemogToNemsisBasedOnThreshold", "3.4.0", 1, "WY", ServiceSite.WSID, 7, false));
+            Assert.Equal(1m, LastLog("attempted_transfer", "service_id = 1"));
+            Assert.Equal(1m, LastLog("status_code", "service_id = 1"));
         }
 
         [Fact]

@@ -144,6 +144,7 @@ public class ExportTests
         Assert.Equal("9920001", Element(doc, "dAgency.09").Value);
         Assert.Equal("1016003", Element(doc, "dAgency.12").Value);
         Assert.Equal("2023", Element(doc, "dAgency.15").Value);
-        Assert.Equal(1L, ChartsDatabase.Scalar("select count(*) from service_demog_files_v3_svc s join service_demog_files_v3 f on f.id = s.file_id where s.service_id = @prid and f.nemsis_version = '3.4.0'", 1));
+        // Saving replaces the agency's file that was not sent yet; sent files stay.
+        Assert.Equal(1L, ChartsDatabase.Scalar("select count(*) from service_demog_files_v3_svc s join service_demog_files_v3 f on f.id = s.file_id where s.service_id = @prid and f.nemsis_version = '3.4.0' and nvl(f.exported, 0) <> 1", 1));
     }
 }

@@ -305,7 +305,8 @@ namespace nemsis334ems
         }
 
         /// <summary>
-        /// Builds the set for one report over the db already assigned, without saving it.
+        /// Used for custom incidents: builds the set for one report with the db already assigned,
+        /// opening and closing nothing.
         /// </summary>
         object EMSInterface.GenerateNorraTiaSetFields(int prid)
         {

@@ -2,7 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
+#if NEMSIS350
+// The 3.5.0 assembly links this file too: its schema classes stand in namespace nemsis350ems.
+using nemsis34ems = nemsis350ems;
+using nemsis350ems;
+#else
 using nemsis34ems;
+#endif
 using nemsisbase;
 using System.Xml.Serialization;
 

@@ -1,4 +1,9 @@
+#if NEMSIS350
+// The 3.5.0 assembly links this file too: its schema classes stand in namespace nemsis350demog.
+using nemsis350demog;
+#else
 using nemsis34demog;
+#endif
 using nemsisbase;
 using System;
 using System.Collections.Generic;

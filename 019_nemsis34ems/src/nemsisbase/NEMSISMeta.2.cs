@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Configuration;
 using System.IO;
-using System.Reflection;
 
 namespace nemsisbase
 {
@@ -23,22 +22,19 @@ namespace nemsisbase
         }
 
         /// <summary>
-        /// Holds the NEMSIS data dictionary of every version shipped (the embedded files
-        /// NEMSISMeta/&lt;version&gt;.xml) and picks the one of version.
+        /// Holds the NEMSIS data dictionary of the version given, the embedded file
+        /// NEMSISMeta/&lt;version&gt;.xml, when one is shipped for it.
         /// </summary>
         public NEMSISMeta(string version)
         {
             NEMSISVersion = version;
             metaStrings = new Dictionary<string, string>();
-            Assembly assembly = typeof(NEMSISMeta).Assembly;
-            foreach (string name in assembly.GetManifestResourceNames())
+            Stream stream = typeof(NEMSISMeta).Assembly.GetManifestResourceStream(ResourcePrefix + version + ".xml");
+            if (stream != null)
             {
-                if (name.StartsWith(ResourcePrefix) && name.EndsWith(".xml"))
+                using (StreamReader reader = new StreamReader(stream))
                 {
-                    using (StreamReader reader = new StreamReader(assembly.GetManifestResourceStream(name)))
-                    {
-                        metaStrings[name.Substring(ResourcePrefix.Length, name.Length - ResourcePrefix.Length - 4)] = reader.ReadToEnd();
-                    }
+                    metaStrings[version] = reader.ReadToEnd();
                 }
             }
         }

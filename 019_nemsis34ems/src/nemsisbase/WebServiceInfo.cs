@@ -105,13 +105,12 @@ namespace nemsisbase
             int serviceID = id;
             if (idType.Equals("PRID"))
             {
-                ChartsConnection chartsConnection = new ChartsConnection(ConfigurationManager.ConnectionStrings["oraEMSI"].ConnectionString);
+                using (ChartsConnection chartsConnection = new ChartsConnection(ConfigurationManager.ConnectionStrings["oraEMSI"].ConnectionString))
                 using (OracleCommand cmd = new OracleCommand("select SERVICE_ID from PR_MAIN where PRID = :PRID", chartsConnection.Connection))
                 {
                     chartsConnection.Open();
                     cmd.Parameters.Add(new OracleParameter("PRID", id));
                     object res = cmd.ExecuteScalar();
-                    chartsConnection.Dispose();
                     if (res == null || res == DBNull.Value)
                     {
                         return false;

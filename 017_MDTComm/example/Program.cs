@@ -2,14 +2,15 @@
 // stand-in MDT sync server (stubs/MDTServer) with the data in serverdata/ at the address that
 // App.config names, then registers the terminal, authenticates, downloads the reference
 // documents, checks the code tables, uploads a chart, and starts the first download, the
-// code-table download and the schema update. Those three write into the terminal's own SQL
-// Server, which can't be had here: their requests and answers run, and the terminal then waits
-// on its database. Run it with MONO_IOMAP=all, as the library builds its paths with backslashes.
+// code-table download, the schema update, the initial table setup and the initial data. Those
+// five write into the terminal's own SQL Server, which can't be had here: their requests and
+// answers run, and the terminal then waits on its database. Run it with MONO_IOMAP=all, as the library builds its paths with backslashes.
 using System;
 using System.Collections.Concurrent;
 using System.Configuration;
 using System.Data;
 using System.IO;
+using System.Linq;
 using MDTServer;
 
 namespace MDTComm.Example
@@ -101,6 +102,16 @@ namespace MDTComm.Example
                 Connect().CheckGetSchema("0");
                 Expect("server answers SCHEMA");
                 WaitOnDatabase("runs the updates");
+
+                Console.WriteLine("9. Initial table setup (needs the terminal's SQL Server)");
+                Connect().GetInitalTableSetup();
+                Expect("creating table: ");
+                WaitOnDatabase("creates that table");
+
+                Console.WriteLine("10. Initial data (needs the terminal's SQL Server)");
+                Connect().GetInitalData();
+                Expect("filling table: ");
+                WaitOnDatabase("fills that table");
             }
             catch (TimeoutException ex)
             {
@@ -108,7 +119,7 @@ namespace MDTComm.Example
                 return 1;
             }
 
-            Console.WriteLine("Done: steps 1-5 ran through; steps 6-8 ran up to the terminal's database.");
+            Console.WriteLine("Done: steps 1-5 ran through; steps 6-10 ran up to the terminal's database.");
             // Ends the process without aborting the terminals that wait on their database, which
             // would report each abort through their error event.
             Environment.Exit(0);
@@ -128,6 +139,8 @@ namespace MDTComm.Example
             terminal.ErrorOcc += error => Report("error: " + Shorten(error));
             terminal.CompleteProcessing += text => Report("progress: " + text);
             terminal.ProcessFile += name => Report("document: " + name);
+            terminal.CreateTable += name => Report("creating table: " + name);
+            terminal.ProcessTable += name => Report("filling table: " + name);
             terminal.timeStamp += ts => Report("time stamp: " + ts);
             terminal.CtUpdateComplete += () => Report("code tables updated");
             terminal.UploadChartComplete += (localPrid, chartsPrid) => Report("chart uploaded: local PRID " + localPrid + " is server PRID " + chartsPrid);
@@ -192,11 +205,12 @@ namespace MDTComm.Example
             for (int tries = 0; tries < 100 && answers.Length == 0; tries++)
             {
                 System.Threading.Thread.Sleep(100);
-                answers = Directory.GetFiles(userPath, "*.soc");
+                answers = Directory.GetFiles(userPath, "*.soc").Where(file => new FileInfo(file).Length > 0).ToArray();
             }
             if (answers.Length == 0)
                 throw new TimeoutException("the terminal did not take the answer");
-            Console.WriteLine("   the terminal holds the answer in " + answers[0] + " and now " + what +
+            Console.WriteLine("   the terminal holds the answer in " + answers[0] + ": " + Shorten(File.ReadAllText(answers[0])));
+            Console.WriteLine("   and now " + what +
                 " on its SQL Server, which can't be had here: it waits");
         }
 

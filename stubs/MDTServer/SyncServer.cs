@@ -4,9 +4,9 @@
 // PRTSTY header, the file's raw bytes) and answers the commands the jobs send from a data folder
 // and from what the terminals sent it:
 //   devices.txt                registered terminals (REGIST adds, AUTHEN looks up)
-//   structure/<id>.sql         table structure scripts (SCHLST, TBLSTR)
-//   tables/<NAME>.xml          table rows as DataSet XML (TBLLST, TBLDAT, RDWNLD; CDTBUD sends
-//                              the ones written since the terminal's time stamp)
+//   structure/<id>.sql         table structure scripts (SCHLST, TBLSTR; MAKEDB sends them all)
+//   tables/<NAME>.xml          table rows as DataSet XML (TBLLST, TBLDAT, RDWNLD; FILLD2 sends
+//                              them all; CDTBUD the ones written since the terminal's time stamp)
 //   constraints/<PK|FK|ID>.sql key scripts (CONDAT)
 //   schema/<version>.sql       schema updates (SCHEMA, SCHMAV)
 //   docs/<folder>/<file>       reference documents (DOCLST, DOCDAT, ATTCHM)
@@ -29,7 +29,7 @@ namespace MDTServer
         // The form of the time stamp a terminal keeps in service_mdt_config.ctupdate_ts.
         private const string TimeStampFormat = "M.d.yyyy.H.m.s";
 
-        private static readonly string[] Commands = { "AUTHEN", "REGIST", "SCHLST", "TBLSTR", "TBLLST", "TBLDAT", "CONDAT",
+        private static readonly string[] Commands = { "AUTHEN", "REGIST", "SCHLST", "TBLSTR", "TBLLST", "TBLDAT", "CONDAT", "MAKEDB", "FILLD2",
             "DOCLST", "DOCDAT", "ATTCHM", "PRTLST", "GETTSP", "CDTBUD", "SCHEMA", "SCHMAV", "RDWNLD", "PTCHUP", "PTCHU2" };
 
         private readonly string folder;
@@ -172,6 +172,14 @@ namespace MDTServer
                     break;
                 case "TBLDAT":
                     Send(stream, "FILTAB" + arguments + "|" + File.ReadAllText(DataPath("tables", arguments + ".xml")));
+                    break;
+                case "MAKEDB":
+                    foreach (string id in Names("structure", "*.sql").OrderBy(decimal.Parse))
+                        Send(stream, "MAKEDB" + id + "|" + File.ReadAllText(DataPath("structure", id + ".sql")));
+                    break;
+                case "FILLD2":
+                    foreach (string table in Names("tables", "*.xml"))
+                        Send(stream, "FILTAB" + table + "|" + File.ReadAllText(DataPath("tables", table + ".xml")));
                     break;
                 case "RDWNLD":
                     Send(stream, "RDWNLD" + arguments + "|" + File.ReadAllText(DataPath("tables", arguments + ".xml")));

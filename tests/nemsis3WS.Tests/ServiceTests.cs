@@ -117,6 +117,15 @@ namespace nemsis3WS.Tests
         }
 
         [Fact]
+        public void AChartIsSavedThoughATransactionIsOpenOnTheRequestThread()
+        {
+            XElement report = Report(service.Site.CallInOpenTransaction("SubmitDataNoTransfer", "3.4.0", 1001, "WY", 0, 7));
+
+            Assert.Equal("", Errors(report));
+            Assert.Contains(report.Elements("LocalSchematron"), e => (string)e.Attribute("RULEID") == "nemSch_e001");
+        }
+
+        [Fact]
         public void SubmitDataToNEMSISSendsTheChartAndLogsTheAnswer()
         {
             NewNarrative();

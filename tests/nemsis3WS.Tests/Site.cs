@@ -59,6 +59,13 @@ namespace nemsis3WS.Tests
             return (string)typeof(NEMSISService).GetMethod(operation).Invoke(new NEMSISService(), arguments);
         }
 
+        /// <summary>Calls an operation with a transaction open on the thread, as Mono's WCF leaves one on request threads.</summary>
+        public string CallInOpenTransaction(string operation, params object[] arguments)
+        {
+            using (new System.Transactions.TransactionScope())
+                return Call(operation, arguments);
+        }
+
         public override object InitializeLifetimeService() => null;
     }
 }

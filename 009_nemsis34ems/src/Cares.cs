@@ -1,4 +1,10 @@
+#if NEMSIS350
+// The 3.5.0 assembly links this file too: its schema classes stand in namespace nemsis350ems.
+using nemsis34ems = nemsis350ems;
+using nemsis350ems;
+#else
 using nemsis34ems;
+#endif
 using nemsis3;
 using nemsisbase;
 using System;
@@ -21,14 +27,26 @@ public class Cares
                 new string[] { "ContactEmail", "contact@vendor.example" }
                 };
     private Dictionary<HospitalDisposition, string> _hospitalOutcomeMapping = new Dictionary<HospitalDisposition, string>{
+#if NEMSIS350
+        {HospitalDisposition.Item20,"1"},
+                { HospitalDisposition.Item02, "2"},
+                { HospitalDisposition.Item01, "3"},
+#else
         {HospitalDisposition.AlivewithROSC,"1"},
                 { HospitalDisposition.NotAttempted, "2"},
                 { HospitalDisposition.Unsuccessful, "3"},
+#endif
     };
     private Dictionary<EmergencyDepartmentDisposition, String> _emergencyDepartmentDispositionMapping = new Dictionary<EmergencyDepartmentDisposition, string>{
+#if NEMSIS350
+        { EmergencyDepartmentDisposition.Item20, "1"},
+        { EmergencyDepartmentDisposition.Item09, "4"},
+        { EmergencyDepartmentDisposition.Item01, "5"},
+#else
         { EmergencyDepartmentDisposition.AlivewithROSC, "1"},
         { EmergencyDepartmentDisposition.NotAttempted, "4"},
         { EmergencyDepartmentDisposition.Unsuccessful, "5"},
+#endif
     };
 
     private HashSet<string> _endOfEventHospitalRequiredValues = new HashSet<string>(){ "2","3"};
@@ -303,7 +321,11 @@ public class Cares
     {
 
         eCustomResultsECustomResultsResultsGroupECustomResults01 custResult01 = new eCustomResultsECustomResultsResultsGroupECustomResults01() { Value = RequiredFields?.eResponse01 };
+#if NEMSIS350
+        if (custResult01.Value == null) custResult01.NV = NV.Item7701003;
+#else
         if (custResult01.Value == null) custResult01.NV = NV.NotRecorded;
+#endif
 
         return CreateCustomResultsGroup(custResult01, "AgencyID");
 
@@ -344,19 +366,39 @@ public class Cares
         if (!String.IsNullOrEmpty(PCR?.ePatient?.ePatientAgeGroup?.ePatient15?.Value) &&
             Int32.TryParse(PCR?.ePatient?.ePatientAgeGroup?.ePatient15?.Value, out ePatient15AsInt) &&
             PCR?.ePatient?.ePatientAgeGroup?.ePatient16?.Value != null &&
+#if NEMSIS350
+            PCR?.ePatient?.ePatientAgeGroup?.ePatient16?.Value != AgeUnits.Null)
+#else
             PCR?.ePatient?.ePatientAgeGroup?.ePatient16?.Value != AgeUnits.None)
+#endif
         {
             AgeUnits units = PCR.ePatient.ePatientAgeGroup.ePatient16.Value;
 
+#if NEMSIS350
+            if (units == AgeUnits.Item2516003)
+#else
             if (units == AgeUnits.Hours)
+#endif
             {
                 PCR.ePatient.ePatientAgeGroup.ePatient15.Value = (ePatient15AsInt / HOURSINDAY).ToString();
+#if NEMSIS350
+                PCR.ePatient.ePatientAgeGroup.ePatient16.Value = AgeUnits.Item2516001;
+#else
                 PCR.ePatient.ePatientAgeGroup.ePatient16.Value = AgeUnits.Days;
+#endif
             }
+#if NEMSIS350
+            else if (units == AgeUnits.Item2516005)
+#else
             else if (units == AgeUnits.Minutes)
+#endif
             {
                 PCR.ePatient.ePatientAgeGroup.ePatient15.Value = (ePatient15AsInt / MINUTESINDAY).ToString();
+#if NEMSIS350
+                PCR.ePatient.ePatientAgeGroup.ePatient16.Value = AgeUnits.Item2516001;
+#else
                 PCR.ePatient.ePatientAgeGroup.ePatient16.Value = AgeUnits.Days;
+#endif
             }
         }
         else if (PCR?.ePatient?.ePatient17?.Value != null && PCR?.eArrest?.eArrest14?.Value != null)
@@ -373,17 +415,29 @@ public class Cares
                 if (ts.Days > 365)
                 {
                     PCR.ePatient.ePatientAgeGroup.ePatient15.Value = (ts.Days / 365).ToString();
+#if NEMSIS350
+                    PCR.ePatient.ePatientAgeGroup.ePatient16.Value = AgeUnits.Item2516009;
+#else
                     PCR.ePatient.ePatientAgeGroup.ePatient16.Value = AgeUnits.Years;
+#endif
                 }
                 else if (ts.Days > 30)
                 {
                     PCR.ePatient.ePatientAgeGroup.ePatient15.Value = (ts.Days / 30).ToString();
+#if NEMSIS350
+                    PCR.ePatient.ePatientAgeGroup.ePatient16.Value = AgeUnits.Item2516007;
+#else
                     PCR.ePatient.ePatientAgeGroup.ePatient16.Value = AgeUnits.Months;
+#endif
                 }
                 else
                 {
                     PCR.ePatient.ePatientAgeGroup.ePatient15.Value = ts.Days.ToString();
+#if NEMSIS350
+                    PCR.ePatient.ePatientAgeGroup.ePatient16.Value = AgeUnits.Item2516001;
+#else
                     PCR.ePatient.ePatientAgeGroup.ePatient16.Value = AgeUnits.Days;
+#endif
                 }
             }
         }
@@ -404,10 +458,19 @@ public class Cares
 
     private void ProcessGender()
     {
+#if NEMSIS350
+        if (PCR?.ePatient?.ePatient13?.Value == Gender.Null)
+#else
         if (PCR?.ePatient?.ePatient13?.Value == Gender.None)
+#endif
         {
+#if NEMSIS350
+            PCR.ePatient.ePatient13.Value = Gender.Item9906003;
+            PCR.ePatient.ePatient13.NV = NV.Item7701003.ToString();
+#else
             PCR.ePatient.ePatient13.Value = Gender.Male;
             PCR.ePatient.ePatient13.NV = NV.NotRecorded.ToString();
+#endif
         }
     }
 
@@ -473,9 +536,15 @@ public class Cares
         if (witnessed == null) return null;
         eCustomResultsECustomResultsResultsGroupECustomResults01 custResult01 = new eCustomResultsECustomResultsResultsGroupECustomResults01();
 
+#if NEMSIS350
+        int cprValue = witnessed.Where(e => e?.Value == ArrestWitnessedBy.Item3004007 ||
+        e?.Value == ArrestWitnessedBy.Item3004003 ||
+        e?.Value == ArrestWitnessedBy.Item3004005).Count();
+#else
         int cprValue = witnessed.Where(e => e?.Value == ArrestWitnessedBy.ByALayBystander ||
         e?.Value == ArrestWitnessedBy.ByFirstResponder ||
         e?.Value == ArrestWitnessedBy.ByEMS).Count();
+#endif
         if (cprValue > 0) custResult01.Value = "1";
         else custResult01.Value = "2";
 
@@ -486,10 +555,18 @@ public class Cares
     {
         var arrest01 = RequiredFields?.eArrest01;
 
+#if NEMSIS350
+        if (arrest01 == null || arrest01?.NV != null || arrest01.Value == CardiacArrest.Item3001001) return null;
+#else
         if (arrest01 == null || arrest01?.NV != null || arrest01.Value == CardiacArrest.No) return null;
+#endif
 
         eCustomResultsECustomResultsResultsGroupECustomResults01 custResult01 = new eCustomResultsECustomResultsResultsGroupECustomResults01();
+#if NEMSIS350
+        if (arrest01.Value == CardiacArrest.Item3001003) custResult01.Value = "1";
+#else
         if (arrest01.Value == CardiacArrest.YesArrestPriorToEMSArrival) custResult01.Value = "1";
+#endif
         else custResult01.Value = "2";
 
         return CreateCustomResultsGroup(custResult01, "ArrestAfterArrivalEMS");
@@ -497,7 +574,11 @@ public class Cares
 
     private eCustomResultsECustomResultsResultsGroup PresumedCardiacArrestEtiologyOther()
     {
+#if NEMSIS350
+        if (RequiredFields?.eArrest02?.Value == CardiacArrestEtiology.Item3002011)
+#else
         if (RequiredFields?.eArrest02?.Value == CardiacArrestEtiology.O)
+#endif
         {
             var custResult01 = RequiredFields.eArrest02.Value;
             return CreateCustomResultsGroup(custResult01.ToString().Replace("Item", ""), "CardiacEtiologyOther");
@@ -518,8 +599,13 @@ public class Cares
 
         //Validation "If the ENDOFEVENT value is 2 or 3, a facility must be defined"
         if (isOutcomeInRecieveAtHospitalEvent && (RequiredFields?.eDisposition02?.Value == null ||
+#if NEMSIS350
+            (RequiredFields?.eDisposition21?.Value != TypeOfDestination.Item4221005 &&
+                RequiredFields?.eDisposition21?.Value != TypeOfDestination.Item4221003)))
+#else
             (RequiredFields?.eDisposition21?.Value != TypeOfDestination.AllOtherDestinations &&
                 RequiredFields?.eDisposition21?.Value != TypeOfDestination.EmergencyDepartmentWithASpecialtyService)))
+#endif
         {
             Database.LogError(StringResources.CARESDestinationHospitalMustBeFilledForED);
         }
@@ -757,7 +843,11 @@ public class Cares
                 eArrest03 = pcr.eArrest?.eArrest03,
                 eArrest04 = pcr.eArrest?.eArrest04,
                 eArrest07 = pcr.eArrest?.eArrest07,
+#if NEMSIS350
+                eArrest13 = pcr.eArrest == null ? NeurologicalOutcomeAtDischarge.Null : pcr.eArrest.eArrest13,
+#else
                 eArrest13 = pcr.eArrest == null ? NeurologicalOutcomeAtDischarge.Item0 : pcr.eArrest.eArrest13,
+#endif
                 eArrest14 = pcr.eArrest?.eArrest14,
                 eOther01 = pcr.eOther == null ? default(YesNoValues) : pcr.eOther.eOther01,
                 eCustomResults = pcr.eCustomResults,

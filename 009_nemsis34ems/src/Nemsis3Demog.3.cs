@@ -4,7 +4,13 @@ using System.Reflection;
 using System.Collections.Generic;
 using System.Linq;
 using nemsisbase;
+#if NEMSIS350
+// The 3.5.0 assembly links this file too: its demographics classes stand in namespace nemsis350demog.
+using nemsis34demog = nemsis350demog;
+using nemsis350demog;
+#else
 using nemsis34demog;
+#endif
 
 /// <summary>
 /// This class implements the NEMSIS DEM dataset.
@@ -13,7 +19,11 @@ using nemsis34demog;
 public partial class Nemsis3Demog : DEMInterface
 {
     private List<dCustomResultsDCustomResultsResultsGroup> DemographicCustomResults = new List<dCustomResultsDCustomResultsResultsGroup>();
+#if NEMSIS350
+    private TypeOfFacility HOSPITAL_FACILITY_TYPE = TypeOfFacility.Item1701005;
+#else
     private TypeOfFacility HOSPITAL_FACILITY_TYPE = TypeOfFacility.Item3;
+#endif
     private string FacilityIDOption = string.Empty;
     private Dictionary<string, string> CustomFieldEMCRNIDs = new Dictionary<string, string>();
     private string EMCRNIDcustomElementID = string.Empty;
@@ -54,9 +64,17 @@ public partial class Nemsis3Demog : DEMInterface
                         // Contact types 2 and 3 set isDirector, which decides whether dContact.12
                         // carries the agency website; types 4 and 6 set isEmsAgency, which
                         // attaches the medical director group.
+#if NEMSIS350
+                        if (title.Value.Equals(AgencyContactType.Item1101003) || title.Value.Equals(AgencyContactType.Item1101005))
+#else
                         if (title.Value.Equals(AgencyContactType.Item2) || title.Value.Equals(AgencyContactType.Item3))
+#endif
                             isDirector = true;
+#if NEMSIS350
+                        if (title.Value.Equals(AgencyContactType.Item1101011) || title.Value.Equals(AgencyContactType.Item1101007))
+#else
                         if (title.Value.Equals(AgencyContactType.Item6) || title.Value.Equals(AgencyContactType.Item4))
+#endif
                             isEmsAgency = true;
                     }
                 contact.dContact01 = title;

@@ -4,7 +4,13 @@ using System.Collections.Generic;
 using System.Xml;
 using System.Linq;
 using nemsisbase;
+#if NEMSIS350
+// The 3.5.0 assembly links this file too: its demographics classes stand in namespace nemsis350demog.
+using nemsis34demog = nemsis350demog;
+using nemsis350demog;
+#else
 using nemsis34demog;
+#endif
 using System.Data;
 using System.Xml.Linq;
 using System.Globalization;
@@ -38,11 +44,18 @@ public partial class Nemsis3Demog : DEMInterface
     }
 
     void SetStateElements() {
+#if NEMSIS350
+        // 3.5.0 has no dState section: the state's elements are only registered in the data
+        // dictionary.
+        foreach (DataRow row in db.QueryStateElements(nemsisDataSet, "DEMDataSet").Rows)
+#else
         List<dStateDState01> tmpDState = new List<dStateDState01>();
         DataTable tbStateElem = db.QueryStateElements(nemsisDataSet, "DEMDataSet");
         foreach (DataRow row in tbStateElem.Rows)
         {
+#endif
             db.AddElementToDataDictionary(row["ELEMENTNUMBER"].ToString(), row["ELEM_ATTRIBUTES"].ToString());
+#if !NEMSIS350
 
             dStateDState01 tmpDState01 = new dStateDState01();
 
@@ -65,6 +78,7 @@ public partial class Nemsis3Demog : DEMInterface
         if (tmpDState.Count > 0 && dsContains("dState.01"))
             ds.dState = tmpDState.ToArray();
 
+#endif
     }
 
     bool dsContains(string field)

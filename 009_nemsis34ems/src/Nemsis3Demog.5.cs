@@ -1,4 +1,10 @@
+#if NEMSIS350
+// The 3.5.0 assembly links this file too: its demographics classes stand in namespace nemsis350demog.
+using nemsis34demog = nemsis350demog;
+using nemsis350demog;
+#else
 using nemsis34demog;
+#endif
 using nemsisbase;
 using System;
 using System.Collections.Generic;
@@ -181,7 +187,11 @@ public partial class Nemsis3Demog : DEMInterface
         if (!string.IsNullOrEmpty(defaultPhone))
         {
             var phoneNumber = new dFacilityDFacilityGroupDFacilityFacilityGroupDFacility15();
+#if NEMSIS350
+            phoneNumber.PhoneNumberType = PhoneNumberType.Item9913009;
+#else
             phoneNumber.PhoneNumberType = PhoneNumberType.Item4;
+#endif
             phoneNumber.Value = Format("dFacility.15", db.FormatPhone(defaultPhone));
             phoneNumbers.Add(phoneNumber);
         }
@@ -189,7 +199,11 @@ public partial class Nemsis3Demog : DEMInterface
         if (!string.IsNullOrEmpty(defaultFax))
         {
             var phoneNumber = new dFacilityDFacilityGroupDFacilityFacilityGroupDFacility15();
+#if NEMSIS350
+            phoneNumber.PhoneNumberType = PhoneNumberType.Item9913001;
+#else
             phoneNumber.PhoneNumberType = PhoneNumberType.Item0;
+#endif
             phoneNumber.Value = Format("dFacility.15", db.FormatPhone(defaultFax));
             phoneNumbers.Add(phoneNumber);
         }
@@ -353,7 +367,11 @@ public partial class Nemsis3Demog : DEMInterface
             var locationGroup = new dLocationDLocationLocationGroup();
             // A blank or non-positive NEMSIS3_TYPE defaults the station to location type Item2 so
             // dLocation.01 is always set.
+#if NEMSIS350
+            if (string.IsNullOrEmpty(dr["NEMSIS3_TYPE"].ToString()) || Convert.ToInt32(dr["NEMSIS3_TYPE"]) < 1) locationGroup.dLocation01 = LocationType.Item1301003;
+#else
             if (string.IsNullOrEmpty(dr["NEMSIS3_TYPE"].ToString()) || Convert.ToInt32(dr["NEMSIS3_TYPE"]) < 1) locationGroup.dLocation01 = LocationType.Item2;
+#endif
             else locationGroup.dLocation01 = (LocationType)Enum.Parse(typeof(LocationType), "Item" + dr["NEMSIS3_TYPE"].ToString(), true);
             locationGroup.dLocation01Specified = true;
 
@@ -418,14 +436,30 @@ public partial class Nemsis3Demog : DEMInterface
 
             dLocationDLocationLocationGroupDLocation12 dLocation12 = new dLocationDLocationLocationGroupDLocation12();
 
+#if NEMSIS350
+            dLocation12 = AddPhone(dr["PHONE1"].ToString(), PhoneNumberType.Item9913009);
+#else
             dLocation12 = AddPhone(dr["PHONE1"].ToString(), PhoneNumberType.Item4);
+#endif
             if (dLocation12 != null) phones.Add(dLocation12);
+#if NEMSIS350
+            dLocation12 = AddPhone(dr["PHONE2"].ToString(), PhoneNumberType.Item9913009);
+#else
             dLocation12 = AddPhone(dr["PHONE2"].ToString(), PhoneNumberType.Item4);
+#endif
             if (dLocation12 != null) phones.Add(dLocation12);
 
+#if NEMSIS350
+            dLocation12 = AddPhone(dr["FAX1"].ToString(), PhoneNumberType.Item9913001);
+#else
             dLocation12 = AddPhone(dr["FAX1"].ToString(), PhoneNumberType.Item0);
+#endif
             if (dLocation12 != null) phones.Add(dLocation12);
+#if NEMSIS350
+            dLocation12 = AddPhone(dr["FAX2"].ToString(), PhoneNumberType.Item9913001);
+#else
             dLocation12 = AddPhone(dr["FAX2"].ToString(), PhoneNumberType.Item0);
+#endif
             if (dLocation12 != null) phones.Add(dLocation12);
 
             
@@ -592,10 +626,17 @@ public partial class Nemsis3Demog : DEMInterface
                 // type; other combinations, such as type "5" with pay "1", leave d31 with neither
                 // a value nor NV.
                 if (string.IsNullOrEmpty(currentEmpType) || string.IsNullOrEmpty(currentEmpPayType)) d31.NV = NOTRECORDED;
+#if NEMSIS350
+                else if (currentEmpType.Equals("1") && (!currentEmpPayType.Equals("4"))) d31.Value = EmploymentStatus.Item1531001;
+                else if (currentEmpType.Equals("2") && (!currentEmpPayType.Equals("4"))) d31.Value = EmploymentStatus.Item1531003;
+                else if (currentEmpType.Equals("3") && (!currentEmpPayType.Equals("4"))) d31.Value = EmploymentStatus.Item1531007;
+                else if (currentEmpPayType.Equals("4")) d31.Value = EmploymentStatus.Item1531005;
+#else
                 else if (currentEmpType.Equals("1") && (!currentEmpPayType.Equals("4"))) d31.Value = EmploymentStatus.Item1;
                 else if (currentEmpType.Equals("2") && (!currentEmpPayType.Equals("4"))) d31.Value = EmploymentStatus.Item2;
                 else if (currentEmpType.Equals("3") && (!currentEmpPayType.Equals("4"))) d31.Value = EmploymentStatus.Item4;
                 else if (currentEmpPayType.Equals("4")) d31.Value = EmploymentStatus.Item3;
+#endif
 
                 dPersonnelPersonnelGroup.dPersonnel31 = d31;
             }

@@ -3,6 +3,10 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using nemsisbase;
+#if NEMSIS350
+// The 3.5.0 assembly links this file too: its demographics classes stand in namespace nemsis350demog.
+using nemsis34demog = nemsis350demog;
+#endif
 
 public partial class Nemsis3Demog : DEMInterface
 {
@@ -244,7 +248,11 @@ public partial class Nemsis3Demog : DEMInterface
                     licGroup.dPersonnel24 = dPersonnel24;
                 }
                 else
+#if NEMSIS350
+                    dPersonnel24.Value = nemsis350demog.MemberLevel.Item9925003;
+#else
                     dPersonnel24.Value = nemsis34demog.MemberLevel.Item9913003;
+#endif
                 // Assigned again after the branches so the fixed code from the else branch is also
                 // attached; the earlier assignments are redundant but harmless.
                 licGroup.dPersonnel24 = dPersonnel24;
@@ -351,7 +359,11 @@ public partial class Nemsis3Demog : DEMInterface
         {
             // The login e-mail is always appended last with this fixed type, even if it duplicates
             // a row from the e-mail table, and it is not truncated.
+#if NEMSIS350
+            pnd.EmailAddressType = nemsis350demog.EmailAddressType.Item9904001;
+#else
             pnd.EmailAddressType = nemsis34demog.EmailAddressType.Item9913001;
+#endif
             pnd.EmailAddressTypeSpecified = true;
             pnd.Value = userEmail;
             list.Add(pnd);

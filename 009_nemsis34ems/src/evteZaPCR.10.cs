@@ -2,9 +2,14 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Data;
+#if NEMSIS350
+// The 3.5.0 assembly links this file too: its schema classes stand in namespace nemsis350ems.
+using nemsis34ems = nemsis350ems;
+#endif
 
 public partial class evteZaPCR : nemsis34ems.NorraTiaSetHeaderPatientCareReport
 {
+#if !NEMSIS350
     private void ProcessHealthCareProviderType(nemsis34ems.ePaymentEPaymentCertificateGroup cg)
     {
         string rowValue = db.GetValue("PR_PAYMENT.PHYSICIAN_CERT_SIGNED_BY");
@@ -38,6 +43,7 @@ public partial class evteZaPCR : nemsis34ems.NorraTiaSetHeaderPatientCareReport
         }
         else cg.ePayment05Specified = false;
     }
+#endif
 
     public nemsis34ems.eProceduresEProceduresProcedureGroup[] Procedures(bool patientNotApplicable, bool treatmentNotApplicable, Dictionary<string, customEVitalsGroup> vitalTimeHash, DataTable PCRMedications)
     {
@@ -110,7 +116,11 @@ public partial class evteZaPCR : nemsis34ems.NorraTiaSetHeaderPatientCareReport
                 nemsis34ems.eProceduresEProceduresProcedureGroupEProcedures02 e02 = new nemsis34ems.eProceduresEProceduresProcedureGroupEProcedures02();
                 // Prior procedures are always flagged as performed before this unit's care
                 // (eProcedures.02 = Item2003).
+#if NEMSIS350
+                e02.Value = nemsis350ems.YesNoValues.Item9923003;
+#else
                 e02.Value = nemsis34ems.YesNoValues.Item2003;
+#endif
                 proc.eProcedures02 = e02;
 
                 //eprocedures 03
@@ -169,9 +179,17 @@ public partial class evteZaPCR : nemsis34ems.NorraTiaSetHeaderPatientCareReport
                 if (prior.Table.Columns.Contains("SUCCESS") && !String.IsNullOrEmpty(prior["SUCCESS"].ToString()))
                 {
                     if (prior["SUCCESS"].ToString().Equals("1"))
+#if NEMSIS350
+                        proc06.Value = nemsis350ems.YesNoValues.Item9923003;
+#else
                         proc06.Value = nemsis34ems.YesNoValues.Item2003;
+#endif
                     else if (prior["SUCCESS"].ToString().Equals("0"))
+#if NEMSIS350
+                        proc06.Value = nemsis350ems.YesNoValues.Item9923001;
+#else
                         proc06.Value = nemsis34ems.YesNoValues.Item2002;
+#endif
                     else
                         proc06.NV = NOTRECORDED;
                 }
@@ -224,16 +242,36 @@ public partial class evteZaPCR : nemsis34ems.NorraTiaSetHeaderPatientCareReport
                 {
                     proc.eProcedures11Specified = true;
                     if (prior["AUTHORIZATION"].ToString().Equals("4480"))
+#if NEMSIS350
+                        proc.eProcedures11 = nemsis350ems.TxAuthorization.Item9918001;
+#else
                         proc.eProcedures11 = nemsis34ems.TxAuthorization.Item1;
+#endif
                     else if (prior["AUTHORIZATION"].ToString().Equals("4485"))
+#if NEMSIS350
+                        proc.eProcedures11 = nemsis350ems.TxAuthorization.Item9918003;
+#else
                         proc.eProcedures11 = nemsis34ems.TxAuthorization.Item2;
+#endif
                     else if (prior["AUTHORIZATION"].ToString().Equals("4490"))
+#if NEMSIS350
+                        proc.eProcedures11 = nemsis350ems.TxAuthorization.Item9918005;
+#else
                         proc.eProcedures11 = nemsis34ems.TxAuthorization.Item3;
+#endif
                     else if (prior["AUTHORIZATION"].ToString().Equals("4495"))
+#if NEMSIS350
+                        proc.eProcedures11 = nemsis350ems.TxAuthorization.Item9918007;
+#else
                         proc.eProcedures11 = nemsis34ems.TxAuthorization.Item4;
+#endif
                     else
                     {
+#if NEMSIS350
+                        proc.eProcedures11 = nemsis350ems.TxAuthorization.Null;
+#else
                         proc.eProcedures11 = nemsis34ems.TxAuthorization.Item0;
+#endif
                         proc.eProcedures11Specified = false;
                     }
                 }
@@ -271,7 +309,11 @@ public partial class evteZaPCR : nemsis34ems.NorraTiaSetHeaderPatientCareReport
                     nemsis34ems.eProceduresEProceduresProcedureGroupEProcedures02 eProc02 = new nemsis34ems.eProceduresEProceduresProcedureGroupEProcedures02();
                     // Glucose checks taken from vitals are always marked as not prior to care, one
                     // attempt, and successful.
+#if NEMSIS350
+                    eProc02.Value = nemsis350ems.YesNoValues.Item9923001;
+#else
                     eProc02.Value = nemsis34ems.YesNoValues.Item2002;
+#endif
                     procedure_glucose_Labs_dt.eProcedures02 = eProc02;
 
                     nemsis34ems.eProceduresEProceduresProcedureGroupEProcedures03 proc03 = new nemsis34ems.eProceduresEProceduresProcedureGroupEProcedures03();
@@ -283,7 +325,11 @@ public partial class evteZaPCR : nemsis34ems.NorraTiaSetHeaderPatientCareReport
                     procedure_glucose_Labs_dt.eProcedures05 = proc05;
 
                     nemsis34ems.eProceduresEProceduresProcedureGroupEProcedures06 proc06 = new nemsis34ems.eProceduresEProceduresProcedureGroupEProcedures06();
+#if NEMSIS350
+                    proc06.Value = nemsis350ems.YesNoValues.Item9923003;
+#else
                     proc06.Value = nemsis34ems.YesNoValues.Item2003;
+#endif
                     procedure_glucose_Labs_dt.eProcedures06 = proc06;
 
                     nemsis34ems.eProceduresEProceduresProcedureGroupEProcedures07 e07Type = new nemsis34ems.eProceduresEProceduresProcedureGroupEProcedures07();
@@ -321,7 +367,11 @@ public partial class evteZaPCR : nemsis34ems.NorraTiaSetHeaderPatientCareReport
                         // UserStateLevel is still called for it and must return a row, otherwise
                         // indexing PERFORMED_BY fails.
                         if (row["ASSESSED_BY"].Equals("-1"))
+#if NEMSIS350
+                            e10.Value = nemsis350ems.EMSCaregiverLevel.Item9905019;
+#else
                             e10.Value = nemsis34ems.EMSCaregiverLevel.Item9906019;
+#endif
                         else if (string.IsNullOrEmpty(role))
                             e10.NV = NOTRECORDED;
                         else e10.Value = (nemsis34ems.EMSCaregiverLevel)EnumParse(typeof(nemsis34ems.EMSCaregiverLevel), "Item" + role, true);
@@ -389,9 +439,17 @@ public partial class evteZaPCR : nemsis34ems.NorraTiaSetHeaderPatientCareReport
                 e23.NV = NOTRECORDED;
             else
                 if (ptaNotPatient == true)
+#if NEMSIS350
+                e23.Value = nemsis350ems.YesNoValues.Item9923003;
+#else
                 e23.Value = nemsis34ems.YesNoValues.Item2003;
+#endif
             else
+#if NEMSIS350
+                e23.Value = nemsis350ems.YesNoValues.Item9923001;
+#else
                 e23.Value = nemsis34ems.YesNoValues.Item2002;
+#endif
 
             proc.eProcedures02 = e23;
 
@@ -466,13 +524,25 @@ public partial class evteZaPCR : nemsis34ems.NorraTiaSetHeaderPatientCareReport
             // S is also the success flag: 1 is yes, 0 is no, and blank or -1 is Not Recorded. Any
             // other value leaves e27 with neither a value nor NV.
             if (PAIN_PROCEDURES.Contains(nemsis))
+#if NEMSIS350
+                e27.Value = nemsis350ems.YesNoValues.Item9923003;
+#else
                 e27.Value = nemsis34ems.YesNoValues.Item2003;
+#endif
             else if (string.IsNullOrEmpty(dr["S"].ToString()) || dr["S"].Equals("-1"))
                 e27.NV = NOTRECORDED;
             else if (dr["S"].Equals("1"))
+#if NEMSIS350
+                e27.Value = nemsis350ems.YesNoValues.Item9923003;
+#else
                 e27.Value = nemsis34ems.YesNoValues.Item2003;
+#endif
             else if (dr["S"].Equals("0"))
+#if NEMSIS350
+                e27.Value = nemsis350ems.YesNoValues.Item9923001;
+#else
                 e27.Value = nemsis34ems.YesNoValues.Item2002;
+#endif
 
             proc.eProcedures06 = e27;
 
@@ -536,7 +606,11 @@ public partial class evteZaPCR : nemsis34ems.NorraTiaSetHeaderPatientCareReport
             proc.eProcedures10 = ProcessProcedurePerformedBy(rolePerformed);
 
             // A consult event ID of -25 is treated as absent. For IL and NY, the consult-like
+#if NEMSIS350
+            // procedure types default to TxAuthorization.Item9918005 when no consult is linked.
+#else
             // procedure types default to TxAuthorization.Item3 when no consult is linked.
+#endif
             if (dsContains("eProcedures.11") && !String.IsNullOrEmpty(dr["CONSULT_EVENTID"].ToString()) && !dr["CONSULT_EVENTID"].ToString().Equals("-25"))
             {
                 proc.eProcedures11 = MedicalConsult(dr, eventID);
@@ -544,7 +618,11 @@ public partial class evteZaPCR : nemsis34ems.NorraTiaSetHeaderPatientCareReport
             }
             else if ((nemsisDataSet.Equals("IL") || (nemsisDataSet.Equals("NY"))) && (dr["PROCEDURE"].Equals("Operations") || dr["PROCEDURE"].Equals("Hosp. Notify") || dr["PROCEDURE"].Equals("Medical Consult") || dr["PROCEDURE"].Equals("Blood Administration")))
             {
+#if NEMSIS350
+                proc.eProcedures11 = nemsis350ems.TxAuthorization.Item9918005;
+#else
                 proc.eProcedures11 = nemsis34ems.TxAuthorization.Item3;
+#endif
                 proc.eProcedures11Specified = true;
             }
             else
@@ -611,13 +689,29 @@ public partial class evteZaPCR : nemsis34ems.NorraTiaSetHeaderPatientCareReport
     {
         nemsis34ems.TxAuthorization RET;
         if (Convert.ToInt32(dr["CONSULT_EVENTID"]) == -26)
+#if NEMSIS350
+            RET = nemsis350ems.TxAuthorization.Item9918005;
+#else
             RET = nemsis34ems.TxAuthorization.Item3;
+#endif
         else if (Convert.ToInt32(dr["CONSULT_EVENTID"]) == -27)
+#if NEMSIS350
+            RET = nemsis350ems.TxAuthorization.Item9918003;
+#else
             RET = nemsis34ems.TxAuthorization.Item2;
+#endif
         else if (Convert.ToInt32(dr["CONSULT_EVENTID"]) == -28)
+#if NEMSIS350
+            RET = nemsis350ems.TxAuthorization.Item9918007;
+#else
             RET = nemsis34ems.TxAuthorization.Item4;
+#endif
         else if (Convert.ToInt32(dr["CONSULT_EVENTID"]) == -29)
+#if NEMSIS350
+            RET = nemsis350ems.TxAuthorization.Item9918001;
+#else
             RET = nemsis34ems.TxAuthorization.Item1;
+#endif
         else
         {
             List<String> rows = db.GetValues("PR_PROCEDURES.FIELD3.EVENTID=" + dr["CONSULT_EVENTID"].ToString());
@@ -628,10 +722,18 @@ public partial class evteZaPCR : nemsis34ems.NorraTiaSetHeaderPatientCareReport
                 if (rowData.Length != 0)
                     RET = (nemsis34ems.TxAuthorization)EnumParse(typeof(nemsis34ems.TxAuthorization), "Item" + rowData[0]["NEMSIS3"].ToString(), true);
                 else
+#if NEMSIS350
+                    RET = nemsis350ems.TxAuthorization.Null;
+#else
                     RET = nemsis34ems.TxAuthorization.Item0;
+#endif
             }
             else
+#if NEMSIS350
+                RET = nemsis350ems.TxAuthorization.Null;
+#else
                 RET = nemsis34ems.TxAuthorization.Item0;
+#endif
         }
         return RET;
     }
@@ -656,11 +758,19 @@ public partial class evteZaPCR : nemsis34ems.NorraTiaSetHeaderPatientCareReport
             }
             else if (db.QueryDataSetMeta(nemsisDataSet, "EXPORT_BLANK_COMPLICATION_NONE").Equals("1") && (dr["PROCEDURE"].Equals("Labs") || dr["PROCEDURE"].Equals("Medical Consult") || dr["PROCEDURE"].Equals("Hosp. Notify")))
             {
+#if NEMSIS350
+                proceduresType.Value = nemsis350ems.ProcedureComplication.Item3907035;
+#else
                 proceduresType.Value = nemsis34ems.ProcedureComplication.Item9922015;
+#endif
             }
             else if (db.QueryDataSetMeta(nemsisDataSet, "EXPORT_BLANK_COMPLICATION_NONE").Equals("2"))
             {
+#if NEMSIS350
+                proceduresType.Value = nemsis350ems.ProcedureComplication.Item3907035;
+#else
                 proceduresType.Value = nemsis34ems.ProcedureComplication.Item9922015;
+#endif
             }//NOT RECORDED
             else
             {

@@ -1,7 +1,13 @@
 using System.Collections.Generic;
 using System;
 using System.Linq;
+#if NEMSIS350
+// The 3.5.0 assembly links this file too: its schema classes stand in namespace nemsis350ems.
+using nemsis34ems = nemsis350ems;
+using nemsis350ems;
+#else
 using nemsis34ems;
+#endif
 using System.Data;
 
 public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
@@ -78,13 +84,23 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
 			}
 			else if (isPTA == true)
 			{
+#if NEMSIS350
+				timeType.Value = YesNoValues.Item9923003;
+				blah.IsPTA = YesNoValues.Item9923003;
+#else
 				timeType.Value = YesNoValues.Yes;
 				blah.IsPTA = YesNoValues.Yes;
+#endif
 			}
 			else
 			{
+#if NEMSIS350
+				timeType.Value = YesNoValues.Item9923001;
+				blah.IsPTA = YesNoValues.Item9923001;
+#else
 				timeType.Value = YesNoValues.No;
 				blah.IsPTA = YesNoValues.No;
+#endif
 			}
 			thisVitalGroup.eVitals02 = timeType;
 			// Dictionary.Add throws if two PR_VITALS rows share an EVENTID, so event ids must be
@@ -134,7 +150,11 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
 				if (!String.IsNullOrEmpty(nemsisRhythm))
 				{
 					thisVitalGroup.eVitals13 = (PulseRhythm)EnumParse(typeof(PulseRhythm), nemsisRhythm, true);
+#if NEMSIS350
+					if (!thisVitalGroup.eVitals13.Equals(PulseRhythm.Null))
+#else
 					if (!thisVitalGroup.eVitals13.Equals(PulseRhythm.NotSet))
+#endif
 						foundNotNull = true;
 					thisVitalGroup.eVitals13Specified = true;
 				}
@@ -172,7 +192,11 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
 						eVitalsEVitalsVitalGroupEVitals15 effort = new eVitalsEVitalsVitalGroupEVitals15();
 						effort.Value = (RespiratoryEffort)EnumParse(typeof(RespiratoryEffort), "Item" + nemsisEffort, true);
 						thisVitalGroup.eVitals15 = effort;
+#if NEMSIS350
+						if (!effort.Value.Equals(RespiratoryEffort.Null))
+#else
 						if (!effort.Value.Equals(RespiratoryEffort.NotSet))
+#endif
 							foundNotNull = true;
 					}
 				}
@@ -261,7 +285,11 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
 			else
 			{
 				LOC.Value = (PatientsHighestLevelResponsiveness)EnumParse(typeof(PatientsHighestLevelResponsiveness), db.NEMSISLookupByValue("TB_PRNEURO_LOC", vitalRow["VS_LEVELCON"].ToString(), "nemsis3"), true);
+#if NEMSIS350
+				if (!LOC.Value.Equals(PatientsHighestLevelResponsiveness.Null))
+#else
 				if (!LOC.Value.Equals(PatientsHighestLevelResponsiveness.NotSet))
+#endif
 					foundNotNull = true;
 			}
 			thisVitalGroup.eVitals26 = LOC;
@@ -312,7 +340,11 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
 					else
 					{
 						reperfusion.Value = (ReperfusionChecklist)EnumParse(typeof(ReperfusionChecklist), "Item" + nemsisReperfusion, true);
+#if NEMSIS350
+						if (!reperfusion.Value.Equals(ReperfusionChecklist.Null))
+#else
 						if (!reperfusion.Value.Equals(ReperfusionChecklist.NotSet))
+#endif
 							foundNotNull = true;
 					}
 				}
@@ -653,14 +685,22 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
 		else
 		{
 			if (usingNHTSAScale)
+#if NEMSIS350
+				painType.Value = TypeOfPainScale.Item3328005;
+#else
 				painType.Value = TypeOfPainScale.Pain_Scale_Not_Noted;
+#endif
 			else if (!String.IsNullOrEmpty(painScaleType))
 			{
 				painType.Value = (TypeOfPainScale)EnumParse(typeof(TypeOfPainScale), "Item" + painScaleType, true);
 				foundNotNull = true;
 			}
 			else
+#if NEMSIS350
+				painType.Value = TypeOfPainScale.Item3328005;
+#else
 				painType.Value = TypeOfPainScale.Other;
+#endif
 		}
 		thisPainScale.eVitals28 = painType;
 		return thisPainScale;

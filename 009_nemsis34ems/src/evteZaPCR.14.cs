@@ -1,7 +1,13 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+#if NEMSIS350
+// The 3.5.0 assembly links this file too: its schema classes stand in namespace nemsis350ems.
+using nemsis34ems = nemsis350ems;
+using nemsis350ems;
+#else
 using nemsis34ems;
+#endif
 
 public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
 {
@@ -200,7 +206,11 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
             }
             else if (!String.IsNullOrEmpty(vitalRow["ISEKGIMPORT"].ToString()) && Convert.ToInt32(vitalRow["ISEKGIMPORT"]) == 1 && !String.IsNullOrEmpty(e_VitalHR.eVitals10.Value))
             {
+#if NEMSIS350
+                e_VitalHR.eVitals11 = nemsis350ems.MethodMeasureHeartRate.Item3311005;
+#else
                 e_VitalHR.eVitals11 = nemsis34ems.MethodMeasureHeartRate.Item03;
+#endif
                 e_VitalHR.eVitals11Specified = true;
                 foundNotNull = true;
             }
@@ -375,12 +385,24 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
                 {
                     case "268400002":
                         cardiacRequired = true;
+#if NEMSIS350
+                        eVitals04Default = nemsis350ems.ECGType.Item3304007; break;
+#else
                         eVitals04Default = nemsis34ems.ECGType.Item04; break;
+#endif
                     case "429163003":
+#if NEMSIS350
+                        eVitals04Default = nemsis350ems.ECGType.Item3304011;
+#else
                         eVitals04Default = nemsis34ems.ECGType.Item06;
+#endif
                         cardiacRequired = true; break;
                     case "425808002":
+#if NEMSIS350
+                        eVitals04Default = nemsis350ems.ECGType.Item3304013;
+#else
                         eVitals04Default = nemsis34ems.ECGType.Item07;
+#endif
                         cardiacRequired = true; break;
                 }
             }
@@ -491,7 +513,11 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
     {
         // Item00, the zero value, means no NJ default was set. A required type then has nothing to
         // fall back on and is logged as an error.
+#if NEMSIS350
+        if (eVitals04Default.Equals(nemsis350ems.ECGType.Null))
+#else
         if (eVitals04Default.Equals(nemsis34ems.ECGType.Item00))
+#endif
         {
             db.LogError(String.Format("Vitals ECG Type is required due to the Cardiac procedure action provided at {0}", vitalDT));
             e04.NV = NOTRECORDED;

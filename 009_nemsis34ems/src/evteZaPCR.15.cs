@@ -1,7 +1,13 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+#if NEMSIS350
+// The 3.5.0 assembly links this file too: its schema classes stand in namespace nemsis350ems.
+using nemsis34ems = nemsis350ems;
+using nemsis350ems;
+#else
 using nemsis34ems;
+#endif
 using nemsisbase;
 using System.Data;
 
@@ -299,7 +305,11 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
             if (String.IsNullOrEmpty(dd))
             {
                 eResponseEResponse08 aeha = new eResponseEResponse08();
+#if NEMSIS350
+                aeha.Value = EMSDispatchDelayReason.Item2208015;
+#else
                 aeha.Value = EMSDispatchDelayReason.Item8;
+#endif
                 anas.Add(aeha);
                 continue;
             }
@@ -336,7 +346,11 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
             if (string.IsNullOrEmpty(dd))
             {
                 eResponseEResponse09 anan = new eResponseEResponse09();
+#if NEMSIS350
+                anan.Value = EMSUnitDelayReason.Item2209013;
+#else
                 anan.Value = EMSUnitDelayReason.Item7;
+#endif
                 anas.Add(anan);
             }
 
@@ -382,7 +396,11 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
             if (string.IsNullOrEmpty(dd))
             {
                 eResponseEResponse10 b = new eResponseEResponse10();
+#if NEMSIS350
+                b.Value = EMSSceneUnitDelayReason.Item2210019;
+#else
                 b.Value = EMSSceneUnitDelayReason.Item10;
+#endif
                 anas.Add(b);
             }
 
@@ -416,7 +434,11 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
             if (string.IsNullOrEmpty(dd))
             {
                 eResponseEResponse11 b = new eResponseEResponse11();
+#if NEMSIS350
+                b.Value = EMSTransportUnitDelayReason.Item2211013;
+#else
                 b.Value = EMSTransportUnitDelayReason.Item7;
+#endif
                 anas.Add(b);
             }
         }
@@ -448,7 +470,11 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
             if (string.IsNullOrEmpty(dd))
             {
                 eResponseEResponse12 b = new eResponseEResponse12();
+#if NEMSIS350
+                b.Value = EMSTurnaroundUnitDelayReason.Item2212017;
+#else
                 b.Value = EMSTurnaroundUnitDelayReason.Item9;
+#endif
                 anas.Add(b);
             }
         }
@@ -511,11 +537,23 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
             // The count maps to the enum by meaning, not by order: 0 gives Item2, 1 gives Item3,
             // and any count above 1 gives Item1. A negative count sets neither Value nor NV.
             if (num == 0)
+#if NEMSIS350
+                persons.Value = NumberOfPatientsAtScene.Item2707003;
+#else
                 persons.Value = NumberOfPatientsAtScene.Item2;
+#endif
             else if (num == 1)
+#if NEMSIS350
+                persons.Value = NumberOfPatientsAtScene.Item2707005;
+#else
                 persons.Value = NumberOfPatientsAtScene.Item3;
+#endif
             else if (num > 1)
+#if NEMSIS350
+                persons.Value = NumberOfPatientsAtScene.Item2707001;
+#else
                 persons.Value = NumberOfPatientsAtScene.Item1;
+#endif
         }
         else
             defaultNull(persons, "eScene.06", number_of_persons_on_scene, false);
@@ -523,10 +561,17 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
         // This compares the eScene06 object itself with an enum value, so it only replaces the
         // element with Not Applicable if that Equals call matches.
         if (
+#if NEMSIS350
+            persons.Equals(NumberOfPatientsAtScene.Item2707003) &&
+            (eDisposition.eDispositionIncidentDispositionGroup.eDisposition27.Equals(UnitDisposition.Item4227003)
+            || eDisposition.eDispositionIncidentDispositionGroup.eDisposition27.Equals(UnitDisposition.Item4227005)
+            || eDisposition.eDispositionIncidentDispositionGroup.eDisposition27.Equals(UnitDisposition.Item4227009))
+#else
             persons.Equals(NumberOfPatientsAtScene.Item2) &&
             (eDisposition.eDisposition12.Equals(IncidentPatientDisposition.Item4)
             || eDisposition.eDisposition12.Equals(IncidentPatientDisposition.Item5)
             || eDisposition.eDisposition12.Equals(IncidentPatientDisposition.Item6))
+#endif
             )
         {
 

@@ -3,7 +3,13 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Data;
 using nemsisbase;
+#if NEMSIS350
+// The 3.5.0 assembly links this file too: its schema classes stand in namespace nemsis350ems.
+using nemsis34ems = nemsis350ems;
+using nemsis350ems;
+#else
 using nemsis34ems;
+#endif
 using System.Configuration;
 using AwsHelper;
 
@@ -52,7 +58,11 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
 
     private bool supplyItemGroupFound = false;
 
+#if NEMSIS350
+    private string SpecialtyCareTransportLevel = CMSServiceLevel.Item2650015.ToString();
+#else
     private string SpecialtyCareTransportLevel = CMSServiceLevel.SpecialtyCare.ToString();
+#endif
 
     bool iseSituation19Expected = false;
 
@@ -568,13 +578,25 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
         switch (val)
         {
             case "0":
+#if NEMSIS350
+                convertVal = YesNoUnkValues.Item9922001;
+#else
                 convertVal = YesNoUnkValues.No;
+#endif
                 break;
             case "1":
+#if NEMSIS350
+                convertVal = YesNoUnkValues.Item9922005;
+#else
                 convertVal = YesNoUnkValues.Yes;
+#endif
                 break;
             default:
+#if NEMSIS350
+                convertVal = YesNoUnkValues.Item9922003;
+#else
                 convertVal = YesNoUnkValues.Unknown;
+#endif
                 break;
         }
 

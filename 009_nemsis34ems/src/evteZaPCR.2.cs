@@ -1,5 +1,11 @@
 using nemsisbase;
+#if NEMSIS350
+// The 3.5.0 assembly links this file too: its schema classes stand in namespace nemsis350ems.
+using nemsis34ems = nemsis350ems;
+using nemsis350ems;
+#else
 using nemsis34ems;
+#endif
 
 using System;
 using System.Collections.Generic;
@@ -251,8 +257,10 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
         var faces = new List<eExamEExamAssessmentGroupEExam06>();
         //7
         var necks = new List<eExamEExamAssessmentGroupEExam07>();
+#if !NEMSIS350
         //8
         var chestLungs = new List<eExamEExamAssessmentGroupEExam08>();
+#endif
         // The lung, chest, back, extremity and eye dictionaries are fixed to version 3.3.4, while
         // the abdomen dictionary follows the current version.
         ExamDictionary lungDict = new ExamDictionary("3.3.4");
@@ -339,6 +347,7 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
                     necks.Add(neck);
                     break;
 
+#if !NEMSIS350
                 //8
                 case "8":
                     eExamEExamAssessmentGroupEExam08 chestLung = new eExamEExamAssessmentGroupEExam08();
@@ -347,6 +356,7 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
                     chestLungs.Add(chestLung);
                     break;
 
+#endif
                 //9
                 case "9":
                     eExamEExamAssessmentGroupEExam09 heart = new eExamEExamAssessmentGroupEExam09();
@@ -421,6 +431,7 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
         assessmentGroup.eExam06 = faces.ToArray();
         assessmentGroup.eExam07 = necks.ToArray();
 
+#if !NEMSIS350
         // Direct eExam.08 rows take priority. The values from elements 23 and 25 are only used
         // when no eExam.08 row came through, and in that case lung values come before chest
         // values.
@@ -434,12 +445,19 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
                 chestLungs.AddRange(GetEExam08FromEExamLungOrChestGroupDictionary(chestDict));
             assessmentGroup.eExam08 = chestLungs.ToArray();
         }
+#endif
         assessmentGroup.eExam09 = hearts.ToArray();
         assessmentGroup.eExamAbdomenGroup = ConvertDictionaryToAbdomenArray(abdomenDict);
         assessmentGroup.eExam12 = gus.ToArray();
         assessmentGroup.eExamSpineGroup = ConvertDictionaryToSpineArray(backDict);
         assessmentGroup.eExamExtremityGroup = ConvertDictionaryToExtremityArray(extremityDict);
         assessmentGroup.eExamEyeGroup = ConvertDictionaryToEyeArray(eyeDict);
+#if NEMSIS350
+        // 3.5.0 has no eExam.08: lung findings (element 23) and chest findings (element 25) go to
+        // their own groups, by location like the eye group.
+        assessmentGroup.eExamLungGroup = ConvertDictionaryToLungArray(lungDict);
+        assessmentGroup.eExamChestGroup = ConvertDictionaryToChestArray(chestDict);
+#endif
         assessmentGroup.eExam19 = mentalStatus.ToArray();
         assessmentGroup.eExam20 = neuro.ToArray();
         if (!string.IsNullOrEmpty(correlation))
@@ -652,21 +670,53 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
     }
 
 
+#if NEMSIS350
+    public eExamEExamAssessmentGroupEExamLungGroup[] ConvertDictionaryToLungArray(ExamDictionary dict)
+#else
     public eExamEExamAssessmentGroupEExam08[] GetEExam08FromEExamLungOrChestGroupDictionary(ExamDictionary dict)
+#endif
     {
+#if NEMSIS350
+        var lungElements = new List<eExamEExamAssessmentGroupEExamLungGroup>();
+#else
         var eE08s = new List<eExamEExamAssessmentGroupEExam08>();
+#endif
 
         foreach (string locationKey in dict.Keys)
         {
+#if NEMSIS350
+            eExamEExamAssessmentGroupEExamLungGroup lungGroup = new eExamEExamAssessmentGroupEExamLungGroup();
+
+            if (!locationKey.Equals(GENERALIZED))
+            {
+                lungGroup.eExam22 = (LungAssessmentLocation)EnumParse(typeof(LungAssessmentLocation), "Item" + locationKey, true);
+                lungGroup.eExam22Specified = true;
+            }
+
+            var values = new List<eExamEExamAssessmentGroupEExamLungGroupEExam23>();
+#endif
             foreach (var value in dict[locationKey])
             {
+#if NEMSIS350
+                eExamEExamAssessmentGroupEExamLungGroupEExam23 ass = new eExamEExamAssessmentGroupEExamLungGroupEExam23();
+#else
                 eExamEExamAssessmentGroupEExam08 e08 = new eExamEExamAssessmentGroupEExam08();
+#endif
                 if (value.Substring(0, 1).Equals("!"))
                 {
+#if NEMSIS350
+                    ass.PN = "8801005";
+                    ass.Value = (LungAssessment)EnumParse(typeof(LungAssessment), "Item" + value.Substring(1), true);
+#else
                     e08.PN = "8801005";
                     e08.Value = (ChestLungsAssessment)EnumParse(typeof(ChestLungsAssessment), "Item" + value.Substring(1), true);
+#endif
                 }
                 else
+#if NEMSIS350
+                    ass.Value = (LungAssessment)EnumParse(typeof(LungAssessment), "Item" + value, true);
+                values.Add(ass);
+#else
                     e08.Value = (ChestLungsAssessment)EnumParse(typeof(ChestLungsAssessment), "Item" + value, true);
 
                 // Lung and chest dictionaries can both hold the same finding, possibly under
@@ -675,9 +725,53 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
                 if (eE08s.Find(item => item.Value == e08.Value && item.PN == e08.PN) == null)
                     eE08s.Add(e08);
             }
+#endif
         }
 
+#if NEMSIS350
+            lungGroup.eExam23 = values.ToArray();
+            lungElements.Add(lungGroup);
+        }
+
+        return lungElements.ToArray();
+    }
+
+    public eExamEExamAssessmentGroupEExamChestGroup[] ConvertDictionaryToChestArray(ExamDictionary dict)
+    {
+        var chestElements = new List<eExamEExamAssessmentGroupEExamChestGroup>();
+
+        foreach (string locationKey in dict.Keys)
+        {
+            eExamEExamAssessmentGroupEExamChestGroup chestGroup = new eExamEExamAssessmentGroupEExamChestGroup();
+
+            if (!locationKey.Equals(GENERALIZED))
+            {
+                chestGroup.eExam24 = (ChestAssessmentLocation)EnumParse(typeof(ChestAssessmentLocation), "Item" + locationKey, true);
+                chestGroup.eExam24Specified = true;
+            }
+
+            var values = new List<eExamEExamAssessmentGroupEExamChestGroupEExam25>();
+            foreach (var value in dict[locationKey])
+            {
+                eExamEExamAssessmentGroupEExamChestGroupEExam25 ass = new eExamEExamAssessmentGroupEExamChestGroupEExam25();
+                if (value.Substring(0, 1).Equals("!"))
+                {
+                    ass.PN = "8801005";
+                    ass.Value = (ChestAssessment)EnumParse(typeof(ChestAssessment), "Item" + value.Substring(1), true);
+                }
+                else
+                    ass.Value = (ChestAssessment)EnumParse(typeof(ChestAssessment), "Item" + value, true);
+                values.Add(ass);
+            }
+
+            chestGroup.eExam25 = values.ToArray();
+            chestElements.Add(chestGroup);
+        }
+
+        return chestElements.ToArray();
+#else
         return eE08s.ToArray();
+#endif
     }
 
     private bool CheckIfAssessmentSelected(eExamEExamAssessmentGroup assessGrp)

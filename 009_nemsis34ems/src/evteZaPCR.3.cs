@@ -1,6 +1,12 @@
 using System;
 using System.Collections.Generic;
+#if NEMSIS350
+// The 3.5.0 assembly links this file too: its schema classes stand in namespace nemsis350ems.
+using nemsis34ems = nemsis350ems;
+using nemsis350ems;
+#else
 using nemsis34ems;
+#endif
 using System.Data;
 using nemsisbase;
 using System.Linq;
@@ -143,12 +149,20 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
         {
             if (db.GetValue("PR_MAIN.EMERG_INFO_FORM").Equals("1"))
             {
+#if NEMSIS350
+                history.eHistory16 = YesNoValues.Item9923003;
+#else
                 history.eHistory16 = YesNoValues.Yes;
+#endif
                 history.eHistory16Specified = true;
             }
             else if (db.GetValue("PR_MAIN.EMERG_INFO_FORM").Equals("0"))
             {
+#if NEMSIS350
+                history.eHistory16 = YesNoValues.Item9923001;
+#else
                 history.eHistory16 = YesNoValues.No;
+#endif
                 history.eHistory16Specified = true;
             }
             else

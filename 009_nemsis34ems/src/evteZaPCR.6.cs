@@ -1,4 +1,10 @@
+#if NEMSIS350
+// The 3.5.0 assembly links this file too: its schema classes stand in namespace nemsis350ems.
+using nemsis34ems = nemsis350ems;
+using nemsis350ems;
+#else
 using nemsis34ems;
+#endif
 using nemsisbase;
 using System;
 using System.Collections.Generic;
@@ -129,7 +135,11 @@ public partial class evteZaPCR:NorraTiaSetHeaderPatientCareReport {
                 if (IsNull(valueNew))
                     eval3.NV = valueNew;
                 else
+#if NEMSIS350
+                    eval3.Value = (TraumaTriageCriteriaSteps1and2)EnumParse(typeof(TraumaTriageCriteriaSteps1and2), "Item" + valueNew, true);
+#else
                     eval3.Value = (TraumaCenterCriteria)EnumParse(typeof(TraumaCenterCriteria), "Item" + valueNew, true);
+#endif
                 // customElements.Search takes kids by ref, so it must be a variable and not a
                 // literal.
                 bool kids = true;
@@ -186,7 +196,11 @@ public partial class evteZaPCR:NorraTiaSetHeaderPatientCareReport {
                 else if (IsNull(valueNew))
                     eval4.NV = valueNew;
                 else
+#if NEMSIS350
+                    eval4.Value = (TraumaTriageCriteriaSteps3and4)EnumParse(typeof(TraumaTriageCriteriaSteps3and4), "Item" + valueNew, true);
+#else
                     eval4.Value = (VehicularInjuryIndicators)EnumParse(typeof(VehicularInjuryIndicators), "Item" + valueNew, true);
+#endif
 
                 list4.Add(eval4);
                 eval4 = new eInjuryEInjury04();
@@ -215,7 +229,11 @@ public partial class evteZaPCR:NorraTiaSetHeaderPatientCareReport {
             else if (db.GetValues("V_PR_MVI_SAFETY.ID.AIRBAG=0").Count<1) {
                 // The AR dataset reports missing safety equipment as the value None instead of a
                 // not-recorded marker.
+#if NEMSIS350
+                if (nemsisDataSet.Equals("AR")) eval5.Value = UseOfOccupantSafetyEquipment.Item2907015;
+#else
                 if (nemsisDataSet.Equals("AR")) eval5.Value = UseOfOccupantSafetyEquipment.None;
+#endif
                 else eval5.NV = NOTRECORDED;
                 list5.Add(eval5);
             }
@@ -255,7 +273,11 @@ public partial class evteZaPCR:NorraTiaSetHeaderPatientCareReport {
                     list6.Count<1 && ret.eInjury06Specified && airbagsNotApplicable) {
                     // NY requires that when airbag NV is selected, eInjury.08 must not be blank
                     eInjuryEInjury08 eval6 = new eInjuryEInjury08();
+#if NEMSIS350
+                    eval6.Value = AirbagDeployment.Item2908009;
+#else
                     eval6.Value = AirbagDeployment.Airbags_not_applicable_to_vehicle;
+#endif
                     list6.Add(eval6);
                 }
                 if (list6.Count > 0) ret.eInjury08 = list6.ToArray();
@@ -491,9 +513,17 @@ public partial class evteZaPCR:NorraTiaSetHeaderPatientCareReport {
             if (dsContains("eLabs.02")) {
                 // Only a PTA of 1 counts as Yes; an empty PTA or any other number gives No.
                 if (!string.IsNullOrEmpty(labRow["PTA"].ToString()) && Convert.ToInt32(labRow["PTA"]) == 1) {
+#if NEMSIS350
+                    eval.eLabs02 = YesNoValues.Item9923003;
+#else
                     eval.eLabs02 = YesNoValues.Yes;
+#endif
                 } else {
+#if NEMSIS350
+                    eval.eLabs02 = YesNoValues.Item9923001;
+#else
                     eval.eLabs02 = YesNoValues.No;
+#endif
                 }
                 eval.eLabs02Specified = true;
             }

@@ -2,7 +2,13 @@ using System;
 using System.Collections.Generic; // For List<T>
 using System.Data;
 using System.Linq;
+#if NEMSIS350
+// The 3.5.0 assembly links this file too: its schema classes stand in namespace nemsis350ems.
+using nemsis34ems = nemsis350ems;
+using nemsis350ems;
+#else
 using nemsis34ems;
+#endif
 using nemsisbase;
 using AwsHelper;
 
@@ -44,16 +50,33 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
                 eOtherEOtherSignatureGroup group = new eOtherEOtherSignatureGroup();
                 
                 if (!string.IsNullOrEmpty(dr["PRIMARY_OR_NOT"].ToString()) && dr["PRIMARY_OR_NOT"].ToString().Equals("1"))
+#if NEMSIS350
+                    group.eOther12 = SignatureType.Item4512001; //eOther.12 Signature Type
+#else
                     group.eOther12 = SignatureType.SignatureTypeOnForm; //eOther.12 Signature Type
+#endif
                 else
+#if NEMSIS350
+                    group.eOther12 = SignatureType.Item4512003; //eOther.12 Signature Type
+#else
                     group.eOther12 = SignatureType.SignatureTypeImageWasScanned; //eOther.12 Signature Type
+#endif
                 group.eOther12Specified = true;
 
                 List<SignatureReason> reasons = new List<SignatureReason>();
+#if NEMSIS350
+                reasons.Add(SignatureReason.Item4513001); // eOther.13 Reason for Signature
+                group.eOther13 = reasons.Select(reason => new eOtherEOtherSignatureGroupEOther13 { Value = reason }).ToArray();
+#else
                 reasons.Add(SignatureReason.SignatureReasonQualityAssuranceReview); // eOther.13 Reason for Signature
                 group.eOther13 = reasons.ToArray();
+#endif
 
+#if NEMSIS350
+                group.eOther15 = SignatureStatus.Item4515001; //eOther.15 Signature Status
+#else
                 group.eOther15 = SignatureStatus.AuthorBlockedFieldSignature; //eOther.15 Signature Status
+#endif
                 group.eOther15Specified = true;
 
                 // The image name is keyed by the signer's state ID, so two rows for the same user
@@ -134,7 +157,11 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
                     reasons.Add(reason);
                 }
                 if (reasons.Count > 0)
+#if NEMSIS350
+                    group.eOther13 = reasons.Select(reason => new eOtherEOtherSignatureGroupEOther13 { Value = reason }).ToArray();
+#else
                     group.eOther13 = reasons.ToArray();
+#endif
             }
 
             if (dsContains("eOther.14") && !string.IsNullOrEmpty(dr["RELATION"].ToString()))
@@ -241,7 +268,11 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
             if (dsContains("eOther.13") && !string.IsNullOrEmpty(CurrentSigType))
             {
                 SignatureReason reason = (SignatureReason)EnumParse(typeof(SignatureReason), CurrentSigType, true);
+#if NEMSIS350
+                group.eOther13 = new[] { new eOtherEOtherSignatureGroupEOther13 { Value = reason } };
+#else
                 group.eOther13 = new SignatureReason[] { reason };
+#endif
             }
 
             group.eOther14Specified = false;
@@ -261,7 +292,11 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
                     if (dr["TYPE"].ToString().Equals("1") || dr["TYPE"].ToString().Equals("2")
                        || dr["TYPE"].ToString().Equals("3") || dr["TYPE"].ToString().Equals("6"))
                     {
+#if NEMSIS350
+                        group.eOther15 = SignatureStatus.Item4515001;
+#else
                         group.eOther15 = SignatureStatus.AuthorBlockedFieldSignature;
+#endif
                         group.eOther15Specified = true;
 
                     }
@@ -400,7 +435,11 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
                 }
 
                 if (reasons.Count > 0)
+#if NEMSIS350
+                    group.eOther13 = reasons.Select(reason => new eOtherEOtherSignatureGroupEOther13 { Value = reason }).ToArray();
+#else
                     group.eOther13 = reasons.ToArray();
+#endif
             }
 
             group.eOther14Specified = false;
@@ -409,7 +448,11 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
             {
                 if (dr["SIGNATURE"] != (object)DBNull.Value)
                 {
+#if NEMSIS350
+                    group.eOther15 = SignatureStatus.Item4515001;
+#else
                     group.eOther15 = SignatureStatus.AuthorBlockedFieldSignature;
+#endif
                     group.eOther15Specified = true;
                 }
                 else
@@ -626,7 +669,11 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
                         }
                         else
                         {
+#if NEMSIS350
+                            typeOfSuspectedExposureToBodiliyFluids.Value = (TypeOfInjuryDeathOrSuspectedExposure)EnumParse(typeof(TypeOfInjuryDeathOrSuspectedExposure), 
+#else
                             typeOfSuspectedExposureToBodiliyFluids.Value = (TypeOfSuspectedExposureToBodilyFluids)EnumParse(typeof(TypeOfSuspectedExposureToBodilyFluids), 
+#endif
                             "Item"+fluidExposureId, true);
                             exposureCrewMemberGroupValueFound = true;
                         }
@@ -692,12 +739,20 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
         }
         else if (forcestr.Equals("1"))
         {
+#if NEMSIS350
+            eOther05.Value = YesNoValues.Item9923003;
+#else
             eOther05.Value = YesNoValues.Yes;
+#endif
             exposureCrewMemberGroupValueFound = true;
         }
         else
         {
+#if NEMSIS350
+            eOther05.Value = YesNoValues.Item9923001;
+#else
             eOther05.Value = YesNoValues.No;
+#endif
             exposureCrewMemberGroupValueFound = true;
         }
 

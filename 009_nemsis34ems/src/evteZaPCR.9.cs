@@ -2,7 +2,13 @@ using System;
 using System.Linq;
 using System.Collections.Generic;
 using System.Data;
+#if NEMSIS350
+// The 3.5.0 assembly links this file too: its schema classes stand in namespace nemsis350ems.
+using nemsis34ems = nemsis350ems;
+using nemsis350ems;
+#else
 using nemsis34ems;
+#endif
 using nemsisbase;
 
 public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
@@ -83,8 +89,13 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
             string r = db.StandardLookup("PR_MAIN.RESPONSE_CODE", "emergency_response");
             // Only "1" and "0" map to an urgency. Any other code turns the specified flag back
             // off.
+#if NEMSIS350
+            if (r.Equals("1")) payment.ePayment40 = ResponseUrgency.Item2640001;
+            else if (r.Equals("0")) payment.ePayment40 = ResponseUrgency.Item2640003;
+#else
             if (r.Equals("1")) payment.ePayment40 = ResponseUrgency.Emergency;
             else if (r.Equals("0")) payment.ePayment40 = ResponseUrgency.NonEmergency;
+#endif
             else payment.ePayment40Specified = false;
         }
         else
@@ -396,7 +407,11 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
             {
                 // A missing employer phone type defaults to Business, so the type is always marked
                 // specified.
+#if NEMSIS350
+                employerPhoneNumber.PhoneNumberType = PhoneNumberType.Item9913009;
+#else
                 employerPhoneNumber.PhoneNumberType = PhoneNumberType.Business;
+#endif
                 employerPhoneNumber.PhoneNumberTypeSpecified = true;
             }
 
@@ -544,6 +559,7 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
         return athingpassed;
     }
 
+#if !NEMSIS350
     /// <summary>
     /// Fills one insurance group from a billing row and sets insuranceGroupFound when any field is
     /// written. The caller must reset the flag between rows.
@@ -769,9 +785,11 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
             cg.ePayment07 = Format("ePayment.07", db.GetValue("PR_PAYMENT.PHYSICIAN_CERT_FNAME"));
             certificateGroupFound = true;
         }
+#endif
 
 
     }
+#if !NEMSIS350
 
     /// <summary>
     /// Special care providers correlate to spec_care_provider.id
@@ -820,3 +838,4 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
             payment.ePayment42 = specialCareList.ToArray();
     }
 }
+#endif

@@ -4,6 +4,10 @@ using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
+#if NEMSIS350
+// The 3.5.0 assembly links this file too: its schema classes stand in namespace nemsis350ems.
+using nemsis34ems = nemsis350ems;
+#endif
 
 #region Class evteZaPCR
 
@@ -588,19 +592,47 @@ public partial class
                     // Each branch compares the boxed column value with a string, so it only
                     // matches when the column holds a string; the first matching branch wins.
                     if (procRow["FIELD3"].Equals("Defibrillation") && procRow["FIELD4"].Equals("1"))
+#if NEMSIS350
+                        mode = nemsis350ems.AEDPacingOrCO2Mode.Item4106001.ToString();
+#else
                         mode = nemsis34ems.AEDPacingOrCO2Mode.Item1.ToString();
+#endif
                     else if (procRow["FIELD3"].Equals("Defibrillation") && procRow["FIELD4"].Equals("2"))
+#if NEMSIS350
+                        mode = nemsis350ems.AEDPacingOrCO2Mode.Item4106003.ToString();
+#else
                         mode = nemsis34ems.AEDPacingOrCO2Mode.Item2.ToString();
+#endif
                     else if (procRow["FIELD3"].Equals("External Pacing") && procRow["FIELD6"].Equals("5225"))
+#if NEMSIS350
+                        mode = nemsis350ems.AEDPacingOrCO2Mode.Item4106005.ToString();
+#else
                         mode = nemsis34ems.AEDPacingOrCO2Mode.Item3.ToString();
+#endif
                     else if (procRow["FIELD3"].Equals("Defibrillation") && procRow["FIELD4"].Equals("3"))
+#if NEMSIS350
+                        mode = nemsis350ems.AEDPacingOrCO2Mode.Item4106007.ToString();
+#else
                         mode = nemsis34ems.AEDPacingOrCO2Mode.Item4.ToString();
+#endif
                     else if (procRow["FIELD3"].Equals("Intubation") && procRow["FIELD4"].Equals("4") && procRow["FIELD7"].Equals("1"))
+#if NEMSIS350
+                        mode = nemsis350ems.AEDPacingOrCO2Mode.Item4106009.ToString();
+#else
                         mode = nemsis34ems.AEDPacingOrCO2Mode.Item5.ToString();
+#endif
                     else if (procRow["FIELD3"].Equals("External Pacing") && procRow["FIELD6"].Equals("5230"))
+#if NEMSIS350
+                        mode = nemsis350ems.AEDPacingOrCO2Mode.Item4106011.ToString();
+#else
                         mode = nemsis34ems.AEDPacingOrCO2Mode.Item6.ToString();
+#endif
                     else if (procRow["FIELD3"].Equals("Intubation") && procRow["FIELD4"].Equals("4") && procRow["FIELD7"].Equals("2"))
+#if NEMSIS350
+                        mode = nemsis350ems.AEDPacingOrCO2Mode.Item4106013.ToString();
+#else
                         mode = nemsis34ems.AEDPacingOrCO2Mode.Item7.ToString();
+#endif
 
                     if (!mode.Equals(""))
                     {
@@ -697,12 +729,20 @@ public partial class
                 // unspecified.
                 if (procRow["FIELD6"].Equals("5310"))
                 {
+#if NEMSIS350
+                    shockGroup.eDevice09 = nemsis350ems.TypeOfShock.Item4109001;
+#else
                     shockGroup.eDevice09 = nemsis34ems.TypeOfShock.AED;
+#endif
                     shockGroup.eDevice09Specified = true;
                 }
                 else if (procRow["FIELD6"].Equals("5315"))
                 {
+#if NEMSIS350
+                    shockGroup.eDevice09 = nemsis350ems.TypeOfShock.Item4109003;
+#else
                     shockGroup.eDevice09 = nemsis34ems.TypeOfShock.Manual;
+#endif
                     shockGroup.eDevice09Specified = true;
                 }
             }

@@ -2,7 +2,13 @@ using System;
 using System.Linq;
 using System.Collections.Generic;
 using System.Data;
+#if NEMSIS350
+// The 3.5.0 assembly links this file too: its schema classes stand in namespace nemsis350ems.
+using nemsis34ems = nemsis350ems;
+using nemsis350ems;
+#else
 using nemsis34ems;
+#endif
 using nemsisbase;
 
 public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport {
@@ -36,7 +42,11 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport {
 				medicationsGroup.eMedications04Specified = false;
 				if (!String.IsNullOrEmpty(negativeRow["MED_ROUTE"].ToString())) {
 					medicationsGroup.eMedications04 = ProcessMedicationAdministeredRoute(negativeRow["MED_ROUTE"].ToString());
+#if NEMSIS350
+					if (medicationsGroup.eMedications04 != CurrentMedicationAdministrationRoute.Null) {
+#else
 					if (medicationsGroup.eMedications04 != CurrentMedicationAdministrationRoute.Item7701001) {
+#endif
 						medicationsGroup.eMedications04Specified = true;
 					}
 				}
@@ -88,8 +98,13 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport {
 			eMedicationsEMedicationsMedicationGroupEMedications02 eMedications02 = new eMedicationsEMedicationsMedicationGroupEMedications02();
 			// If no time was charted, PTA stays null and prior-to-arrival is sent as not recorded.
 			if (!PTA.HasValue) eMedications02.NV = NOTRECORDED;
+#if NEMSIS350
+			else if (PTA.Value == true) eMedications02.Value = YesNoValues.Item9923003;
+			else eMedications02.Value = YesNoValues.Item9923001;
+#else
 			else if (PTA.Value == true) eMedications02.Value = YesNoValues.Item9922005;
 			else eMedications02.Value = YesNoValues.Item7701007;
+#endif
 			medsObj.eMedications02 = eMedications02;
 			medsObj.eMedications03 = ProcessMedicationAdministered(medRow, eventID, ref skipThisMedication);
 			medsObj.eMedications04Specified = false;
@@ -97,7 +112,11 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport {
 			// NEMSIS mapping. If the mapped value is Item7701001, the element is left unspecified.
 			if (dsContains("eMedications.04") && !String.IsNullOrEmpty(medRow["FIELD2"].ToString()) && !String.IsNullOrEmpty(db.StandardLookupByValue("TB_MEDS_ROUTES", medRow["FIELD2"].ToString(), "nemsis3", "ID"))) {
 				medsObj.eMedications04 = ProcessMedicationAdministeredRoute(medRow["FIELD2"].ToString());
+#if NEMSIS350
+				if (medsObj.eMedications04 != CurrentMedicationAdministrationRoute.Null) {
+#else
 				if (medsObj.eMedications04 != CurrentMedicationAdministrationRoute.Item7701001) {
+#endif
 					medsObj.eMedications04Specified = true;
 				}
 			}
@@ -137,10 +156,18 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport {
 			else performedBy = db.UserStateLevel(nemsisDataSet, medRow["ID"].ToString(), prid)["PERFORMED_BY"].ToString();
 			medsObj.eMedications10 = ProcessMedicationPerformedBy(performedBy);
 			// A consult event of -25 is treated like no consult. An authorization that resolves to
+#if NEMSIS350
+			// Null is left unspecified.
+#else
 			// Item7701001 is left unspecified.
+#endif
 			if (dsContains("eMedications.11") && !String.IsNullOrEmpty(medRow["CONSULT_EVENTID"].ToString()) && !medRow["CONSULT_EVENTID"].ToString().Equals("-25")) {
 				TxAuthorization medicalConsult = MedicalConsult(medRow, eventID);
+#if NEMSIS350
+				if (medicalConsult != TxAuthorization.Null) {
+#else
 				if (medicalConsult != TxAuthorization.Item7701001) {
+#endif
 					medsObj.eMedications11 = medicalConsult;
 					medsObj.eMedications11Specified = true;
 				} else medsObj.eMedications11Specified = false;
@@ -529,9 +556,17 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport {
 					flag = true;
 			}
 			if (flag)
+#if NEMSIS350
+				eOther.eOther01 = YesNoValues.Item9923003;
+#else
 				eOther.eOther01 = YesNoValues.Item9922005;
+#endif
 			else
+#if NEMSIS350
+				eOther.eOther01 = YesNoValues.Item9923001;
+#else
 				eOther.eOther01 = YesNoValues.Item7701007;
+#endif
 			eOther.eOther01Specified = true;
 		} else
 			eOther.eOther01Specified = false;

@@ -2,6 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using nemsisbase;
+#if NEMSIS350
+// The 3.5.0 assembly links this file too: its schema classes stand in namespace nemsis350ems.
+using nemsis34ems = nemsis350ems;
+#endif
 
 public partial class evteZaPCR : nemsis34ems.NorraTiaSetHeaderPatientCareReport
 {
@@ -126,7 +130,11 @@ public class FailedAirways
 
       // When parsing fails, TryParse resets validEnumValue to the enum's default, so EnumError
       // receives that value and not _9911001.
+#if NEMSIS350
+      nemsis350ems.ReasonsForFailure validEnumValue = nemsis350ems.ReasonsForFailure.Null;
+#else
       nemsis34ems.ReasonsForFailure validEnumValue = nemsis34ems.ReasonsForFailure._9911001;
+#endif
       string nemsisValue = db.NEMSISLookupByValue("TB_NEMSIS3_AIRWAY_FAIL", item, "nemsis3");
       if (Enum.TryParse<nemsis34ems.ReasonsForFailure>(nemsisValue, true, out validEnumValue))
       {
@@ -186,7 +194,11 @@ public class ExamDictionary : Dictionary<string,List<string>>
 
 public class DispatchUtil
 {
+#if NEMSIS350
+   nemsis350ems.DispatchReason complaint;
+#else
    nemsis34ems.ComplaintReportedByDispatch complaint;
+#endif
    bool injuryApplicable = true;
 
    public DispatchUtil(nemsis34ems.eDispatch dispatch, int showInjDetails)
@@ -211,6 +223,9 @@ public class DispositionUtil
    //Disposition util class to store values for creating Demographics items.
    nemsis34ems.TypeOfDestination typeOfDestination;
    int patientOutcomeNumerical;
+#if NEMSIS350
+   int crewDispositionNumerical;
+#endif
    string destinationStateID;
    string datasetName;
 
@@ -246,16 +261,33 @@ public class DispositionUtil
       set
       {
          typeOfDestination = value.eDisposition21.Value;
+#if NEMSIS350
+         // 3.5.0 replaces eDisposition.12 by the incident disposition group: the unit disposition
+         // (eDisposition.27) and the crew disposition (eDisposition.29). Their XML codes (for
+         // example 4227005) are kept for the checks below.
+         nemsis350ems.eDispositionEDispositionIncidentDispositionGroup incident = value.eDispositionIncidentDispositionGroup;
+         patientOutcomeNumerical = XmlCode(incident.eDisposition27);
+         crewDispositionNumerical = incident.eDisposition29 == null || incident.eDisposition29.NV != null ? 0 : XmlCode(incident.eDisposition29.Value);
+#else
          nemsis34ems.IncidentPatientDisposition ipd = (nemsis34ems.IncidentPatientDisposition)value.eDisposition12;
          // This strips the "Item" prefix from the enum name, so Item4212007 becomes 4212007 for
          // the range checks below. A name that is not numeric after stripping makes Convert throw.
          patientOutcomeNumerical = Convert.ToInt32(ipd.ToString().Replace("Item", ""));
+#endif
          // A missing destination state is stored as an empty string, not null.
          if (value.eDispositionDestinationGroup.eDisposition02 == null)
             destinationStateID = "";
          else
             destinationStateID = value.eDispositionDestinationGroup.eDisposition02.Value;
       }
+#if NEMSIS350
+   }
+
+   static int XmlCode(Enum value)
+   {
+      var code = (System.Xml.Serialization.XmlEnumAttribute)Attribute.GetCustomAttribute(value.GetType().GetField(value.ToString()), typeof(System.Xml.Serialization.XmlEnumAttribute));
+      return code == null || string.IsNullOrEmpty(code.Name) ? 0 : Convert.ToInt32(code.Name);
+#endif
    }
 
    public bool ExamApplicable
@@ -293,12 +325,24 @@ public class DispositionUtil
          switch (datasetName)
          {
             default:
+#if NEMSIS350
+               // Cancelled (4227003, 4227005), no patient found (4227009) and non-patient
+               // incidents (4227011) clear the situation flag. The flag is never set back to
+               // true, so once cleared it stays false for this instance even if Disposition is set
+               // again.
+               if (patientOutcomeNumerical == 4227003 || patientOutcomeNumerical == 4227005 || patientOutcomeNumerical == 4227009)
+#else
                // Outcomes 4212007 through 4212011, plus 4212043, clear the situation flag. The
                // flag is never set back to true, so once cleared it stays false for this instance
                // even if Disposition is set again.
                if (patientOutcomeNumerical >= 4212007 && patientOutcomeNumerical <= 4212011)
+#endif
                   situationApplicable = false;
+#if NEMSIS350
+               if (patientOutcomeNumerical == 4227011)
+#else
                if (patientOutcomeNumerical == 4212043)
+#endif
                   situationApplicable = false;
                break;
          }
@@ -362,7 +406,11 @@ public class DispositionUtil
       if (allowSceneForNotApplicable)
          sceneApplicable = true;
       //What is the patient evaluation or care disposition (eDispostion.12)
+#if NEMSIS350
+      else if (patientOutcomeNumerical == 4227005 && string.IsNullOrEmpty(enroute.Value))
+#else
       else if (patientOutcomeNumerical == 4212007 && string.IsNullOrEmpty(enroute.Value))
+#endif
          sceneApplicable = false;
       return sceneApplicable;
    }
@@ -375,9 +423,15 @@ public class DispositionUtil
          switch (datasetName)
          {
             default:
+#if NEMSIS350
+               // Cancelled prior to arrival (4227005) clears the narrative flag. Like the situation
+               // flag, it is never restored to true.
+               if (patientOutcomeNumerical == 4227005)
+#else
                // Outcome 4212007 clears the narrative flag. Like the situation flag, it is never
                // restored to true.
                if (patientOutcomeNumerical == 4212007)
+#endif
                   narrativeApplicable = false;
                break;
          }
@@ -424,8 +478,13 @@ public class DispositionUtil
          {
             default:
                // Unlike the other disposition flags, this one is recomputed on every read. It is
+#if NEMSIS350
+               // true only when the crew transferred care to another EMS crew (4229003).
+               if (crewDispositionNumerical == 4229003)
+#else
                // true only for outcome 4212031.
                if (patientOutcomeNumerical == 4212031)
+#endif
                   transferredCareApplicable = true;
                else
                   transferredCareApplicable = false;
@@ -550,9 +609,15 @@ public class eOtherCustom
             group.eCustomConfiguration01 = dvalue;
             // Configuration 02 repeats the same text as configuration 01.
             group.eCustomConfiguration02 = dvalue.Value;
+#if NEMSIS350
+            group.eCustomConfiguration03 = nemsis350ems.CustomDataType.Item9902009;
+            group.eCustomConfiguration04 = nemsis350ems.YesNoValues.Item9923001;
+            group.eCustomConfiguration05 = nemsis350ems.ElementUsage.Item9903005;
+#else
             group.eCustomConfiguration03 = nemsis34ems.CustomDataType._5;
             group.eCustomConfiguration04 = nemsis34ems.YesNoValues._1;
             group.eCustomConfiguration05 = nemsis34ems.ElementUsage._3;
+#endif
 
 
         }
@@ -590,9 +655,15 @@ public class eOtherCustom
             group.eCustomConfiguration02 = dvalue.Value;
             // The PDF element uses CustomDataType _1, while the category name element uses _5.
             // Both are marked _1 for YesNo and _3 for usage.
+#if NEMSIS350
+            group.eCustomConfiguration03 = nemsis350ems.CustomDataType.Item9902001;
+            group.eCustomConfiguration04 = nemsis350ems.YesNoValues.Item9923001;
+            group.eCustomConfiguration05 = nemsis350ems.ElementUsage.Item9903005;
+#else
             group.eCustomConfiguration03 = nemsis34ems.CustomDataType._1;
             group.eCustomConfiguration04 = nemsis34ems.YesNoValues._1;
             group.eCustomConfiguration05 = nemsis34ems.ElementUsage._3;
+#endif
 
         }
         
@@ -612,10 +683,12 @@ public class eOtherCustom
 }
 // End Case 59198
 
+#if !NEMSIS350
 public class customEVitalsGroup
 {
 	public string TZString { get; set; }
 	public nemsis34ems.YesNoValues IsPTA { get; set; }
 	public string PTANull { get; set; }
 }
+#endif
 // End Case 49886

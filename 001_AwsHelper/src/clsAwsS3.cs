@@ -7,11 +7,10 @@ using System.Configuration;
 
 namespace AwsHelper {
     /// <summary>
-    /// All instances share one static client, so each constructor call replaces the client every
-    /// other instance is using.
+    /// Each instance creates and owns its own client.
     /// </summary>
     public class clsAwsS3 {
-        private static IAmazonS3 client;
+        private IAmazonS3 client;
 
         #region constructor
 
@@ -31,8 +30,7 @@ namespace AwsHelper {
         /// Call the client's Dispose method when done using it.
         /// </summary>
         public void Dispose() {
-            // This disposes the shared static client, so any other instance that is still in use
-            // loses its client too.
+            // This disposes only this instance's client; other instances keep their own.
             client.Dispose();
         }// Dispose
 

@@ -513,8 +513,9 @@ namespace lorvaNix
             // Cleared together with the rows so that a device found again in the new search is
             // listed again.
             foundDevices.Clear();
-            // Search stays disabled until setSearchComplete re-enables it when the agent finishes.
+            // Search and Quit stay disabled until setSearchComplete re-enables them when the agent finishes.
             btnSearch.Enabled = false;
+            btnClose.Enabled = false;
             pnlSearch.Visible = true;
             pnlStartMsg.Visible = false;
             tmrProgress.Start();

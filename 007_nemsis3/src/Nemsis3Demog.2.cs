@@ -318,7 +318,7 @@ public partial class Nemsis3Demog : DEMInterface
         // The protocol source depends on nemsisDataset. For "US" it reads the state protocol view
         // for this dataset and exportVersion, with untrimmed codes. Otherwise it reads the command
         // facility's protocol view.
-        string cmdFacId = db.GetValue("SERVICES.CMDFAC_ID");
+        string cmdFacId = db.GetValues("SERVICES.CMDFAC_ID.SERVICE_ID=" + serviceID.ToString()).FirstOrDefault();
         List<dConfigurationDConfigurationConfigurationGroupDConfiguration10> configList = new List<dConfigurationDConfigurationConfigurationGroupDConfiguration10>();
         bool dataFound = false;
         string _tableName = "V_PRPROTOCOL";
@@ -593,7 +593,7 @@ public partial class Nemsis3Demog : DEMInterface
             }
             else if (rows.Length >= 0)
             {
-                result = rows[0][nemsisFieldName]?.ToString();
+                result = rows[0][nemsisFieldName] == DBNull.Value ? null : rows[0][nemsisFieldName]?.ToString();
                 if (result == null)
                     db.SaveUUIDforMedicationOrProcedureGroup(serviceID, licMastID, stateCode, isProcedure, true);
             }

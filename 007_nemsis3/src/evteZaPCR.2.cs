@@ -196,7 +196,9 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
          if(codeTableResults.Length > 0)
             nemsisTransportModeID = codeTableResults[0]["NEMSIS3"].ToString();
 
-         if (IsNull(nemsisTransportModeID))
+         if (string.IsNullOrEmpty(nemsisTransportModeID))
+            eDisposition17.NV = NOTRECORDED;
+         else if (IsNull(nemsisTransportModeID))
             eDisposition17.NV = nemsisTransportModeID;
          else
             eDisposition17.Value = (TransportModeFromScene)EnumParse(typeof(TransportModeFromScene), "Item" + nemsisTransportModeID, true);

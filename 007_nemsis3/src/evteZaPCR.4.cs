@@ -138,9 +138,10 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
         else
         {
             // A blank procedure ID falls back to a pertinent negative stored in PR_NEGATIVE for
-            // this record, element and SEQ. Only the first match is used. Unlike the date-time
-            // helpers, an empty SEQ is not replaced with 0 here.
-            DataRow[] dataRows = db.GetRows("PR_NEGATIVE", "PRID=" + item["PRID"].ToString() + " and ELEMENT='eOutcome.09' and SEQ=" + item["SEQ"].ToString(), "");
+            // this record, element and SEQ. Only the first match is used. As in the date-time
+            // helpers, an empty SEQ is replaced with 0 here.
+            var seq = string.IsNullOrEmpty(item["SEQ"].ToString()) ? "0" : item["SEQ"].ToString();
+            DataRow[] dataRows = db.GetRows("PR_NEGATIVE", "PRID=" + item["PRID"].ToString() + " and ELEMENT='eOutcome.09' and SEQ=" + seq, "");
             edProcedureGroup.eOutcome09.NV = dataRows.Length != 0 ? dataRows[0]["CODE"].ToString() : NOTRECORDED;
         }
     }
@@ -181,7 +182,8 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
         }
         else
         {
-            DataRow[] dataRows = db.GetRows("PR_NEGATIVE", "PRID=" + item["PRID"].ToString() + " and ELEMENT='eOutcome.12' and SEQ=" + item["SEQ"].ToString(), "");
+            var seq = string.IsNullOrEmpty(item["SEQ"].ToString()) ? "0" : item["SEQ"].ToString();
+            DataRow[] dataRows = db.GetRows("PR_NEGATIVE", "PRID=" + item["PRID"].ToString() + " and ELEMENT='eOutcome.12' and SEQ=" + seq, "");
             edProcedureGroup.eOutcome12.NV = dataRows.Length != 0 ? dataRows[0]["CODE"].ToString() : NOTRECORDED;
         }
     }
@@ -422,7 +424,7 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
                 // invariant culture, so the output is always yyyy-MM-dd. The first Parse uses the
                 // current culture. Because "hh" pads single-digit hours, the "h" pattern still
                 // accepts them.
-                dob = System.DateTime.Parse(dob).ToString("M/d/yyyy hh:mm:ss tt");
+                dob = System.DateTime.Parse(dob).ToString("M/d/yyyy hh:mm:ss tt", CultureInfo.InvariantCulture);
                 System.DateTime date = System.DateTime.ParseExact(dob, "M/d/yyyy h:mm:ss tt", CultureInfo.InvariantCulture); dob_.Value = date.ToString("yyyy-MM-dd");
             }
             else if (String.IsNullOrEmpty(dob))

@@ -93,9 +93,12 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
     {
         eProceduresEProceduresProcedureGroupEProcedures10 performedByResponse = new eProceduresEProceduresProcedureGroupEProcedures10();
         string nemsiCode = string.Empty;
-        // Not reporting sets NV here, but a non-empty performer below still overwrites it.
+        // Not reporting sets NV here and returns before the performer is read.
         if (db.SendNotReporting("eProcedures.10"))
-            performedByResponse.NV = NOTAPPLICABLE;
+        {
+            performedByResponse.NV = NOTREPORTING;
+            return performedByResponse;
+        }
 
         if (!string.IsNullOrEmpty(performedBy))
         {
@@ -134,8 +137,8 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
         eProceduresEProceduresProcedureGroupEProcedures02 eProcedures02 = new eProceduresEProceduresProcedureGroupEProcedures02();
         if (pertNegProc != null)
         {
-            // A non-null PTANull means the value was recorded, so IsPTA is exported.
-            if (pertNegProc.PTANull != null)
+            // A set IsPTA means the value was recorded, so it is exported.
+            if (pertNegProc.IsPTA != YesNoValues.Null)
                 eProcedures02.Value = pertNegProc.IsPTA;
             else
                 eProcedures02.NV = pertNegProc.PTANull == null ? NVDisable : pertNegProc.PTANull;      //just in case.

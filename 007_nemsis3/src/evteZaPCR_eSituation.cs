@@ -21,7 +21,7 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
         {
             // Impression codes that mark the stroke section as applicable. Only MS and TN fill
             // this list.
-            string[] arr = new string[] { "I63.9", "R41.82", "'H53.9", "R51", "G45.9", "R53.81", "R55", "R53.1", "S06.0X0", "S06.0X9", "R41.0", "T70.20", "S06.5", "S06.6" };
+            string[] arr = new string[] { "I63.9", "R41.82", "H53.9", "R51", "G45.9", "R53.81", "R55", "R53.1", "S06.0X0", "S06.0X9", "R41.0", "T70.20", "S06.5", "S06.6" };
             strokeTypes = arr.ToList();
         }
         #endregion
@@ -186,7 +186,7 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
                 }
             }
             // NJ auto populate eSituation.09 with "R68.8" if it is empty
-            if (string.IsNullOrEmpty(eSituation09.Value))
+            if (string.IsNullOrEmpty(eSituation09.Value) && !NOTAPPLICABLE.Equals(eSituation09.NV))
             {
                 if (thisDisposition.PatientApplicable && NJAutoPopulateEmpty)
                     eSituation09.Value = "R68.8";

@@ -642,13 +642,27 @@ public class Cares
             {
                 TimeSpan ts = incidentDate - patientDOB;
 
+                if (PCR.ePatient.ePatientAgeGroup == null)
+                {
+                    PCR.ePatient.ePatientAgeGroup = new ePatientEPatientAgeGroup();
+                }
+
+                if (PCR.ePatient.ePatientAgeGroup.ePatient15 == null)
+                {
+                    PCR.ePatient.ePatientAgeGroup.ePatient15 = new ePatientEPatientAgeGroupEPatient15();
+                }
+
+                if (PCR.ePatient.ePatientAgeGroup.ePatient16 == null)
+                {
+                    PCR.ePatient.ePatientAgeGroup.ePatient16 = new ePatientEPatientAgeGroupEPatient16();
+                }
+
                 // Uses fixed 365-day years and 30-day months, with truncation. For example, 400
                 // days gives 1 Year, 45 days gives 1 Month, and 30 days stays 30 Days. The
                 // boundaries are strict: exactly 365 days gives 12 Months.
                 if(ts.Days > 365)
                 {
-                    // ePatientAgeGroup is assumed to exist here, even though ePatient15 was empty.
-                    // If the group itself is null, this line throws.
+                    // ePatientAgeGroup and its age elements are created above when they are missing.
                     PCR.ePatient.ePatientAgeGroup.ePatient15.Value = (ts.Days / 365).ToString();
                     PCR.ePatient.ePatientAgeGroup.ePatient16.Value = AgeUnits.Years;
                 }

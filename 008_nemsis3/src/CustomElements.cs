@@ -119,8 +119,8 @@ public class CustomElements
                     string resultID = resultRow["ID"].ToString();
 
                     // Declared outside the per-correlation loop, so it keeps the last value it was
-                    // given. A result without ELEMENTNUMBER leaves it empty, which filters values
-                    // by RESULT_ID alone.
+                    // given. A result without ELEMENTNUMBER leaves it empty, and its values are
+                    // filtered by each group's own CORRELATIONID.
                     string TMPCorelationID = "";
                     DataRow[] resultValueRow = customResultsValues.Select("RESULT_ID=" + resultID);
                     DataRow[] configValueRow = customConfig.Select("ID = " + resultRow["CUSTOM_CONFIG_ID"].ToString());
@@ -155,7 +155,7 @@ public class CustomElements
                             }
 
                             string searchResult = "RESULT_ID = " + resultID;
-                            if (!string.IsNullOrEmpty(TMPCorelationID)) { searchResult += " AND CORRELATIONID = '" + TMPCorelationID + "'"; }
+                            if (!string.IsNullOrEmpty(dr["CORRELATIONID"].ToString())) { searchResult += " AND CORRELATIONID = '" + dr["CORRELATIONID"].ToString() + "'"; }
 
                             List<nemsis334ems.eCustomResultsECustomResultsResultsGroupECustomResults01> ecustValues = new List<nemsis334ems.eCustomResultsECustomResultsResultsGroupECustomResults01>();
                             foreach (DataRow resultRow2 in customResultsValues.Select(searchResult))

@@ -321,7 +321,7 @@ public partial class Nemsis3Demog : DEMInterface {
 
     private dConfigurationDConfigurationConfigurationGroupDConfiguration10[] ServiceProtocols(int serviceID, string dataset, string nemsisDataset)
     {
-        string cmdFacID = db.GetValue("SERVICES.CMDFAC_ID");
+        string cmdFacID = db.GetValues("SERVICES.CMDFAC_ID.SERVICE_ID=" + serviceID.ToString()).FirstOrDefault();
 
         List<dConfigurationDConfigurationConfigurationGroupDConfiguration10> protocolList =
             new List<dConfigurationDConfigurationConfigurationGroupDConfiguration10>();

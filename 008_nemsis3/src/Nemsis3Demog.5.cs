@@ -498,9 +498,9 @@ public partial class Nemsis3Demog : DEMInterface
             string userId = dr["USER_ID"].ToString();
             string uuid = db.FormatUUID(dr["UUID"].ToString());
 
-            // A member is included when they have no base-state row, or when the table holds any
-            // row whose BASESTATE equals the data set name.
-            if ((dtSVU.Select("USER_ID = " + userId).Length == 0) || (dtSVU.Select("BASESTATE = '" + nemsisDataSet + "'").Length >= 1))
+            // A member is included when they have no base-state row, or when one of their own
+            // rows has a BASESTATE equal to the data set name.
+            if ((dtSVU.Select("USER_ID = " + userId).Length == 0) || (dtSVU.Select("USER_ID = " + userId + " AND BASESTATE = '" + nemsisDataSet + "'").Length >= 1))
             {
                 dPersonnelDPersonnelPersonnelGroup staff = new dPersonnelDPersonnelPersonnelGroup();
 

@@ -17,6 +17,7 @@ public partial class Nemsis3Demog : DEMInterface
         {
             otherJobRole.NV = NOTREPORTING;
             retVal.Add(otherJobRole);
+            return retVal.ToArray();
         }
         else if (db.GetValues("SERVICE_USERS_OTHER_JOB_ROLES.ID.SERVICE_ID = " + serviceID.ToString() + " AND USER_ID = " + userID).Count < 1)
         {
@@ -76,7 +77,7 @@ public partial class Nemsis3Demog : DEMInterface
                     la.dPersonnel23 = i;
                 }
                 Licensure_dPersonnel24(la, dr);
-                if (!string.IsNullOrWhiteSpace(la.dPersonnel23.NV) && !string.IsNullOrWhiteSpace(la.dPersonnel24.NV))
+                if (!string.IsNullOrWhiteSpace(la.dPersonnel23?.NV) && !string.IsNullOrWhiteSpace(la.dPersonnel24?.NV))
                 {
                     missingContents = false;
                 }

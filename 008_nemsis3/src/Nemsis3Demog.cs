@@ -779,12 +779,12 @@ using nemsis334demog;
                 // When a row exists but has no UUID, the save is called with true. The same lookup
                 // is then repeated below to read the UUID it stored.
                 uuid = GetUUIDforAgencyGroup(STCode, serviceID);
-                if (uuid == null)
+                if (string.IsNullOrEmpty(uuid))
                     {
                     db.SaveUUIDDemogAgencyGroup(serviceID, STCode, true);
                     }
                 }
-            if (uuid == null)
+            if (string.IsNullOrEmpty(uuid))
                 {
                 uuid = GetUUIDforAgencyGroup(STCode, serviceID);
                 }

@@ -132,6 +132,7 @@ static class StateSpecific
         else if (!String.IsNullOrWhiteSpace(nullValue))
         {
             strokeScoreItem.NV = (NV)Enum.Parse(typeof(NV), nullValue, true);
+            strokeScoreItem.NVSpecified = true;
         }
         else
         {

@@ -153,13 +153,16 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport {
                 DataRow[] rows = db.QueryCodeTable("TB_PRIV_SITE", "CODE = '" + procRow["FIELD1"].ToString().Replace("'", "''") + "'");
                 if (rows.Length > 0) {
                     vascularAccess = rows[0]["ID"].ToString();
+                } else {
+                    proc.NV = NOTRECORDED;
+                    return proc;
                 }
             }
 
         }
         // If vascularAccess is still empty here, nothing further is set. A prior procedure has
-        // already been marked not applicable, and an IV whose code matched no row leaves proc with
-        // neither a value nor an NV.
+        // already been marked not applicable, and an IV whose code matched no row has already been
+        // marked not recorded.
         if (!string.IsNullOrEmpty(vascularAccess)) {
             code = db.StandardLookupByValue("TB_PRIV_SITE", vascularAccess, "nemsis3", "ID");
             code = GetNemsisCodeBasedOnNemsisCodeVersion(code, "TB_PRIV_SITE", "ID = " + vascularAccess);
@@ -390,10 +393,8 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport {
 
                 parseSuccessful = Enum.TryParse("Item" + code, true, out protocolUsed);
 
-                // Convert.ToInt32 throws if the looked-up code is empty or not numeric, so this
-                // line needs a numeric code. Null codes go to NV before the enum result is
-                // checked.
-                if (IsNull(Convert.ToInt32(code))) {
+                // Null codes go to NV before the enum result is checked.
+                if (IsNull(code)) {
                     e01.NV = code;
                 } else if (parseSuccessful) {
                     e01.Value = protocolUsed;
@@ -682,8 +683,8 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport {
         //Add in Response Mode to Scene as a Response Mode if there are no selected additional responses
         string responseModeQuery = db.NEMSISLookup("PR_MAIN.SCHED", "response_mode_default_v3");
 
-        //We are only going to add Response Mode to Scene as an Additional Response if itemList has only 1 value
-        if (itemList.Count <= 1 && !String.IsNullOrEmpty(responseModeQuery) && db.QueryDataSetMeta(nemsisDataSet, "export_blank_respmode_as_sched").Equals("1")) {
+        //We are only going to add Response Mode to Scene as an Additional Response if itemList has at most 1 value and no selected mode
+        if (itemList.Count <= 1 && itemList.All(i => i.NV != null) && !String.IsNullOrEmpty(responseModeQuery) && db.QueryDataSetMeta(nemsisDataSet, "export_blank_respmode_as_sched").Equals("1")) {
             var rmd_to_add = new eResponseEResponse24();
             rmd_to_add.Value = (EMSAdditionalResponseMode)EnumParse(typeof(EMSAdditionalResponseMode), responseModeQuery);
             itemList = new List<eResponseEResponse24>();

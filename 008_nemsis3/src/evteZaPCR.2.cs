@@ -89,7 +89,7 @@ public partial class evteZaPCR : nemsis334ems.NorraTiaSetHeaderPatientCareReport
         {
             List<nemsis334ems.eHistoryEHistory07> alle = new List<nemsis334ems.eHistoryEHistory07>();
             int allergyCount = db.GetValues("PT_ALLERGIES.CODED").Count;
-            if (allergyCount > 1)
+            if (allergyCount > 0)
             {
                 foreach (string str in db.GetValues("PT_ALLERGIES.CODED"))
                 {

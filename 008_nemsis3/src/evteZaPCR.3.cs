@@ -319,6 +319,10 @@ public partial class evteZaPCR : nemsis334ems.NorraTiaSetHeaderPatientCareReport
         {
             arrest16.NV = NOTRECORDED;
         }
+        else if (string.IsNullOrEmpty(db.StandardLookup("PR_CARDIAC_ARREST.DISCREASON", "nemsis3")))
+        {
+            arrest16.NV = NOTRECORDED;
+        }
         else if (Convert.ToInt32(db.StandardLookup("PR_CARDIAC_ARREST.DISCREASON", "nemsis3")) > 7701000)
         {
             arrest16.NV = db.StandardLookup("PR_CARDIAC_ARREST.DISCREASON", "nemsis3");

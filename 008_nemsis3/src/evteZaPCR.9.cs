@@ -97,7 +97,7 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
             // registry name below is optional.
             report.eOutcome04 = dr["REPORT_NUMBER"].ToString();
 
-            if (!dr["OTHER_REGISTRY"].Equals(""))
+            if (!String.IsNullOrEmpty(dr["OTHER_REGISTRY"].ToString()))
             {
                 report.eOutcome05 = dr["OTHER_REGISTRY"].ToString();
             }

@@ -606,8 +606,15 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
         foreach (string key in dict.Keys)
         {
             eExamEExamAssessmentGroupEExamSpineGroup group = new eExamEExamAssessmentGroupEExamSpineGroup();
-            group.eExam13 = (BackAndSpineAssessmentLocation)this.EnumParse(typeof(BackAndSpineAssessmentLocation), "Item" + key, true);
-            group.eExam13Specified = true;
+            if (!key.Equals(GENERALIZED))
+            {
+                group.eExam13 = (BackAndSpineAssessmentLocation)this.EnumParse(typeof(BackAndSpineAssessmentLocation), "Item" + key, true);
+                group.eExam13Specified = true;
+            }
+            else
+            {
+                group.eExam13Specified = false;
+            }
             List<eExamEExamAssessmentGroupEExamSpineGroupEExam14> exam14List = new List<eExamEExamAssessmentGroupEExamSpineGroupEExam14>();
             foreach (string str in dict[key])
             {
@@ -634,8 +641,15 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
         foreach (string key in dict.Keys)
         {
             eExamEExamAssessmentGroupEExamAbdomenGroup group = new eExamEExamAssessmentGroupEExamAbdomenGroup();
-            group.eExam10 = (AbdominalExamFindingLocation)this.EnumParse(typeof(AbdominalExamFindingLocation), "Item" + key, true);
-            group.eExam10Specified = true;
+            if (!key.Equals(GENERALIZED))
+            {
+                group.eExam10 = (AbdominalExamFindingLocation)this.EnumParse(typeof(AbdominalExamFindingLocation), "Item" + key, true);
+                group.eExam10Specified = true;
+            }
+            else
+            {
+                group.eExam10Specified = false;
+            }
             List<eExamEExamAssessmentGroupEExamAbdomenGroupEExam11> exam11List = new List<eExamEExamAssessmentGroupEExamAbdomenGroupEExam11>();
             foreach (string str in dict[key])
             {

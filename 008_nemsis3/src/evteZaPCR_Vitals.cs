@@ -429,10 +429,9 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
                 if (!string.IsNullOrEmpty(eVitals33REPLACEME.PN) || !string.IsNullOrEmpty(eVitals33REPLACEME.Value))
                     eVitals.eVitals33 = eVitals33REPLACEME;
             }
-            // strokeCount is cumulative, so once any stroke score has been counted, every later
-            // row overwrites this. The name points to the first group, but the last group is what
-            // remains.
-            if (strokeCount > 0)
+            // strokeCount is cumulative, so this keeps the first group counted once any stroke
+            // score has been seen.
+            if (strokeCount > 0 && firstStrokeScaleGroup == null)
             {
                 firstStrokeScaleGroup = eVitals;
             }
@@ -722,6 +721,7 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
                 if (isNumericPainScale || pScore > 0)
                 {
                     eVitals27REPLACEME.Value = pScore.ToString();
+                    foundNotNull = true;
                 }
                 else
                 {

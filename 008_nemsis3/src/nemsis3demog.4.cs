@@ -382,9 +382,8 @@ public partial class Nemsis3Demog : nemsisbase.DEMInterface
         //Get All Custom values mapped to this set and version
         foreach (DataRow cfrow in db.GetDemographicCustomValues(nemsisDataSet, exportVersion, "dFacility.01"))
         {
-            // DataRow indexers return DBNull rather than null, so this check always passes; an
-            // empty value then gives an empty type.
-            if (cfrow["nemsis3_value"] != null)
+            // A null or empty value keeps the current facility type.
+            if (!string.IsNullOrEmpty(cfrow["nemsis3_value"].ToString()))
             {
                 customFacilityType = cfrow["nemsis3_value"].ToString();
             }

@@ -412,6 +412,9 @@ public class Cares
             else
             {
                 TimeSpan ts = EventTime - DOB;
+                if (PCR.ePatient.ePatientAgeGroup == null) PCR.ePatient.ePatientAgeGroup = new ePatientEPatientAgeGroup();
+                if (PCR.ePatient.ePatientAgeGroup.ePatient15 == null) PCR.ePatient.ePatientAgeGroup.ePatient15 = new ePatientEPatientAgeGroupEPatient15();
+                if (PCR.ePatient.ePatientAgeGroup.ePatient16 == null) PCR.ePatient.ePatientAgeGroup.ePatient16 = new ePatientEPatientAgeGroupEPatient16();
                 if (ts.Days > 365)
                 {
                     PCR.ePatient.ePatientAgeGroup.ePatient15.Value = (ts.Days / 365).ToString();
@@ -771,7 +774,7 @@ public class Cares
 
     private void RemoveAndReplaceResultValue(string elementName, string valueToRemove, string valueToReplace)
     {
-        if (valueToReplace != null) CustomResults.Where(r => r.eCustomResults02 != null && r.eCustomResults02.Equals(elementName)).ToList().ForEach(c => c.eCustomResults01.ToList().Where(x => x != null && x.Value.Equals(valueToRemove)).First().Value = valueToReplace);
+        if (valueToReplace != null) CustomResults.Where(r => r.eCustomResults02 != null && r.eCustomResults02.Equals(elementName)).ToList().ForEach(c => { var match = c.eCustomResults01.ToList().Where(x => x != null && x.Value != null && x.Value.Equals(valueToRemove)).FirstOrDefault(); if (match != null) match.Value = valueToReplace; });
         foreach (eCustomConfigurationECustomConfigurationCustomGroup config in CustomConfiguration.Where(x => x.CustomElementID.Equals(elementName)))
         {
             var keep = new List<eCustomConfigurationECustomConfigurationCustomGroupECustomConfiguration06>();

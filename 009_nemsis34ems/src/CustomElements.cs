@@ -192,12 +192,9 @@ public class CustomElements
                             }
 
                             string expression = "RESULT_ID = " + id;
-                            // correlationID is declared per result row, not per correlation pass;
-                            // once set it stays set for later passes of the same row, and it stays
-                            // empty when the row has no element number, so every value of the
-                            // result is taken.
-                            if (!String.IsNullOrEmpty(correlationID))
-                                expression += " AND CORRELATIONID = '" + correlationID + "'";
+                            // Each group takes only the values of its own correlation.
+                            if (!String.IsNullOrEmpty(corrID["CORRELATIONID"].ToString()))
+                                expression += " AND CORRELATIONID = '" + corrID["CORRELATIONID"] + "'";
 
                             List<eCustomResultsECustomResultsResultsGroupECustomResults01> values = new List<eCustomResultsECustomResultsResultsGroupECustomResults01>();
                             DataRow[] rset = customResultsValues.Select(expression);

@@ -114,7 +114,7 @@ public partial class Nemsis3Demog : DEMInterface
     {
         // Reparsing with the current culture and reformatting normalises input for ParseExact, so
         // ambiguous dates like 3/4 follow the machine culture.
-        time = DateTime.Parse(time).ToString("M/d/yyyy hh:mm:ss tt");
+        time = DateTime.Parse(time).ToString("M/d/yyyy hh:mm:ss tt", System.Globalization.CultureInfo.InvariantCulture);
 
         DateTime x = DateTime.ParseExact(time, "M/d/yyyy h:mm:ss tt", System.Globalization.CultureInfo.InvariantCulture);
 
@@ -334,7 +334,7 @@ public partial class Nemsis3Demog : DEMInterface
         {
             // The code from the last custom value row carries over to later rows that lack one,
             // since nemCode is not reset per row.
-            if (customValueRow["nemsis3_value"] != null)
+            if (customValueRow["nemsis3_value"] != DBNull.Value)
                 nemCode = customValueRow["nemsis3_value"].ToString();
 
             CommonAddress(serviceID, ref commonAddressIds, nemCode, DemographicCorrelationMatches,
@@ -408,7 +408,7 @@ public partial class Nemsis3Demog : DEMInterface
 
             bool isCustomValueFilter = true;
             //If not a demographic correlation, but a common address contains the customFacilityType then don't add it.
-            if (customFacilityType != null && tmpFacGroup.CorrelationID == null)
+            if (customFacilityType != null && string.IsNullOrEmpty(correlationID))
                 isCustomValueFilter = false;
 
             // commonAddressIds spans all calls, so an address already exported under one type or

@@ -192,6 +192,7 @@ public partial class Nemsis3Demog : DEMInterface
 #else
             phoneNumber.PhoneNumberType = PhoneNumberType.Item4;
 #endif
+            phoneNumber.PhoneNumberTypeSpecified = true;
             phoneNumber.Value = Format("dFacility.15", db.FormatPhone(defaultPhone));
             phoneNumbers.Add(phoneNumber);
         }
@@ -204,6 +205,7 @@ public partial class Nemsis3Demog : DEMInterface
 #else
             phoneNumber.PhoneNumberType = PhoneNumberType.Item0;
 #endif
+            phoneNumber.PhoneNumberTypeSpecified = true;
             phoneNumber.Value = Format("dFacility.15", db.FormatPhone(defaultFax));
             phoneNumbers.Add(phoneNumber);
         }
@@ -512,10 +514,9 @@ public partial class Nemsis3Demog : DEMInterface
             // applies only to users that have at least one row.
             if (dDownCounttoExport.Length != 0)
             {
-                // The filter checks only BASESTATE over all of the service's base-state rows, not
-                // the current user's rows, so one row matching nemsisDataSet anywhere in the
-                // service lets every user with base-state rows through.
-                var dBaseStateExportCheck = serviceBaseStates.Select("BASESTATE = '" + nemsisDataSet + "'");
+                // The filter checks the current user's base-state rows, so a user is exported only
+                // when one of their own rows matches nemsisDataSet.
+                var dBaseStateExportCheck = serviceBaseStates.Select("USER_ID = " + currentUserID + " AND BASESTATE = '" + nemsisDataSet + "'");
                 if (dBaseStateExportCheck.Length < 1)
                 {
                     continue;

@@ -22,7 +22,7 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
         // Stroke Impression List
         if (nemsisDataSet.Equals("MS") || nemsisDataSet.Equals("TN"))
         {
-            string[] array = { "I63.9", "R41.82", "'H53.9", "R51", "G45.9", "R53.81", "R55", "R53.1", "S06.0X0", "S06.0X9", "R41.0", "T70.20", "S06.5", "S06.6" };
+            string[] array = { "I63.9", "R41.82", "H53.9", "R51", "G45.9", "R53.81", "R55", "R53.1", "S06.0X0", "S06.0X9", "R41.0", "T70.20", "S06.5", "S06.6" };
             stroke_impressions = array.ToList();
         }
 
@@ -219,7 +219,7 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
             }
             // Only the last rank-1 symptom survives the loop. An empty result becomes R68.8 for a
             // patient record with auto-populate on, otherwise NOTRECORDED.
-            if (string.IsNullOrEmpty(e09.Value))
+            if (string.IsNullOrEmpty(e09.Value) && e09.NV != NOTAPPLICABLE)
             {
                 if (thisDisposition.PatientApplicable && NJAutoPopulateEmpty) // Application is a Patient Care Report
                     e09.Value = "R68.8";

@@ -294,6 +294,7 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
 			}
 			thisVitalGroup.eVitals26 = LOC;
 			thisVitalGroup.eVitalsPainScaleGroup = PainScale(ref foundNotNull, vitalsNotApplicable, eventId, vitalRow);
+			int strokeCountBefore = strokeCount;
 			thisVitalGroup.eVitalsStrokeScaleGroup = StrokeScale(ref foundNotNull, vitalsNotApplicable, eventId, vitalRow, ref strokeCount, previousStrokeScale, thisDisposition);
 			// This is updated every row, even when the row is dropped for having no values, so a
 			// carry-forward can come from a vital that was never exported.
@@ -398,9 +399,9 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
 
 			}
 
-			// strokeVital keeps the most recent row once any stroke result has been counted. The
+			// strokeVital keeps the most recent row whose own stroke result was counted. The
 			// NY rule below adds it again when exactly one stroke entry exists.
-			if (strokeCount > 0)
+			if (strokeCount > strokeCountBefore)
 				strokeVital = thisVitalGroup;
 			if (usedCorrelation)
 				thisVitalGroup.CorrelationID = CorrelationID;
@@ -640,9 +641,11 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
 				{
 					int result = 0;
 					string scaleType = "0";
+					bool scaleFound = false;
 					foreach (DataRow paintRow in db.GetRows("PR_PAINSCALE", "PAINSCALE_ID IS NOT NULL AND EVENTID=" + eventID))
 					{
 						string scaleID = db.StandardLookupByValue("TB_PAINSCALE", paintRow["PAINSCALE_ID"].ToString(), "SCALE_ID", "ID");
+						scaleFound = true;
 						// The first pain row fixes the scale. Only rows on that same scale are
 						// summed, for example 2 + 3 = 5.
 						if (scaleType.Equals("0"))
@@ -660,8 +663,11 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
 						result = Convert.ToInt32(vitalRow["PAIN"]);
 						usingNHTSAScale = true;
 					}
-					if (usingNHTSAScale || result > 0)
+					if (usingNHTSAScale || result > 0 || scaleFound)
+					{
 						painScore.Value = result.ToString();
+						foundNotNull = true;
+					}
 					else
 					{
 						painScore.NV = NOTRECORDED;

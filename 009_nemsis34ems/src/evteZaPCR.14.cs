@@ -462,11 +462,11 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
                 string rhythm = db.StandardLookupByValue("TB_PRRHYTHM", vitalRhythm, "nemsis3", "ID");
                 String rhythmConstraint = "ID = " + vitalRhythm;
                 rhythm = GetNemsisCodeBasedOnNemsisCodeVersion(rhythm, "TB_PRRHYTHM", rhythmConstraint);
-                // When this fallback fails, the not-recorded element is never added to the list,
-                // so the method can return an empty list.
+                // When this fallback fails, a not-recorded element is added to the list.
                 if (String.IsNullOrEmpty(vitalRhythm) || String.IsNullOrEmpty(rhythm))
                 {
                     e_CardiacRhythm.NV = NOTRECORDED;
+                    rhythms.Add(e_CardiacRhythm);
                     if (cardiacRequired) db.LogError(String.Format("Vitals Rhythm is required due to the Cardiac procedure action provided at {0}", vitalDT));
                 }
                 else

@@ -76,9 +76,8 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
         {
             List<eHistoryEHistory07> listEHistory07 = new List<eHistoryEHistory07>();
 
-            // More than one coded allergy is required here, so a single coded allergy leaves this
-            // element empty.
-            if (db.GetValues("PT_ALLERGIES.CODED").Count > 1)
+            // At least one coded allergy is required here; with none this element stays empty.
+            if (db.GetValues("PT_ALLERGIES.CODED").Count > 0)
             {
                 foreach (string enviromentalAllergy in db.GetValues("PT_ALLERGIES.CODED"))
                 {
@@ -179,24 +178,30 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
         {
             eHistoryEHistory18 eHistory18 = new eHistoryEHistory18();
             string pregnancyVal = db.StandardLookup("PR_OBGYN.PREGNANT", "nemsis3");
+            bool attachPregnancy = false;
 
             // A recorded pertinent negative takes priority over the pregnancy answer.
             if (db.GetValues("PR_NEGATIVE.CODE.ELEMENT='eHistory.18'").Count > 0)
+            {
                 GetNegative(eHistory18, "PR_NEGATIVE.CODE.ELEMENT='eHistory.18'");
+                attachPregnancy = true;
+            }
             else if (!string.IsNullOrEmpty(pregnancyVal))
             {
                 int pregnancy = Convert.ToInt32(pregnancyVal);
                 // Codes below 7000000 are enum values and codes above 8000000 are pertinent
                 // negatives; values from 7000000 to 8000000 set neither.
                 if (pregnancy < 7000000)
+                {
                     eHistory18.Value = (Pregnancy)EnumParse(typeof(Pregnancy), "Item" + pregnancy.ToString(), true);
+                    attachPregnancy = true;
+                }
                 if (pregnancy > 8000000)
                     eHistory18.PN = pregnancy.ToString();
             }
 
-            // Value is an enum, so its text is never empty; once this section runs the element is
-            // always attached, even when nothing was set.
-            if (!string.IsNullOrEmpty(eHistory18.PN) || !string.IsNullOrEmpty(eHistory18.Value.ToString()))
+            // The element is attached only when a negative, a pertinent negative or a value was set.
+            if (!string.IsNullOrEmpty(eHistory18.PN) || attachPregnancy)
                 history.eHistory18 = eHistory18;
         }
 

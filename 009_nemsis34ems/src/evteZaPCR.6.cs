@@ -46,9 +46,8 @@ public partial class evteZaPCR:NorraTiaSetHeaderPatientCareReport {
                     string PA_V3 = "PA_V3";
                     DataRow[] neemsisTableResults = db.QueryCodeTable("tb_nemsis3_injury_cause", 
                         "ID='" + valueOld.Replace("'", "''") + "'", PA_V3);
-                    // This indexes row 0 without checking the length, so a code absent from
-                    // tb_nemsis3_injury_cause throws rather than being skipped.
-                    if(!String.IsNullOrEmpty(neemsisTableResults[0][PA_V3].ToString())) {
+                    // A code absent from tb_nemsis3_injury_cause is skipped.
+                    if(neemsisTableResults.Length > 0 && !String.IsNullOrEmpty(neemsisTableResults[0][PA_V3].ToString())) {
                         DataRow[] neemsisActualTableResults = db.QueryCodeTable("tb_nemsis3_injury_cause_ds",
                             "Dataset='PA' and CODE='" + neemsisTableResults[0][PA_V3].ToString().Replace("'", "''") + "'", "CODE");
                         if (neemsisActualTableResults.Length > 0) {
@@ -59,7 +58,7 @@ public partial class evteZaPCR:NorraTiaSetHeaderPatientCareReport {
                 else if(nemsisDataSet.Substring(0,Math.Min(nemsisDataSet.Length,3)).Equals("CA-") || nemsisDataSet.Equals("CA")) {
                     DataRow[] neemsisTableResults = db.QueryCodeTable("tb_nemsis3_injury_cause",
                         "ID='" + valueOld.Replace("'", "''") + "'", "CEMSIS3");
-                    if(!string.IsNullOrEmpty(neemsisTableResults[0]["CEMSIS3"].ToString())) {
+                    if(neemsisTableResults.Length > 0 && !string.IsNullOrEmpty(neemsisTableResults[0]["CEMSIS3"].ToString())) {
                         // The CEMSIS3 value is placed in the filter unquoted, so it must be
                         // numeric for the query to parse.
                         DataRow[] neemsisActualTableResults = db.QueryCodeTable("pr_ext_cemsis3_injury", "ID=" + neemsisTableResults[0]["CEMSIS3"].ToString(), "ICD10");
@@ -176,9 +175,8 @@ public partial class evteZaPCR:NorraTiaSetHeaderPatientCareReport {
             foreach (string valueOld in db.GetValues("PR_MVI_IMPACT.ID")) {
                 string valueNew = db.StandardLookupByValue("tb_prmvi_impact", valueOld, "nemsis3", "ID");
                 if (!string.IsNullOrEmpty(valueNew) && !IsNull(valueNew)) {
-                    // A mapped value of "0" logs an error but still falls through. "0" is then
-                    // parsed as enum Item0 below unless IsNull treats it as a marker.
-                    if(valueNew.Equals("0")) db.LogError("Risk Factor not mapped.");
+                    // A mapped value of "0" logs an error and the code is skipped.
+                    if(valueNew.Equals("0")) { db.LogError("Risk Factor not mapped."); continue; }
                     else {
                         // First() throws when tb_nemsis3_riskfact has no row for valueNew, so
                         // every mapped impact code needs a matching row.
@@ -319,7 +317,7 @@ public partial class evteZaPCR:NorraTiaSetHeaderPatientCareReport {
             foreach (DataRow row in db.GetRows("PR_MVI_ACN_CALLBACK", "", "")) {
                 eInjuryEInjuryCollisionGroupEInjury13 eval13 = new eInjuryEInjuryCollisionGroupEInjury13();
                 eval13.Value = row["PHONE_NUMBER"].ToString();
-                if (!row["NEMSIS3"].Equals("")) {
+                if (!string.IsNullOrEmpty(row["NEMSIS3"].ToString())) {
                     eval13.PhoneNumberTypeSpecified = true;
                     eval13.PhoneNumberType = (PhoneNumberType)EnumParse(typeof(PhoneNumberType), "Item" + row["NEMSIS3"].ToString(), true);
                 }
@@ -362,7 +360,7 @@ public partial class evteZaPCR:NorraTiaSetHeaderPatientCareReport {
             foreach (DataRow row in db.GetRows("PR_MVI_ACN_DELTAV", "", "")) {
                 eInjuryEInjuryCollisionGroupEInjury22 eval22 = new eInjuryEInjuryCollisionGroupEInjury22();
                 eval22.Value = row["FORCE"].ToString();
-                if (!row["UNIT"].Equals("")) {
+                if (!string.IsNullOrEmpty(row["UNIT"].ToString())) {
                     eval22.VelocityUnit = (VelocityUnits)EnumParse(typeof(VelocityUnits), "Item" + row["UNIT"].ToString(), true);
                     eval22.VelocityUnitSpecified = true;
                 }

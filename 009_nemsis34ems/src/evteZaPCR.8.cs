@@ -34,8 +34,8 @@ public partial class evteZaPCR : nemsis34ems.NorraTiaSetHeaderPatientCareReport
             outcome01.Value = (EmergencyDepartmentDisposition)EnumParse(typeof(EmergencyDepartmentDisposition), db.NEMSISLookup("PR_HOSP_UPDATE.EMERDISPO", "nemsis3"), true); outcome.eOutcome01 = outcome01;
         eOutcomeEOutcome02 outcome02 = new eOutcomeEOutcome02();
         // The order is reversed from eOutcome.01: here not-applicable wins over the NY rule, so NY
-        // records without ED care report Not Applicable.
-        if (edNotApplicable)
+        // records without hospital care report Not Applicable.
+        if (hospitalNotApplicable)
             outcome02.NV = NOTAPPLICABLE;
         else if (nemsisDataSet.Equals("NY"))
             outcome02.NV = NOTRECORDED;
@@ -350,7 +350,7 @@ public partial class evteZaPCR : nemsis34ems.NorraTiaSetHeaderPatientCareReport
                 // The stored date is round-tripped through a fixed invariant pattern and then
                 // written as yyyy-MM-dd. The first Parse uses the current culture, so the stored
                 // format has to match it.
-                date = DateTime.Parse(date).ToString("M/d/yyyy hh:mm:ss tt");
+                date = DateTime.Parse(date).ToString("M/d/yyyy hh:mm:ss tt", CultureInfo.InvariantCulture);
                 DateTime resultTime = DateTime.ParseExact(date, "M/d/yyyy h:mm:ss tt", CultureInfo.InvariantCulture);
                 dob.Value = resultTime.ToString("yyyy-MM-dd");
             }

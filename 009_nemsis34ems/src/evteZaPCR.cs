@@ -615,7 +615,7 @@ public partial class
 #else
                         mode = nemsis34ems.AEDPacingOrCO2Mode.Item4.ToString();
 #endif
-                    else if (procRow["FIELD3"].Equals("Intubation") && procRow["FIELD4"].Equals("4") && procRow["FIELD7"].Equals("1"))
+                    else if (procRow["PROCEDURE"].Equals("Intubation") && procRow["FIELD4"].Equals("4") && procRow["FIELD7"].Equals("1"))
 #if NEMSIS350
                         mode = nemsis350ems.AEDPacingOrCO2Mode.Item4106009.ToString();
 #else
@@ -627,7 +627,7 @@ public partial class
 #else
                         mode = nemsis34ems.AEDPacingOrCO2Mode.Item6.ToString();
 #endif
-                    else if (procRow["FIELD3"].Equals("Intubation") && procRow["FIELD4"].Equals("4") && procRow["FIELD7"].Equals("2"))
+                    else if (procRow["PROCEDURE"].Equals("Intubation") && procRow["FIELD4"].Equals("4") && procRow["FIELD7"].Equals("2"))
 #if NEMSIS350
                         mode = nemsis350ems.AEDPacingOrCO2Mode.Item4106013.ToString();
 #else

@@ -578,10 +578,10 @@ using nemsis34ems;
                     // Receiving type "2" maps to a hospital name, "1" to an EMS name, and "0"
                     // (only under override "2") to another type of destination.
                     if (receiveOrDestination.Equals("2") && !string.IsNullOrEmpty(locationID))
-                        name = db.GetHospitalStateName(destinationGroup.eDisposition02.Value, locationID, nemsisDataSet);
+                        name = db.GetHospitalStateName(destinationGroup.eDisposition02?.Value, locationID, nemsisDataSet);
                     else if (receiveOrDestination.Equals("1") && !string.IsNullOrEmpty(locationID))
                         name = db.GetEMSStateName(locationID, nemsisDataSet);
-                    else if (override1.Equals("2") && receiveOrDestination.Equals("0") && !string.IsNullOrEmpty(destinationGroup.eDisposition02.Value))
+                    else if (override1.Equals("2") && receiveOrDestination.Equals("0") && destinationGroup.eDisposition02 != null && !string.IsNullOrEmpty(destinationGroup.eDisposition02.Value))
                         name = db.GetOtherStateName(destinationGroup.eDisposition02.Value, nemsisDataSet);
                 }
                    

@@ -74,7 +74,9 @@ public class AirwayComplication
             {
                // The enum member names carry an "Item" prefix, so a lookup result such as 9908001
                // is parsed as "Item9908001". EnumParse is case-sensitive.
-               e08.Value = (nemsis34ems.ComplicationsEncountered)(EnumParse(typeof(nemsis34ems.ComplicationsEncountered), "Item" + nemsisValue, db));
+               object parsedValue = EnumParse(typeof(nemsis34ems.ComplicationsEncountered), "Item" + nemsisValue, db);
+               if (parsedValue != null)
+                  e08.Value = (nemsis34ems.ComplicationsEncountered)parsedValue;
             }
             e08List.Add(e08);
             // Each entry gets its own instance, so every complication added to e08List stays a

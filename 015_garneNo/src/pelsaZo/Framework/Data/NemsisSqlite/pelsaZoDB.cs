@@ -2308,6 +2308,10 @@ namespace pelsaZo.Framework.Data.NemsisSqlite
         public string FormatICD10CM(string value, int numberOfCharsAfterPeriod)
         {
             int index = value.LastIndexOf(".");
+            if (index < 0)
+            {
+                return value;
+            }
             value = value.Substring(0, Math.Min(value.Length, index + numberOfCharsAfterPeriod + 1));
             return value;
         }
@@ -2373,7 +2377,7 @@ namespace pelsaZo.Framework.Data.NemsisSqlite
                 data.Tables.Add(tbl);
             }
 
-            return data.Tables[tableName].Rows[0];
+            return (data.Tables[tableName]?.Rows.Count > 0) ? data.Tables[tableName]?.Rows[0] : null;
         }
 
         public string ET3Mapping(string filter)

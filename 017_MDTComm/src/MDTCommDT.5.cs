@@ -47,7 +47,7 @@ namespace MDTComm
 			switch (TableName)
 			{
 				case "SERVICES":
-					getDeleteSQLRet = "DELETE * FROM " + TableName + " WHERE SERVICE_ID = " + TableID;
+					getDeleteSQLRet = "DELETE FROM " + TableName + " WHERE SERVICE_ID = " + TableID;
 					break;
 				case "UNITS":
 					getDeleteSQLRet = "DELETE FROM " + TableName + " WHERE UNIT_ID = " + TableID;

@@ -318,8 +318,8 @@ namespace nemsis334demog {
         [System.Xml.Serialization.XmlEnumAttribute("")]
         Null,
         
-        [System.Xml.Serialization.XmlEnumAttribute("1529901")]
-        Item1529901,
+        [System.Xml.Serialization.XmlEnumAttribute("1529001")]
+        Item1529001,
         
         [System.Xml.Serialization.XmlEnumAttribute("1529003")]
         Item1529003,

@@ -101,10 +101,10 @@ namespace nemsisbase
 		public void LogAndEmail( int webserviceID, int errorLevel, string addlMessage = "", string addlEmail = "", string defineLevel ="", int defineID =-1 )
 		{
 			string sql = "";
-			string logMessage = "";
+			string logMessage = string.Join(Environment.NewLine, errorList.Concat(warningList));
 			int newId = 0;
 
-			// A null addlMessage throws here. When it is non-empty, logMessage starts with a
+			// A null addlMessage throws here. When it is non-empty, it is appended after a
 			// newline.
 			if ( ! addlMessage.Equals( "" ))
 				logMessage = logMessage + Environment.NewLine + addlMessage;

@@ -3158,14 +3158,15 @@ where parent.cmdfac_id = t.cmdfac_id and parent.prid = p.parent_prid and p.prid 
 
         public DataTable GetWebServiceInfo(string nemsisDataSet, string agencyNumber, int serviceID, string NEMSIS3VERSION)
         {
+            string agencyFilter = string.IsNullOrEmpty(agencyNumber) ? "w.agency_number is null" : "w.agency_number = :AGENCYNO";
             string sqlstring = string.Format(@"select v.set_schema_location, c.export_demog_by_agency_number, w.* 
                                             from tb_nemsis3_webservices w, tb_pcr_vendors v, tb_nemsis3_dataset_config c
                                             where w.vendor_id = v.id(+) and
                                             w.dataset = c.dataset and
                                             w.dataset = :DATASET and 
                                             w.service_id = {0} and 
-                                            w.agency_number = :AGENCYNO and
-                                            w.nemsis_version = :VERSION", serviceID);
+                                            {1} and
+                                            w.nemsis_version = :VERSION", serviceID, agencyFilter);
             DataTable dt = new DataTable("WS");
 
             bool isOpen = false;
@@ -3217,7 +3218,7 @@ where parent.cmdfac_id = t.cmdfac_id and parent.prid = p.parent_prid and p.prid 
 
             if (serviceID != 0)
             {
-                addedFilter = " and w.service_id = " + serviceID.ToString();
+                addedFilter += " and w.service_id = " + serviceID.ToString();
             }
 
             string sqlstring = string.Format(@"select v.set_schema_location, c.export_demog_by_agency_number, w.*,  

@@ -264,8 +264,8 @@ namespace EVDARIA.Base.Print {
 			}
 
 			//reference name
-			if (System.Convert.ToDecimal(mainPR["REF_TYPE"]) != 2m && System.Convert.ToDecimal(mainPR["REF_TYPE"]) == System.Decimal.Zero) {
-				if (mainPR["REF_ID"].ToString() != string.Empty) { 
+			if (System.Convert.ToDecimal(mainPR["REF_TYPE"]) != 2m) {
+				if (System.Convert.ToDecimal(mainPR["REF_TYPE"]) == System.Decimal.Zero && mainPR["REF_ID"].ToString() != string.Empty) { 
 					s.Append("<B>Ref Name: </B>&nbsp;<I>"); 	    			
 					s.Append(m_pdi.TbPRRefCommonName(mainPR["REF_ID"].ToString())); 
 					s.Append("</I><BR>"); 
@@ -398,6 +398,7 @@ namespace EVDARIA.Base.Print {
 				s.Append("</I><BR>"); 	    			
  				
  				DataRow recAddr = m_pdi.PRAddress(m_prID, PrintDataInterface.AddressMode.REC);
+				if (recAddr != null) {
 				if (recAddr["NAME"].ToString() != string.Empty) {
 					s.Append(recAddr["NAME"].ToString()); 
 				}			
@@ -419,6 +420,7 @@ namespace EVDARIA.Base.Print {
 				if (recAddr["PHONE"].ToString() != string.Empty) {
 					s.Append("<BR>&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;"); 	    			
 					s.Append(recAddr["PHONE"].ToString()); 
+				}
 				}
 			}
 			
@@ -461,7 +463,9 @@ namespace EVDARIA.Base.Print {
 			**	Right Hand Column
 			*/					
 			s.Append("<td ><FONT FACE=\"COURIER\" SIZE=\"-4\"><b>Date: </b>"); 
-			s.Append(System.Convert.ToDateTime(mainPR["DT_DISP"].ToString()).ToString("MMMM dd, yyyy")); 
+			if (mainPR["DT_DISP"] != System.DBNull.Value) {
+				s.Append(System.Convert.ToDateTime(mainPR["DT_DISP"].ToString()).ToString("MMMM dd, yyyy")); 
+			}
 			s.Append("<BR>"); 	    			
 			
 			//flight planning
@@ -942,7 +946,7 @@ namespace EVDARIA.Base.Print {
 				s.Append("<TABLE border=0 rules=\"none\" width=100% cellspacing=\"0\" rules=\"Cols\" CLASS=\"p\">"); 
 				s.Append("<TR><TD VALIGN=\"TOP\" NOWRAP><FONT FACE=\"COURIER\" SIZE=\"-4\"><B>Scene Description: <FONT FACE=\"COURIER\" SIZE=\"-4\"></TD>");
 				s.Append("<TD width=\"100%\">");  
-				s.Append(m_fontPre + mainPR["SCENE_DESCRIPTION"].ToString());
+				s.Append(m_fontPre + HtmlText(mainPR["SCENE_DESCRIPTION"].ToString()));
 				s.Append("</FONT></TD></TR>");	    		
 				s.Append("</table>"); 
 				s.Append("</TD></TR></TABLE>"); 
@@ -2235,9 +2239,9 @@ namespace EVDARIA.Base.Print {
 					}
 				}
 	    		if (m_dpHeartAssess) {
-	    			string heartAssess= m_pdi.PRAssessSelectList("head");
+	    			string heartAssess= m_pdi.PRAssessSelectList("heart");
 	    			if (heartAssess.Length != 0) {
-		    			s.Append("<tr><td align=\"right\" valign=\"top\"><FONT FACE=\"COURIER\" SIZE=\"-4\"><b>Skin: </b></FONT></td>");
+		    			s.Append("<tr><td align=\"right\" valign=\"top\"><FONT FACE=\"COURIER\" SIZE=\"-4\"><b>Heart: </b></FONT></td>");
 						s.Append("<td colspan=2>"); 
 						s.Append(m_fontPre);
 						s.Append(heartAssess);					
@@ -3155,6 +3159,10 @@ namespace EVDARIA.Base.Print {
     		return itemCount.Count;
     	}
     	
+    	private static string HtmlText(string value) {
+    		return value.Replace("&", "&amp;").Replace("<", "&lt;").Replace(">", "&gt;").Replace("\"", "&quot;");
+    	}
+
     	private bool BoolTest(object dataSource) {
     		bool result; 
     		if (dataSource == System.DBNull.Value) { 

@@ -59,9 +59,9 @@ namespace Schematron
                     // Throws NullReferenceException if an active-pattern has no name attribute.
                     currentPattern = assertDiag.Attribute("name").Value.ToString();
 
-                    // Only the next sibling is checked: if the pattern is followed straight away
-                    // by a diagnostic, no PASS row is written for it.
-                    if ((assertDiag.ElementsAfterSelf().Count() == 0) || !(assertDiag.ElementsAfterSelf().First().Name.LocalName.Equals(FAILED_ASSERT_ELT) || assertDiag.ElementsAfterSelf().First().Name.LocalName.Equals(SUCCESSFUL_REPORT_ELT)))
+                    // Only the next scanned element is checked: if the pattern is followed by a
+                    // diagnostic before any other pattern, no PASS row is written for it.
+                    if ((i + 1 >= diagnostics.Count) || !(diagnostics[i + 1].Name.LocalName.Equals(FAILED_ASSERT_ELT) || diagnostics[i + 1].Name.LocalName.Equals(SUCCESSFUL_REPORT_ELT)))
                     {
                         var passEntry = resultSet.GetNewRow();
                         passEntry.PassFail = PassFail.PASS;

@@ -155,7 +155,9 @@ namespace Schematron
                             // every exception is rethrown.
                             if (e is Saxon.Api.StaticError || e is Saxon.Api.DynamicError)
                             {
-                                using (System.IO.StreamReader reader = new StreamReader(saxonStream))
+                                sw.Flush();
+                                saxonStream.Position = 0;
+                                using (System.IO.StreamReader reader = new StreamReader(saxonStream, System.Text.Encoding.UTF8, true, 1024, true))
                                 {
                                     Console.Write(reader.ReadToEnd());
                                 }

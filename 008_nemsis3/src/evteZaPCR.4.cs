@@ -196,9 +196,13 @@ public partial class evteZaPCR : nemsis334ems.NorraTiaSetHeaderPatientCareReport
 			{
 				transportmode = modes[0]["NEMSIS3"].ToString();
 			}
-			// When IsNull accepts the mapped code, it is written as the NV instead of being parsed
-			// as a value.
-			if (IsNull(transportmode))
+			// An unmatched mode is Not Recorded. When IsNull accepts the mapped code, it is written
+			// as the NV instead of being parsed as a value.
+			if (string.IsNullOrEmpty(transportmode))
+			{
+				eDisposition17.NV = NOTRECORDED;
+			}
+			else if (IsNull(transportmode))
 			{
 				eDisposition17.NV = transportmode;
 			}

@@ -180,8 +180,7 @@ using nemsis34ems;
             else
             {
                 // A mode ID is only resolved when it belongs to the current service. If no row
-                // matches, nemsis3TransportMode stays empty and goes through the IsNull check
-                // below.
+                // matches, nemsis3TransportMode stays empty and is sent as not recorded.
                 DataRow[] transportModes = db.QueryCodeTable("v_prmodes_services_ct", "service_id = " + ServiceInfo["SERVICE_ID"].ToString() + " and id = " + transportModeID, "*", false);
                 string nemsis3TransportMode = "";
                 if (transportModes.Length != 0)
@@ -189,7 +188,9 @@ using nemsis34ems;
 
                 // When IsNull recognises the looked-up code as a NEMSIS null value, that code is
                 // written to NV as is and not parsed as an enum.
-                if (IsNull(nemsis3TransportMode))
+                if (string.IsNullOrEmpty(nemsis3TransportMode))
+                    transportModeChoice.NV = NOTRECORDED;
+                else if (IsNull(nemsis3TransportMode))
                     transportModeChoice.NV = nemsis3TransportMode;
                 else
                     transportModeChoice.Value = (TransportModeFromScene)EnumParse(typeof(TransportModeFromScene), "Item" + nemsis3TransportMode, true);

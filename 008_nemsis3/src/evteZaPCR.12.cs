@@ -183,10 +183,10 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport {
         eProceduresEProceduresProcedureGroupEProcedures10 proc = new eProceduresEProceduresProcedureGroupEProcedures10();
         string code = string.Empty;
 
-        // The not-applicable value set here is overwritten by both branches below, so it never
-        // reaches the output.
+        // Not reporting sets NV here and returns before the performer is read.
         if (db.SendNotReporting("eProcedures.10")) {
-            proc.NV = NOTAPPLICABLE;
+            proc.NV = NOTREPORTING;
+            return proc;
         }
 
         if (!string.IsNullOrEmpty(performedBy)) {

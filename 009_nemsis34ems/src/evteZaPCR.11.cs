@@ -143,10 +143,12 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
 				new eProceduresEProceduresProcedureGroupEProcedures10();
 			var performedByNemsis3 = string.Empty;
 
-			// The not-applicable set here is overwritten below whenever performedBy is present or
-			// empty, so it never survives to the output.
+			// Not reporting sets NV here and returns before the performer is read.
 			if (db.SendNotReporting("eProcedures.10"))
-				eProceduresEProceduresProcedureGroupEProcedures101.NV = NOTAPPLICABLE;
+			{
+				eProceduresEProceduresProcedureGroupEProcedures101.NV = NOTREPORTING;
+				return eProceduresEProceduresProcedureGroupEProcedures101;
+			}
 
 			if (!string.IsNullOrEmpty(performedBy))
 			{

@@ -228,10 +228,9 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport {
 
         var e02 = new eProceduresEProceduresProcedureGroupEProcedures02();
         if (pertNegProc != null) {
-            if (pertNegProc.PTANull != null) {
+            if (pertNegProc.IsPTA != YesNoValues.Null) {
                 e02.Value = pertNegProc.IsPTA;
             } else {
-                // This branch runs only when PTANull is null, so it always yields na.
                 e02.NV = pertNegProc.PTANull == null ? na : pertNegProc.PTANull;
             }
         } else if (isNA) {

@@ -195,7 +195,7 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
 			var eProcedures02 = new eProceduresEProceduresProcedureGroupEProcedures02();
 			if (pertNegProc != null)
 			{
-				if (pertNegProc.PTANull != null)
+				if (pertNegProc.IsPTA != YesNoValues.Null)
 					eProcedures02.Value = pertNegProc.IsPTA;
 				else
 					eProcedures02.NV = pertNegProc.PTANull == null ? NR : pertNegProc.PTANull;

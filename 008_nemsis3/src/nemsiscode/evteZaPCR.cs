@@ -266,10 +266,10 @@ using nemsisbase;
                 
             }
 
-            // Reached when no row produced a value. R68.8 is filled in only when the patient part
-            // applies and NJAutoPopulateEmpty is on. In every other case the element is Not
-            // Recorded.
-            if(string.IsNullOrEmpty(e09.Value))
+            // Reached when no row produced a value or Not Applicable. R68.8 is filled in only when
+            // the patient part applies and NJAutoPopulateEmpty is on. In every other case the
+            // element is Not Recorded.
+            if(string.IsNullOrEmpty(e09.Value) && e09.NV != NOTAPPLICABLE)
             {
                 if (thisDisposition.PatientApplicable && NJAutoPopulateEmpty)
                 {

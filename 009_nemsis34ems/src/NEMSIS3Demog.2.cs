@@ -257,7 +257,7 @@ public partial class Nemsis3Demog : DEMInterface
 
     private nemsis34demog.dConfigurationDConfigurationConfigurationGroupDConfiguration10[] ServiceProtocols(int serviceID, string dataset, string nemsisDataset)
     {
-        var cmdfacID = db.GetValue("SERVICES.CMDFAC_ID");
+        var cmdfacID = db.GetValues("SERVICES.CMDFAC_ID.SERVICE_ID=" + serviceID.ToString()).FirstOrDefault();
         List<nemsis34demog.dConfigurationDConfigurationConfigurationGroupDConfiguration10> serviceProtocolsList =
             new List<nemsis34demog.dConfigurationDConfigurationConfigurationGroupDConfiguration10>();
         bool found = false;

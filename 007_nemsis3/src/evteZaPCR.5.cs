@@ -219,7 +219,7 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
             // The value is normalized to a fixed "M/d/yyyy hh:mm:ss tt" text and parsed back with
             // the invariant culture, so the stored date does not depend on how the current culture
             // orders month and day.
-            v = DateTime.Parse(v).ToString("M/d/yyyy hh:mm:ss tt");
+            v = DateTime.Parse(v).ToString("M/d/yyyy hh:mm:ss tt", System.Globalization.CultureInfo.InvariantCulture);
             DateTime dt = DateTime.ParseExact(v, "M/d/yyyy h:mm:ss tt", System.Globalization.CultureInfo.InvariantCulture);
             // Formatting to "yyyy-MM-dd" and parsing again drops the time part, so a stored
             // 3/4/1980 2:15:00 PM becomes midnight on 1980-03-04.

@@ -349,7 +349,7 @@ public partial class evteZaPCR
     {
         // The input is parsed loosely first, then reformatted to the exact pattern that ParseExact
         // expects. Two-digit hours still match "h" on the way back in.
-        time = DateTime.Parse(time).ToString("M/d/yyyy hh:mm:ss tt");
+        time = DateTime.Parse(time).ToString("M/d/yyyy hh:mm:ss tt", CultureInfo.InvariantCulture);
         DateTime heard =
             DateTime.ParseExact(time,
                 "M/d/yyyy h:mm:ss tt",
@@ -409,10 +409,10 @@ public partial class evteZaPCR
         if (eventDate.ToUpper().Equals("PTA"))
             return true;
 
-        eventDate = DateTime.Parse(eventDate).ToString("M/d/yyyy hh:mm:ss tt");
+        eventDate = DateTime.Parse(eventDate).ToString("M/d/yyyy hh:mm:ss tt", CultureInfo.InvariantCulture);
         // Both dates are normalized through the same round trip so that ParseExact accepts them.
         // CLOSESTPATIENTDATE is overwritten with the reformatted value.
-        CLOSESTPATIENTDATE = DateTime.Parse(CLOSESTPATIENTDATE).ToString("M/d/yyyy hh:mm:ss tt");
+        CLOSESTPATIENTDATE = DateTime.Parse(CLOSESTPATIENTDATE).ToString("M/d/yyyy hh:mm:ss tt", CultureInfo.InvariantCulture);
 
         DateTime heard =
             DateTime.ParseExact(eventDate,

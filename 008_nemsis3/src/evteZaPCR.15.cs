@@ -136,7 +136,7 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
         // The value is first normalized through DateTime.Parse so that inputs in other parseable
         // layouts reach the strict ParseExact below in the one accepted form; the zero-padded hour
         // "hh" still matches the "h" pattern.
-        time = DateTime.Parse(time).ToString("M/d/yyyy hh:mm:ss tt");
+        time = DateTime.Parse(time).ToString("M/d/yyyy hh:mm:ss tt", System.Globalization.CultureInfo.InvariantCulture);
         System.DateTime dt = System.DateTime.ParseExact(time, "M/d/yyyy h:mm:ss tt", System.Globalization.CultureInfo.InvariantCulture);
         bool suppress_seconds = true; // removes seconds on export if setting (defaulted to 0)
         // The seconds are zeroed only when the "suppress_seconds" setting is "1". For example,
@@ -199,10 +199,10 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
                 }
                 else
                 {
-                    eventDate = DateTime.Parse(eventDate).ToString("M/d/yyyy hh:mm:ss tt");
+                    eventDate = DateTime.Parse(eventDate).ToString("M/d/yyyy hh:mm:ss tt", System.Globalization.CultureInfo.InvariantCulture);
                     // This rewrites the shared field in normalized form. Later calls reparse the
                     // same value without change.
-                    this.CLOSESTPATIENTDATE = DateTime.Parse(this.CLOSESTPATIENTDATE).ToString("M/d/yyyy hh:mm:ss tt");
+                    this.CLOSESTPATIENTDATE = DateTime.Parse(this.CLOSESTPATIENTDATE).ToString("M/d/yyyy hh:mm:ss tt", System.Globalization.CultureInfo.InvariantCulture);
                     System.DateTime eventDateTime = System.DateTime.ParseExact(eventDate, "M/d/yyyy h:mm:ss tt", System.Globalization.CultureInfo.InvariantCulture);
                     System.DateTime closestPatientDateTime = System.DateTime.ParseExact(this.CLOSESTPATIENTDATE, "M/d/yyyy h:mm:ss tt", System.Globalization.CultureInfo.InvariantCulture);
                     TimeSpan ts = eventDateTime - closestPatientDateTime;

@@ -124,7 +124,7 @@ public partial class Nemsis3Demog : nemsisbase.DEMInterface
         // The input is parsed with the current culture and rewritten in the fixed "M/d/yyyy
         // hh:mm:ss tt" form so the invariant-culture ParseExact below always sees one layout. For
         // example, "2/5/2021 14:30" becomes "2/5/2021 02:30:00 PM".
-        time = DateTime.Parse(time).ToString("M/d/yyyy hh:mm:ss tt");
+        time = DateTime.Parse(time).ToString("M/d/yyyy hh:mm:ss tt", System.Globalization.CultureInfo.InvariantCulture);
         DateTime Dtime = DateTime.ParseExact(time, "M/d/yyyy h:mm:ss tt", System.Globalization.CultureInfo.InvariantCulture);
             
         if (db.QueryDataSetMeta(nemsisDataSet, "V3_USE_GMT").Equals("1"))

@@ -300,7 +300,7 @@ public partial class evteZaPCR : nemsis34ems.NorraTiaSetHeaderPatientCareReport
     {
         // Normalizes any parseable input, such as a value without seconds, into the single layout
         // ParseExact expects on the next line; DateTime.Parse uses the current culture here.
-        time = DateTime.Parse(time).ToString("M/d/yyyy hh:mm:ss tt");
+        time = DateTime.Parse(time).ToString("M/d/yyyy hh:mm:ss tt", System.Globalization.CultureInfo.InvariantCulture);
         DateTime incident = DateTime.ParseExact(time, "M/d/yyyy h:mm:ss tt", System.Globalization.CultureInfo.InvariantCulture);
 
         bool showSeconds = true;
@@ -363,10 +363,10 @@ public partial class evteZaPCR : nemsis34ems.NorraTiaSetHeaderPatientCareReport
             // Table DT_PROP_TROUBLE_UNIT
             //Output Local Time Zone
             //{ 9/27/2021  11:57:22 AM }
-            eventDate = DateTime.Parse(eventDate).ToString("M/d/yyyy hh:mm:ss tt");
+            eventDate = DateTime.Parse(eventDate).ToString("M/d/yyyy hh:mm:ss tt", System.Globalization.CultureInfo.InvariantCulture);
             // Rewrites the shared field into the normalized layout, so later calls see the
             // reformatted string.
-            CLOSESTPATIENTDATE = DateTime.Parse(CLOSESTPATIENTDATE).ToString("M/d/yyyy hh:mm:ss tt");
+            CLOSESTPATIENTDATE = DateTime.Parse(CLOSESTPATIENTDATE).ToString("M/d/yyyy hh:mm:ss tt", System.Globalization.CultureInfo.InvariantCulture);
             DateTime eventTime = DateTime.ParseExact(eventDate, "M/d/yyyy h:mm:ss tt", System.Globalization.CultureInfo.InvariantCulture);
             DateTime patientTime = DateTime.ParseExact(CLOSESTPATIENTDATE, "M/d/yyyy h:mm:ss tt", System.Globalization.CultureInfo.InvariantCulture);
             TimeSpan diff = eventTime - patientTime;

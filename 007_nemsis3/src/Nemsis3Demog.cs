@@ -701,7 +701,7 @@ public partial class Nemsis3Demog : nemsisbase.DEMInterface
         else if (!(demogAgencyGroups.Length < 0))
         {
             UUID = GetUUIDforAgencyGroup(stateCode, serviceID);
-            if (UUID == null)
+            if (string.IsNullOrEmpty(UUID))
                 //update existing line and add uuid to it
                 db.SaveUUIDDemogAgencyGroup(serviceID, stateCode, true);
         }
@@ -709,7 +709,7 @@ public partial class Nemsis3Demog : nemsisbase.DEMInterface
 
         // Covers both the newly inserted row and the row just given a UUID, since neither path
         // above sets UUID itself.
-        if (UUID == null)  //if not valid -> get guid from DB
+        if (string.IsNullOrEmpty(UUID))  //if not valid -> get guid from DB
             UUID = GetUUIDforAgencyGroup(stateCode, serviceID);
 
         return db.FormatUUID(UUID);

@@ -725,14 +725,14 @@ public partial class Nemsis3Demog : DEMInterface
             else
             {
                 UUIDStr = GetUUIDforAgencyGroup(stateCode, serviceID);
-                if(UUIDStr == null)
-                    db.SaveUUIDDemogAgencyGroup(serviceID, state, true);
+                if(string.IsNullOrEmpty(UUIDStr))
+                    db.SaveUUIDDemogAgencyGroup(serviceID, stateCode, true);
             }
 
         }
 
         // This re-reads the UUID after a row was created, and it also covers the duplicate case.
-        if (UUIDStr == null)
+        if (string.IsNullOrEmpty(UUIDStr))
             UUIDStr = GetUUIDforAgencyGroup(stateCode, serviceID);
 
         return db.FormatUUID(UUIDStr);

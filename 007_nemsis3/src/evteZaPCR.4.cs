@@ -34,8 +34,8 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
 
         eOutcomeEOutcome02 outcome02 = new eOutcomeEOutcome02();
         // Unlike eOutcome.01, Not Applicable wins over the NY rule here, so NY sends Not
-        // Applicable for eOutcome.02 when the ED does not apply.
-        if (EDIsNotApplicable)
+        // Applicable for eOutcome.02 when the hospital does not apply.
+        if (HospitalIsNotApplicable)
             outcome02.NV = NOTAPPLICABLE;
         else if (nemsisDataSet.Equals("NY"))
             outcome02.NV = NOTRECORDED;

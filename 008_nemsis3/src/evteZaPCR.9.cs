@@ -52,9 +52,9 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
 
 
         eOutcomeEOutcome02 eOutcome02 = new eOutcomeEOutcome02();
-        // Unlike eOutcome.01, not-transported wins over the NY rule here, so a non-transported NY
-        // patient gets Not Applicable.
-        if (pateintNotTransperted)
+        // Unlike eOutcome.01, not-transported-to-hospital wins over the NY rule here, so an NY
+        // patient not taken to a hospital gets Not Applicable.
+        if (!patientTransportedToHospital)
         {
             eOutcome02.NV = NOTAPPLICABLE;
         }

@@ -808,10 +808,10 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
            if ((allowState.Equals("1") || allowState.Equals("2")) && destinationNameAllowBlank)
            {
               if (recType.Equals("2") && !string.IsNullOrEmpty(destinationID))
-                  destinationName = db.GetHospitalStateName(destinationGroup.eDisposition02.Value, destinationID, nemsisDataSet);
+                  destinationName = db.GetHospitalStateName(destinationGroup.eDisposition02?.Value, destinationID, nemsisDataSet);
               else if (recType.Equals("1") && !string.IsNullOrEmpty(destinationID))
                  destinationName = db.GetEMSStateName(destinationID, nemsisDataSet);
-              else if (allowState.Equals("2") && recType.Equals("0") && !string.IsNullOrEmpty(destinationGroup.eDisposition02.Value))
+              else if (allowState.Equals("2") && recType.Equals("0") && !string.IsNullOrEmpty(destinationGroup.eDisposition02?.Value))
                  destinationName = db.GetOtherStateName(destinationGroup.eDisposition02.Value, nemsisDataSet);
            }
            // UT replaces any out-of-state destination with this fixed label, overriding the steps

@@ -626,13 +626,13 @@ public partial class evteZaPCR : nemsis334ems.NorraTiaSetHeaderPatientCareReport
 			{
 				if (rectype.Equals("2") && !string.IsNullOrEmpty(id))
 				{
-					receivingLocation = db.GetHospitalStateName(eDispositionEDispositionDestinationGroup.eDisposition02.Value, id, nemsisDataSet);
+					receivingLocation = db.GetHospitalStateName(eDispositionEDispositionDestinationGroup.eDisposition02?.Value, id, nemsisDataSet);
 				}
 				else if (rectype.Equals("1") && !string.IsNullOrEmpty(id))
 				{
 					receivingLocation = db.GetEMSStateName(id, nemsisDataSet);
 				}
-				else if (tableBasedLookups.Equals("2") && rectype.Equals("0") && !string.IsNullOrEmpty(eDispositionEDispositionDestinationGroup.eDisposition02.Value))
+				else if (tableBasedLookups.Equals("2") && rectype.Equals("0") && !string.IsNullOrEmpty(eDispositionEDispositionDestinationGroup.eDisposition02?.Value))
 				{
 					receivingLocation = db.GetOtherStateName(eDispositionEDispositionDestinationGroup.eDisposition02.Value, nemsisDataSet);
 				}

@@ -648,7 +648,7 @@ using nemsis334ems;
                             value = AEDPacingOrCO2Mode.Synchronous_Defibrillation.ToString();
                         }
                         // External
-                        else if (procRow["FIELD3"].Equals("Intubation") && procRow["FIELD4"].Equals("4") && procRow["FIELD7"].Equals("1"))
+                        else if (procRow["PROCEDURE"].Equals("Intubation") && procRow["FIELD4"].Equals("4") && procRow["FIELD7"].Equals("1"))
                         {
                             value = AEDPacingOrCO2Mode.External.ToString();
                         }
@@ -658,7 +658,7 @@ using nemsis334ems;
                             value = AEDPacingOrCO2Mode.Synchronous_Cardioversion.ToString();
                         }
                         // Fixed Rate
-                        else if (procRow["FIELD3"].Equals("Intubation") && procRow["FIELD4"].Equals("4") && procRow["FIELD7"].Equals("2"))
+                        else if (procRow["PROCEDURE"].Equals("Intubation") && procRow["FIELD4"].Equals("4") && procRow["FIELD7"].Equals("2"))
                         {
                             value = AEDPacingOrCO2Mode.Fixed_Rate.ToString();
                         }

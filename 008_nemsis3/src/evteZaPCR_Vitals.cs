@@ -713,12 +713,12 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
                 if (pScore == 0 && vitalRow != null && !string.IsNullOrEmpty(vitalRow["PAIN"].ToString()))
                 {
                     // Because of the PAIN column, an explicit score of 0 is still reported, as
-                    // "0". A summed score of 0 from scale rows is not reported.
+                    // "0". A summed score of 0 from scale rows is reported too.
                     pScore = Convert.ToInt32(vitalRow["PAIN"]);
                     isNumericPainScale = true;
                 }
 
-                if (isNumericPainScale || pScore > 0)
+                if (isNumericPainScale || pScore > 0 || !pID.Equals("0"))
                 {
                     eVitals27REPLACEME.Value = pScore.ToString();
                     foundNotNull = true;

@@ -475,9 +475,8 @@ public partial class Nemsis3Demog : nemsisbase.DEMInterface
             }
 
             bool addFacility = true;
-            // Custom-mapped facilities are exported only when a correlation id exists for the
-            // group.
-            if (customFacilityType != null && facilityGroup.CorrelationID == null)
+            // Custom-mapped facilities are exported only when this address has a correlation id.
+            if (customFacilityType != null && string.IsNullOrEmpty(tmpFacilityId))
             {
                 addFacility = false;
             }

@@ -216,7 +216,8 @@ public partial class evteZaPCR : nemsis334ems.NorraTiaSetHeaderPatientCareReport
             var e18 = new nemsis334ems.eHistoryEHistory18();
             var h = db.StandardLookup("PR_OBGYN.PREGNANT", "nemsis3");
             // A recorded negative for eHistory.18 takes precedence over the pregnancy lookup.
-            if (db.GetValues("PR_NEGATIVE.CODE.ELEMENT='eHistory.18'").Count > 0) GetNegative(e18, "PR_NEGATIVE.CODE.ELEMENT='eHistory.18'");
+            bool attach = db.GetValues("PR_NEGATIVE.CODE.ELEMENT='eHistory.18'").Count > 0;
+            if (attach) GetNegative(e18, "PR_NEGATIVE.CODE.ELEMENT='eHistory.18'");
             else
             {
                 if (!string.IsNullOrEmpty(h))
@@ -228,6 +229,7 @@ public partial class evteZaPCR : nemsis334ems.NorraTiaSetHeaderPatientCareReport
                     if (hi < 7000000)
                     {
                         e18.Value = (nemsis334ems.Pregnancy)EnumParse(typeof(nemsis334ems.Pregnancy), "Item" + hi.ToString());
+                        attach = true;
                     }
                     if (hi > 8000000)
                     {
@@ -235,7 +237,7 @@ public partial class evteZaPCR : nemsis334ems.NorraTiaSetHeaderPatientCareReport
                     }
                 }
             }
-            if ( !string.IsNullOrEmpty(e18.PN) || !string.IsNullOrEmpty(e18.Value.ToString()))
+            if ( !string.IsNullOrEmpty(e18.PN) || attach)
                  resultData.eHistory18 = e18;
         }
         /** End eHistory18 processing  ********************/

@@ -37,9 +37,8 @@ public partial class evteZaPCR : nemsis334ems.NorraTiaSetHeaderPatientCareReport
                     string column_name = "PA_V3";
                     System.Data.DataRow[] causeRow = db.QueryCodeTable("tb_nemsis3_injury_cause", ("ID=\'" 
                                     + (EscapeFilterValue(injuryCauseICD) + "\'")), column_name, false);
-                    // causeRow[0] is read without a length check. An ICD-10 code that has no row
-                    // in tb_nemsis3_injury_cause reaches this indexer with an empty array.
-                    if ((string.IsNullOrEmpty(causeRow[0][column_name].ToString()) == false)) {
+                    // An ICD-10 code that has no row in tb_nemsis3_injury_cause is skipped.
+                    if ((causeRow.Length != 0) && (string.IsNullOrEmpty(causeRow[0][column_name].ToString()) == false)) {
                         System.Data.DataRow[] rows = db.QueryCodeTable("tb_nemsis3_injury_cause_ds", ("Dataset=\'PA\' " 
                                         + ("and CODE=\'" 
                                         + (EscapeFilterValue(causeRow[0][column_name].ToString()) + "\'"))), "CODE");
@@ -52,7 +51,7 @@ public partial class evteZaPCR : nemsis334ems.NorraTiaSetHeaderPatientCareReport
                             || nemsisDataSet.Equals("CA"))) {
                     System.Data.DataRow[] causeRow = db.QueryCodeTable("tb_nemsis3_injury_cause", ("ID=\'" 
                                     + (EscapeFilterValue(injuryCauseICD) + "\'")), "CEMSIS3");
-                    if ((string.IsNullOrEmpty(causeRow[0]["CEMSIS3"].ToString()) == false)) {
+                    if ((causeRow.Length != 0) && (string.IsNullOrEmpty(causeRow[0]["CEMSIS3"].ToString()) == false)) {
                         // The CEMSIS3 value is put into the filter unquoted and unescaped, so it
                         // has to be numeric for the ID comparison to parse.
                         System.Data.DataRow[] rows = db.QueryCodeTable("pr_ext_cemsis3_injury", ("ID=" 
@@ -190,10 +189,11 @@ public partial class evteZaPCR : nemsis334ems.NorraTiaSetHeaderPatientCareReport
             foreach (string mviImpact in db.GetValues("PR_MVI_IMPACT.ID")) {
                 string nemsisCode = db.StandardLookupByValue("tb_prmvi_impact", mviImpact, "nemsis3", "ID");
                 // The code is remapped only when it is a real, non-null code. "0" is the unmapped
-                // marker and is logged, but it still flows into the branches below and is written.
+                // marker: it is logged and the code is skipped.
                 if (((string.IsNullOrEmpty(nemsisCode) == false) && (IsNull(nemsisCode) == false))) {
                     if (nemsisCode.Equals("0")) {
                         db.LogError("Risk Factor not mapped.");
+                        continue;
                     }
                     else {
                         // First throws when tb_nemsis3_riskfact has no row for this code.
@@ -355,7 +355,7 @@ public partial class evteZaPCR : nemsis334ems.NorraTiaSetHeaderPatientCareReport
                 // required
                 eInjury13.Value = callBackRow["PHONE_NUMBER"].ToString();
                 // optional
-                if ((callBackRow["NEMSIS3"].Equals("") == false)) {
+                if ((string.IsNullOrEmpty(callBackRow["NEMSIS3"].ToString()) == false)) {
                     eInjury13.PhoneNumberTypeSpecified = true;
                     eInjury13.PhoneNumberType = ((nemsis334ems.PhoneNumberType)(EnumParse(typeof(nemsis334ems.PhoneNumberType), ("Item" + callBackRow["NEMSIS3"].ToString()), true)));
                 }
@@ -435,7 +435,7 @@ public partial class evteZaPCR : nemsis334ems.NorraTiaSetHeaderPatientCareReport
                 // required
                 eInjury22.Value = velocityImpact["FORCE"].ToString();
                 // optional
-                if ((velocityImpact["UNIT"].Equals("") == false)) {
+                if ((string.IsNullOrEmpty(velocityImpact["UNIT"].ToString()) == false)) {
                     eInjury22.VelocityUnit = ((nemsis334ems.VelocityUnits)(EnumParse(typeof(nemsis334ems.VelocityUnits), ("Item" + velocityImpact["UNIT"].ToString()), true)));
                     eInjury22.VelocityUnitSpecified = true;
                 }

@@ -248,9 +248,9 @@ public class AirwayComplication
             }
             else
             {
-                // If the enum parse fails, EnumParse returns null and the cast to the value type
-                // throws, so an unmapped complication code does not silently pass.
-                e08.Value = (ComplicationsEncountered)EnumParse(typeof(ComplicationsEncountered), "Item" + value, db);
+                // If the enum parse fails, EnumParse logs and returns null, and the value is left unset.
+                object parsed = EnumParse(typeof(ComplicationsEncountered), "Item" + value, db);
+                if (parsed != null) e08.Value = (ComplicationsEncountered)parsed;
             }
             e08List.Add(e08);
             // A fresh struct is made per complication so each list entry is a separate object;

@@ -60,9 +60,8 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
             outcomeExternalDataGroup.eOutcome03Specified = true;
             outcomeExternalDataGroup.eOutcome04 = dataRow["REPORT_NUMBER"].ToString();
 
-            // eOutcome.05 is left unset when OTHER_REGISTRY equals an empty string. A DBNull value
-            // does not equal "" and would still pass this test.
-            if (!dataRow["OTHER_REGISTRY"].Equals("")) { outcomeExternalDataGroup.eOutcome05 = dataRow["OTHER_REGISTRY"].ToString(); }
+            // eOutcome.05 is left unset when OTHER_REGISTRY is null or empty.
+            if (!String.IsNullOrEmpty(dataRow["OTHER_REGISTRY"].ToString())) { outcomeExternalDataGroup.eOutcome05 = dataRow["OTHER_REGISTRY"].ToString(); }
 
             outcomeExternalDataGroupList.Add(outcomeExternalDataGroup);
         }

@@ -58,9 +58,8 @@ public partial class evteZaPCR : nemsis34ems.NorraTiaSetHeaderPatientCareReport
             reportData.eOutcome03 = (ExternalReportIDType)EnumParse(typeof(ExternalReportIDType), db.NEMSISLookupByValue("TB_NEMSIS3_REPORTTYPE", reportRow["REPORT_TYPE"].ToString(), "nemsis3"), true);
             reportData.eOutcome03Specified = true;
             reportData.eOutcome04 = reportRow["REPORT_NUMBER"].ToString();
-            // eOutcome.05 is set only when the registry column is not empty. The comparison is
-            // against a string, so a DBNull value still passes and becomes an empty string.
-            if (!reportRow["OTHER_REGISTRY"].Equals(""))
+            // eOutcome.05 is set only when the registry column is not null or empty.
+            if (!String.IsNullOrEmpty(reportRow["OTHER_REGISTRY"].ToString()))
                 reportData.eOutcome05 = reportRow["OTHER_REGISTRY"].ToString();
             reportCollect.Add(reportData);
         }

@@ -165,7 +165,7 @@ public partial class Nemsis3Demog : DEMInterface
                 // call fills in.
                 Licensure_dPersonnel24(l, licRow);
                 // Only check and make sure we have a state_id and state_type
-                if (!String.IsNullOrWhiteSpace(l.dPersonnel23.NV) && !String.IsNullOrWhiteSpace(l.dPersonnel24.NV))
+                if (!String.IsNullOrWhiteSpace(l.dPersonnel23?.NV) && !String.IsNullOrWhiteSpace(l.dPersonnel24.NV))
                     ExportLicensure = false;
                 #endregion dPersonnel.24
 

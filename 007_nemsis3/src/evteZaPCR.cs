@@ -241,6 +241,7 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
         eArrestEArrest16 cardiacArrestDiscontinuedReason = new eArrestEArrest16();
         if (arrestNotApplicable) cardiacArrestDiscontinuedReason.NV = NOTAPPLICABLE;
         else if (db.GetValue("PR_CARDIAC_ARREST.DISCREASON").Equals("")) cardiacArrestDiscontinuedReason.NV = NOTRECORDED;
+        else if (string.IsNullOrEmpty(db.StandardLookup("PR_CARDIAC_ARREST.DISCREASON", "nemsis3"))) cardiacArrestDiscontinuedReason.NV = NOTRECORDED;
         else if (Convert.ToInt32(db.StandardLookup("PR_CARDIAC_ARREST.DISCREASON", "nemsis3")) > 7701000)
             cardiacArrestDiscontinuedReason.NV = db.StandardLookup("PR_CARDIAC_ARREST.DISCREASON", "nemsis3");
         else

@@ -283,6 +283,8 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
             eArrest_16.NV = NOTAPPLICABLE;
         else if (db.GetValue("PR_CARDIAC_ARREST.DISCREASON").Equals(""))
             eArrest_16.NV = NOTRECORDED;
+        else if (string.IsNullOrEmpty(db.StandardLookup("PR_CARDIAC_ARREST.DISCREASON", "nemsis3")))
+            eArrest_16.NV = NOTRECORDED;
         else if (Convert.ToInt32(db.StandardLookup("PR_CARDIAC_ARREST.DISCREASON", "nemsis3")) > 7701000)
             eArrest_16.NV = db.StandardLookup("PR_CARDIAC_ARREST.DISCREASON", "nemsis3");
         else

@@ -607,10 +607,12 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
         {
             eExamEExamAssessmentGroupEExamSpineGroup spineGroup = new eExamEExamAssessmentGroupEExamSpineGroup();
 
-            // Unlike the eye and extremity converters, this one has no GENERALIZED branch, so
-            // every key, GENERALIZED included, is parsed as a spine location.
-            spineGroup.eExam13 = (BackAndSpineAssessmentLocation)EnumParse(typeof(BackAndSpineAssessmentLocation), "Item" + locationKey, true);
-            spineGroup.eExam13Specified = true;
+            // Spine groups under GENERALIZED have no eExam.13, but their findings are still emitted.
+            if (!locationKey.Equals(GENERALIZED))
+            {
+                spineGroup.eExam13 = (BackAndSpineAssessmentLocation)EnumParse(typeof(BackAndSpineAssessmentLocation), "Item" + locationKey, true);
+                spineGroup.eExam13Specified = true;
+            }
 
             var values = new List<eExamEExamAssessmentGroupEExamSpineGroupEExam14>();
             foreach (var value in dict[locationKey])
@@ -642,10 +644,12 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
         {
             eExamEExamAssessmentGroupEExamAbdomenGroup abdomenGroup = new eExamEExamAssessmentGroupEExamAbdomenGroup();
 
-            // Like the spine converter, this one always parses the key as a location and always
-            // marks it specified, GENERALIZED included.
-            abdomenGroup.eExam10 = (AbdominalExamFindingLocation)EnumParse(typeof(AbdominalExamFindingLocation), "Item" + locationKey, true);
-            abdomenGroup.eExam10Specified = true;
+            // Abdomen groups under GENERALIZED have no eExam.10, but their findings are still emitted.
+            if (!locationKey.Equals(GENERALIZED))
+            {
+                abdomenGroup.eExam10 = (AbdominalExamFindingLocation)EnumParse(typeof(AbdominalExamFindingLocation), "Item" + locationKey, true);
+                abdomenGroup.eExam10Specified = true;
+            }
 
             var values = new List<eExamEExamAssessmentGroupEExamAbdomenGroupEExam11>();
             foreach (var value in dict[locationKey])

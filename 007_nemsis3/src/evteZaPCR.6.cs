@@ -69,6 +69,8 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
                     DataRow[] rows = db.QueryCodeTable("TB_PRIV_SITE", "CODE = '" + procRow["FIELD1"].ToString().Replace("'", "''") + "'", "*");
                     if (rows.Length > 0)
                         siteID = rows[0]["ID"].ToString(); //since it's already nemsis values we use it directly 
+                    else
+                        vaLocation.NV = NOTRECORDED;
                 }
             }
         }

@@ -118,6 +118,8 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
 					var rows = db.QueryCodeTable("TB_PRIV_SITE", "CODE = '" + EscapeSqlLiteral(procRow["FIELD1"].ToString()) + "'", "*", false);
 					if (rows.Length > 0)
 						siteID = rows[0]["ID"].ToString();
+					else
+						returnValue.NV = NOTRECORDED;
 				}
 			}
 

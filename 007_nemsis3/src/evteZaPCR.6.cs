@@ -323,9 +323,8 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
                 }
                 isProtoValid = Enum.TryParse("Item" + nemsisCode, true, out tempProtocol);
                 // IsNull is checked before isProtoValid so that a null-value code from the table
-                // goes into NV rather than being read as a protocol. Convert.ToInt32 throws if
-                // nemsisCode is empty or not numeric.
-                if (IsNull(Convert.ToInt32(nemsisCode)))
+                // goes into NV rather than being read as a protocol.
+                if (IsNull(nemsisCode))
                     eProtocols01.NV = nemsisCode;
                 else if (isProtoValid)
                 {

@@ -391,9 +391,7 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
 					parsed = Enum.TryParse("Item" + nemsisValue, true, out protocolUsed);
 
 					var eProt02 = new eProtocolsEProtocolsProtocolGroupEProtocols02();
-					// nemsisValue must be numeric here. An empty or non-numeric value makes
-					// Convert.ToInt32 throw.
-					if (IsNull(Convert.ToInt32(nemsisValue)))
+					if (IsNull(nemsisValue))
 						eProt01.NV = nemsisValue;
 					else if (parsed)
 					{

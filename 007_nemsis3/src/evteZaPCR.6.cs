@@ -664,9 +664,9 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
         }
 
         string responseModeDefaultValue = db.NEMSISLookup("PR_MAIN.SCHED", "response_mode_default_v3");
-        // Count <= 1 also matches one real mode or one not-recorded entry. When the dataset flag
-        // is on and a schedule default exists, that single entry is replaced by the default.
-        if (lightMode.Count <= 1 && !String.IsNullOrEmpty(responseModeDefaultValue) &&
+        // With at most one entry and no selected mode, when the dataset flag is on and a schedule
+        // default exists, the list is replaced by the default.
+        if (lightMode.Count <= 1 && lightMode.All(m => m.NV != null) && !String.IsNullOrEmpty(responseModeDefaultValue) &&
             db.QueryDataSetMeta(nemsisDataSet, "export_blank_respmode_as_sched").Equals("1"))
         {
             eResponseEResponse24 item1 = new eResponseEResponse24();

@@ -723,9 +723,9 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
 			}
 
 			var schedResponseMode = db.NEMSISLookup("PR_MAIN.SCHED", "response_mode_default_v3");
-			// With at most one entry, which can be a real mode as well as the not-recorded
-			// placeholder, the scheduled default replaces the list when the data set enables it.
-			if (mockedAdditionalMode.Count <= 1)
+			// With at most one entry and no selected mode, the scheduled default replaces the list
+			// when the data set enables it.
+			if (mockedAdditionalMode.Count <= 1 && mockedAdditionalMode.All(m => m.NV != null))
 			{
 				if (!string.IsNullOrEmpty(schedResponseMode)
 				    && db.QueryDataSetMeta(nemsisDataSet, "export_blank_respmode_as_sched").Equals("1"))

@@ -1062,9 +1062,7 @@ public class Cares
     /// <param name="valueToReplace">Value that replaces it in the custom results</param>
     private void RemoveAndReplaceResultValue(string elementName, string valueToRemove, string valueToReplace)
     {
-        // When a replacement is given, every matching group must contain valueToRemove, or First
-        // throws. The callers only pass a replacement after HasValue has confirmed the value is
-        // there.
+        // When a replacement is given, it goes to each matching group that holds valueToRemove.
         if(valueToReplace != null)
         {
             CustomResults
@@ -1072,9 +1070,9 @@ public class Cares
                 .ToList()
                 .ForEach(c => {
                     var removed = c.eCustomResults01.ToList()
-                        .Where(x => x != null && x.Value.Equals(valueToRemove)).First();
+                        .Where(x => x != null && x.Value != null && x.Value.Equals(valueToRemove)).FirstOrDefault();
 
-                    removed.Value = valueToReplace;
+                    if (removed != null) removed.Value = valueToReplace;
                 });
         }
 

@@ -453,7 +453,7 @@ namespace EVDARIA.Base.Print {
 			//rft
 			if (mainPR["RFT_COMMENT"].ToString() != string.Empty) {
 				s.Append("&nbsp;&nbsp;&nbsp;&nbsp;&nbsp;<B>RFT: </B> "); 	    			
-				s.Append(mainPR["RFT_COMMENT"]); 
+				s.Append(HtmlText(mainPR["RFT_COMMENT"].ToString())); 
 				s.Append("<BR>"); 
 			}
 
@@ -565,7 +565,7 @@ namespace EVDARIA.Base.Print {
 				s.Append(ctlPR["DESTBASIS"].ToString()); 
 				s.Append("<BR>"); 
 				s.Append("<B>Dest. Basis Comment: </B>&nbsp; "); 	    			
-				s.Append(ctlPR["DEST_BASIS_COMMENT"].ToString()); 
+				s.Append(HtmlText(ctlPR["DEST_BASIS_COMMENT"].ToString())); 
 				s.Append("<BR>"); 
 			}
 			
@@ -960,9 +960,9 @@ namespace EVDARIA.Base.Print {
 			s.Append(")<FONT FACE=\"COURIER\" SIZE=\"-4\"></tD>"); 
 			s.Append("<td bgcolor=\"silver\" ALIGN=\"CENTER\"><FONT FACE=\"COURIER\" SIZE=\"-4\"><B>History of Present Illness</FONT></td></tr>"); 
 			s.Append("<tr><td valign=top>"); 
-			s.Append(m_fontPre + ctlPR["CC"].ToString()); 	    			
+			s.Append(m_fontPre + HtmlText(ctlPR["CC"].ToString())); 	    			
 			s.Append("&nbsp;</FONT></td><td valign=top>"); 
-			s.Append(m_fontPre + ctlPR["HPI"].ToString());
+			s.Append(m_fontPre + HtmlText(ctlPR["HPI"].ToString()));
 			s.Append("&nbsp;<FONT FACE=\"COURIER\" SIZE=\"-4\"></tr>");			 
 			s.Append("</table>"); 
 			s.Append("</TD></TR></TABLE>"); 
@@ -1237,7 +1237,7 @@ namespace EVDARIA.Base.Print {
 					s.Append("<TABLE CLASS=\"p\" BORDER=0 CELLSPACING=0 CELLPADDING=0>"); 
 					s.Append("<TR><TD><FONT FACE=\"COURIER\" SIZE=\"-4\"><B>Motor Comments: &nbsp;<FONT FACE=\"COURIER\" SIZE=\"-4\"></TD>"); 
 					s.Append("<TD>");  
-					s.Append(m_fontPre + nabcPR["MOTOR_COMMENTS"].ToString());				  	    			
+					s.Append(m_fontPre + HtmlText(nabcPR["MOTOR_COMMENTS"].ToString()));				  	    			
 					s.Append("</FONT></td>"); 
 					s.Append("</TR>");
 					s.Append("</TABLE>");
@@ -1388,7 +1388,7 @@ namespace EVDARIA.Base.Print {
 				if (nabcPR["AIR_COMMENTS"].ToString() != string.Empty) {	    		
 		    		s.Append("<tr><td align=right valign=top><FONT FACE=\"COURIER\" SIZE=\"-4\"><b>Comments: </FONT></td>");
 					s.Append("<td>"); 
-					s.Append(m_fontPre + nabcPR["AIR_COMMENTS"].ToString());
+					s.Append(m_fontPre + HtmlText(nabcPR["AIR_COMMENTS"].ToString()));
 					s.Append("</FONT></td></tr>");
 		    	}
 		    	
@@ -1418,7 +1418,7 @@ namespace EVDARIA.Base.Print {
 				}
 				if (m_dpBreathComments && nabcPR["CV_BREATH_COMMENTS"].ToString() != string.Empty) {	    		
 					s.Append("<tr><td align=right valign=top><FONT FACE=\"COURIER\" SIZE=\"-4\"><b>Sounds: </FONT></td><td colspan=2>");
-					s.Append(m_fontPre + nabcPR["CV_BREATH_COMMENTS"].ToString());	    			
+					s.Append(m_fontPre + HtmlText(nabcPR["CV_BREATH_COMMENTS"].ToString()));	    			
 					s.Append("</FONT></td></tr>");
 				}
 				if (nabcPR["CV_O2"].ToString() != string.Empty || nabcPR["CV_VIA"] != System.DBNull.Value) {	    		
@@ -1437,7 +1437,7 @@ namespace EVDARIA.Base.Print {
 			    if (nabcPR["RESP_COMMENTS"].ToString() != string.Empty) {	    		
 					s.Append("<tr><td align=right valign=top><FONT FACE=\"COURIER\" SIZE=\"-4\"><b>Comments: </FONT></td>");
 					s.Append("<td colspan=2>"); 
-					s.Append(m_fontPre + nabcPR["RESP_COMMENTS"].ToString());
+					s.Append(m_fontPre + HtmlText(nabcPR["RESP_COMMENTS"].ToString()));
 					s.Append("</FONT></td></tr>");
 		    	}
 		    	
@@ -1751,7 +1751,7 @@ namespace EVDARIA.Base.Print {
 				//comments
 				if (cvPR["CV_COMMENTS"].ToString() != string.Empty) {	    		
 					s.Append("<tr><td valign=top><FONT FACE=\"COURIER\" SIZE=\"-4\"><b>Comments: </b>"); 	    			
-		    		s.Append(cvPR["CV_COMMENTS"].ToString()); 		    		
+		    		s.Append(HtmlText(cvPR["CV_COMMENTS"].ToString())); 		    		
 					s.Append("</FONT></td></tr>");			    			
 				}
 				
@@ -1936,7 +1936,7 @@ namespace EVDARIA.Base.Print {
 	    		if (assPR["HEAD_COMMENTS"].ToString() != string.Empty) {	    		
 		    		s.Append("<tr><td align=\"right\" valign=\"top\"><FONT FACE=\"COURIER\" SIZE=\"-4\"><b>Head: </FONT></td>"); 
 					s.Append("<td colspan=2>"); 
-					s.Append(m_fontPre + assPR["HEAD_COMMENTS"].ToString());					
+					s.Append(m_fontPre + HtmlText(assPR["HEAD_COMMENTS"].ToString()));					
 					s.Append("</FONT></td></tr>");
 		    	}
 		    	if (m_dpHeadAssess) {
@@ -1953,7 +1953,7 @@ namespace EVDARIA.Base.Print {
 				if (assPR["NECK_COMMENTS"].ToString() != string.Empty) {	    		
 					s.Append("<tr><td align=\"right\" valign=\"top\" rowspan=2><FONT FACE=\"COURIER\" SIZE=\"-4\"><b>Neck: </FONT></td>"); 
 					s.Append("<td colspan=2>"); 
-					s.Append(m_fontPre + assPR["NECK_COMMENTS"].ToString());					
+					s.Append(m_fontPre + HtmlText(assPR["NECK_COMMENTS"].ToString()));					
 					s.Append("</FONT></td></tr>");
 				}
 				
@@ -1987,7 +1987,7 @@ namespace EVDARIA.Base.Print {
 				if (assPR["CHEST_COMMENTS"].ToString() != string.Empty) {	    		
 					s.Append("<tr><td align=right valign=top><FONT FACE=\"COURIER\" SIZE=\"-4\"><b>Chest: </FONT></td>"); 
 					s.Append("<td colspan=2>"); 
-					s.Append(m_fontPre + assPR["CHEST_COMMENTS"].ToString());					
+					s.Append(m_fontPre + HtmlText(assPR["CHEST_COMMENTS"].ToString()));					
 					s.Append("</FONT></td></tr>");
 				}
 	    		if (m_dpChestAssess) {
@@ -2116,7 +2116,7 @@ namespace EVDARIA.Base.Print {
 	    			s.Append("</FONT></TD></TR>"); 
 					if (obgynPR["COMMENTS"].ToString() != string.Empty) {	    		
 			    		s.Append("<TR><TD></TD><TD COLSPAN=2><FONT FACE=\"COURIER\" SIZE=\"-4\">Comments: "); 
-	    				s.Append(obgynPR["COMMENTS"].ToString());
+	    				s.Append(HtmlText(obgynPR["COMMENTS"].ToString()));
 		    			s.Append("</FONT></TD></TR>"); 
 		    		}
 				}
@@ -2125,7 +2125,7 @@ namespace EVDARIA.Base.Print {
     			if (assPR["PELVIS_COMMENTS"].ToString() != string.Empty) {	    		
 	    			s.Append("<tr><td align=right valign=top><FONT FACE=\"COURIER\" SIZE=\"-4\"><b>Pelvis: </FONT></td>"); 
 					s.Append("<td colspan=2>"); 
-					s.Append(m_fontPre + assPR["PELVIS_COMMENTS"].ToString());					
+					s.Append(m_fontPre + HtmlText(assPR["PELVIS_COMMENTS"].ToString()));					
 					s.Append("</FONT></td></tr>");
 				}
 				if (m_dpPelvisAssess) {
@@ -2143,7 +2143,7 @@ namespace EVDARIA.Base.Print {
 				if (assPR["BACK_COMMENTS"].ToString() != string.Empty) {	    		
 					s.Append("<tr><td align=right valign=top><FONT FACE=\"COURIER\" SIZE=\"-4\"><b>Back: </FONT></td>"); 
 					s.Append("<td colspan=2>"); 
-					s.Append(m_fontPre + assPR["BACK_COMMENTS"].ToString());					
+					s.Append(m_fontPre + HtmlText(assPR["BACK_COMMENTS"].ToString()));					
 					s.Append("</FONT></td></tr>");
 				}
 				if (m_dpBackAssess) {
@@ -2177,7 +2177,7 @@ namespace EVDARIA.Base.Print {
 				if (assPR["EX_COMMENTS"].ToString() != string.Empty) {	    		
 					s.Append("<tr><td align=right valign=top><FONT FACE=\"COURIER\" SIZE=\"-4\"><b>Extremities: </FONT></td> "); 
 					s.Append("<td colspan=2>"); 
-					s.Append(m_fontPre + assPR["EX_COMMENTS"].ToString());					
+					s.Append(m_fontPre + HtmlText(assPR["EX_COMMENTS"].ToString()));					
 					s.Append("</FONT></td></tr>");
 				}
 				if (m_dpExtremityAssess) {
@@ -2933,7 +2933,7 @@ namespace EVDARIA.Base.Print {
 						if (ActiveItemCount("PROCEDURE_CE", m_pdi.PRProceduresArray(m_prID)) != 0) {
 							DataRow procedures = m_pdi.PRProcedures(m_prID, eventID);
 							if (procedures != null) {
-								comments = procedures["COMMENTS"].ToString();
+								comments = HtmlText(procedures["COMMENTS"].ToString());
 							}
 							s.Append("<td align=\"right\" valign=\"top\" width=60 NOWRAP><FONT FACE=\"COURIER\" SIZE=\"-4\">"); 	    			
 							if (row["VS_ACTION"].ToString() != string.Empty) {
@@ -2949,7 +2949,7 @@ namespace EVDARIA.Base.Print {
 							s.Append("&nbsp;");
 						}
 						if (eventID != itemCountSaved) {
-							s.Append(row["VS_COMMENT"].ToString());
+							s.Append(HtmlText(row["VS_COMMENT"].ToString()));
 						}
 						s.Append(comments + "</FONT></td>");
 						

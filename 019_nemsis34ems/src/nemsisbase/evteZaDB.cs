@@ -1469,6 +1469,10 @@ namespace nemsisbase
         public string FormatICD10CM(string value, int numberOfCharsAfterPeriod)
         {
             int lastPeriod = value.LastIndexOf(".");
+            if (lastPeriod < 0)
+            {
+                return value;
+            }
             value = value.Substring(0, Math.Min(value.Length, lastPeriod + numberOfCharsAfterPeriod + 1));
             return value;
         }
@@ -2522,7 +2526,7 @@ where parent.cmdfac_id = t.cmdfac_id and parent.prid = p.parent_prid and p.prid 
                 }
             }
 
-            return data.Tables[tablename].Rows[0];
+            return data.Tables[tablename].Rows.Count > 0 ? data.Tables[tablename].Rows[0] : null;
         }
 
         public DataRow ServiceInfo(string prid)

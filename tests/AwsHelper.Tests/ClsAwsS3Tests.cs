@@ -84,6 +84,15 @@ public class ClsAwsS3Tests : IClassFixture<S3StandIn> {
     }
 
     [Fact]
+    public void Dispose_LeavesAnotherInstanceItsClient() {
+        Put("class-bucket", "12/2.1", 3, S3StorageClass.Glacier);
+        var first = new clsAwsS3();
+        var second = new clsAwsS3();
+        first.Dispose();
+        Assert.Equal("glacier", second.GetLocation("class-bucket", "12/2.1"));
+    }
+
+    [Fact]
     public void RestoreObject_StartsARestore_ThenReportsItInProgress_ThenRestored() {
         Put("restore-bucket", "12/1.1", 3, S3StorageClass.Glacier);
         // The stand-in finishes a restore only after the object has been looked at again.

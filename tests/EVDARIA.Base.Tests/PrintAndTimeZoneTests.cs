@@ -77,6 +77,21 @@ namespace EVDARIA.Base.Tests
             Assert.EndsWith("</html>\n", html);
         }
 
+        [Fact]
+        public void ChartWithoutDispatchTimeOrReceivingAddressStillPrints()
+        {
+            DataSet chart = SampleChart.Fill(TwoHoursAhead);
+            DataRow main = chart.Tables["PRMain"].Rows[0];
+            main["DT_DISP"] = DBNull.Value;
+            // Neither hospital nor EMS: the receiving address is printed, and the chart has none.
+            main["REC_TYPE"] = 0m;
+
+            string html = PrintAll(chart);
+
+            Assert.Contains("<b>Date: </b><BR>", html);
+            Assert.EndsWith("</html>\n", html);
+        }
+
         private static DataSet Times(object utcDifference)
         {
             var ds = new DataSet();

@@ -67,6 +67,18 @@ namespace Schematron.Tests
         }
 
         [Fact]
+        public void FiredRuleBetweenPatternAndFailedAssertGivesNoPassForThatPattern()
+        {
+            string svrl = "<schematron-output xmlns=\"http://purl.oclc.org/dsdl/svrl\">"
+                + "<active-pattern name=\"Age\"/><fired-rule context=\"ePatient\"/><failed-assert role=\"[ERROR]\" test=\"false()\"><text>Age</text></failed-assert>"
+                + "<active-pattern name=\"Gender\"/><fired-rule context=\"ePatient\"/></schematron-output>";
+
+            SchematronResult result = SchematronHandler.Parse("rules.xsl", svrl);
+
+            Assert.Equal(new[] { "ERROR Age", "PASS Gender" }, result.Rows.Cast<ValidationEntry>().Select(r => r.PassFail + " " + r.Pattern));
+        }
+
+        [Fact]
         public void StylesheetThatFailsToCompileThrows()
         {
             // The data set's folder schematron/3.4.0/EMS/BROKEN holds a stylesheet that does not compile.

@@ -124,6 +124,8 @@ public class ExportTests
         Assert.Equal("7701003", (string)Element(doc, "eResponse.08").Attribute("NV"));
         // The data points mark the chart's cardiac arrest section off: not applicable.
         Assert.Equal("7701001", (string)Element(doc, "eArrest.01").Attribute("NV"));
+        // No hospital received the patient: the hospital disposition is not applicable.
+        Assert.Equal("7701001", (string)Element(doc, "eOutcome.02").Attribute("NV"));
         // The state's element setting asks for not reporting, over the charted agency name.
         Assert.Equal("7701005", (string)Element(doc, "eResponse.02").Attribute("NV"));
         // A pertinent negative charted on the vital's event replaces its heart rate.

@@ -60,6 +60,14 @@ public class ExportTests : IClassFixture<ExportDb>
     }
 
     [Fact]
+    public void WebServiceLookupWithoutAgencyNumberFindsTheStatesConnection()
+    {
+        var connection = new WebServiceInfo("ND", "", 3501, "3.5.0", new evteZaDB(), true);
+
+        Assert.Equal(3590, connection.ID);
+    }
+
+    [Fact]
     public void DemographicsExportCarriesTheAgencyIn350XmlAndSavesIt()
     {
         var demographics = new Nemsis3Demographics("ND", "3.5.0");

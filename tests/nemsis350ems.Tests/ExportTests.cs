@@ -41,6 +41,8 @@ public class ExportTests : IClassFixture<ExportDb>
         Assert.Equal("2024-06-01T09:02:00", Value(xml, "eTimes.03"));
         Assert.Equal("Lindqvist", Value(xml, "ePatient.02"));
         Assert.Equal("3001003", Value(xml, "eArrest.01"));
+        // The discontinue reason charted has no NEMSIS code: not recorded.
+        Assert.Equal("7701003", (string)xml.Descendants(N + "eArrest.16").Single().Attribute("NV"));
         Assert.Contains("county fair", Value(xml, "eNarrative.01"));
 
         Assert.Equal(1m, ExportDb.Scalar("select count(*) from pr_ext_nemsis3_output where prid = 35001 and dataset = 'ND' and nemsis_version = '3.5.0'"));

@@ -61,8 +61,8 @@ insert into tb_ih (id, nemsis35) values (3508, '2205001');
 insert into users_export (user_id, state, state_id, state_level) values (3570, 'ND', 'P-3570', '9925007');
 insert into tb_crew_role (id, nemsis3) values (3571, 2403011);
 insert into pr_crew (prid, user_id, role) values (35001, 3570, '3571');
-insert into pr_cardiac_arrest (prid, arrest_present, who_first_cpr, who_first_aed, who_defib)
-  values (35001, '3001003', 3521, 3522, 3523), (35003, '3001003', 3521, 3522, 3523);
+insert into pr_cardiac_arrest (prid, arrest_present, who_first_cpr, who_first_aed, who_defib, discreason)
+  values (35001, '3001003', 3521, 3522, 3523, '3599'), (35003, '3001003', 3521, 3522, 3523, null);
 insert into tb_nemsis3_arrest_who (id, name, nemsis35) values (3521, 'Bystander', '3020001'), (3522, 'First Responder (EMS)', '3021007'), (3523, 'EMS Responder (transport EMS)', '3022013');
 insert into v_pr_nemsis_exam_dt (prid, seq, assess_dt) values (35001, 1, '2024-06-01 09:15:00');
 insert into v_pr_nemsis_exam (prid, seq, nemsis3_element, nemsis3, nemsis3_specific, exam_value_id, location_id) values

@@ -28,9 +28,12 @@ namespace lorvaNix.Tests
                 form.Show();
                 form.btnSearch.PerformClick();
                 Assert.False(form.btnSearch.Enabled);
+                // Quit waits for the search too: closing would leave the search raising events into a disposed form.
+                Assert.False(form.btnClose.Enabled);
                 PumpUntil(() => form.btnSearch.Enabled, 40);
 
                 Assert.True(form.btnSearch.Enabled);
+                Assert.True(form.btnClose.Enabled);
                 var rows = form.ListView1.Items.Cast<ListViewItem>()
                     .Select(r => r.SubItems[1].Text + " " + r.SubItems[2].Text).OrderBy(r => r);
                 Assert.Equal(new[] { "Monitor A 127.0.0.2", "Monitor B 127.0.0.3" }, rows);

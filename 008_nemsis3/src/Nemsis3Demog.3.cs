@@ -197,8 +197,8 @@ public partial class Nemsis3Demog:DEMInterface
         foreach (DataRow contact in contacts)
         {
             bool addMe = true;
+            bool isDirector = false;
             bool isMedicalDirector = false;
-            bool isSecondaryContact = false;
 
             dContactDContactContactInfoGroup dContactDContactContactInfo = new dContactDContactContactInfoGroup();
 
@@ -228,17 +228,17 @@ public partial class Nemsis3Demog:DEMInterface
                     dContactDContactContactInfoGroupDContact01.Value = (AgencyContactType)Enum.Parse(typeof(AgencyContactType), "Item" + contactType, true);
 
 
-                    // Contact types Item2 and Item3 set isMedicalDirector. Later, only that flag
+                    // Contact types Item2 and Item3 set isDirector. Later, only that flag
                     // allows the service website to be reported in dContact.12.
                     if ((dContactDContactContactInfoGroupDContact01.Value.Equals(AgencyContactType.Item2)) ||
                         (dContactDContactContactInfoGroupDContact01.Value.Equals(AgencyContactType.Item3)))
-                        isMedicalDirector = true;
+                        isDirector = true;
 
-                    // Contact types Item6 and Item4 set isSecondaryContact. Only these contacts
+                    // Contact types Item6 and Item4 set isMedicalDirector. Only these contacts
                     // get the EMS medical director group (dContact.13 to .16).
                     if ((dContactDContactContactInfoGroupDContact01.Value.Equals(AgencyContactType.Item6)) ||
                         (dContactDContactContactInfoGroupDContact01.Value.Equals(AgencyContactType.Item4)))
-                        isSecondaryContact = true;
+                        isMedicalDirector = true;
                 }
 
                 dContactDContactContactInfo.dContact01 = dContactDContactContactInfoGroupDContact01;
@@ -440,7 +440,7 @@ public partial class Nemsis3Demog:DEMInterface
                 {
                     dContactDContactContactInfoGroupDContact12.NV = NOTREPORTING;
                 }
-                else if (isMedicalDirector)
+                else if (isDirector)
                 {
                     string website = db.GetValue("SERVICES.WEBSITE").ToString();
                     if (!string.IsNullOrEmpty(website) && !website.ToLower().Equals("http://"))
@@ -458,7 +458,7 @@ public partial class Nemsis3Demog:DEMInterface
                 dContactDContactContactInfo.dContact12 = dContactDContactContactInfoGroupDContact12;
             }
 
-            if (isSecondaryContact)
+            if (isMedicalDirector)
             {
                 dContactDContactContactInfo.dContactEMSMedicalDirectorGroup = MedicalDirector(contact);
             }

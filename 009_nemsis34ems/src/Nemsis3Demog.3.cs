@@ -41,7 +41,7 @@ public partial class Nemsis3Demog : DEMInterface
         {
 			bool includeRecord = true;
 			bool isDirector = false;
-			bool isEmsAgency = false;
+			bool isMedicalDirector = false;
 
             dContactDContactContactInfoGroup contact = new dContactDContactContactInfoGroup();
 
@@ -62,7 +62,7 @@ public partial class Nemsis3Demog : DEMInterface
                         // the whole contact list.
                         title.Value = (AgencyContactType)Enum.Parse(typeof(AgencyContactType), "Item" + titlenum, true);
                         // Contact types 2 and 3 set isDirector, which decides whether dContact.12
-                        // carries the agency website; types 4 and 6 set isEmsAgency, which
+                        // carries the agency website; types 4 and 6 set isMedicalDirector, which
                         // attaches the medical director group.
 #if NEMSIS350
                         if (title.Value.Equals(AgencyContactType.Item1101003) || title.Value.Equals(AgencyContactType.Item1101005))
@@ -75,7 +75,7 @@ public partial class Nemsis3Demog : DEMInterface
 #else
                         if (title.Value.Equals(AgencyContactType.Item6) || title.Value.Equals(AgencyContactType.Item4))
 #endif
-                            isEmsAgency = true;
+                            isMedicalDirector = true;
                     }
                 contact.dContact01 = title;
             }
@@ -253,7 +253,7 @@ public partial class Nemsis3Demog : DEMInterface
                 contact.dContact12 = agencyWebsite;
             }
 
-            if (isEmsAgency)
+            if (isMedicalDirector)
                 contact.dContactEMSMedicalDirectorGroup = MedicalDirector(dr);
             // includeRecord is never cleared here, so every contact row is added.
             if (includeRecord) clist.Add(contact);

@@ -156,18 +156,18 @@ public partial class evteZaPCR : nemsis34ems.NorraTiaSetHeaderPatientCareReport
         {
             DateTime dt;
             // For the NY data set, calls dispatched on or after the cutoff send unit-available as
-            // not reporting; earlier calls report DT_AVAILABLE normally. Any other data set, or an
+            // not applicable; earlier calls report DT_AVAILABLE normally. Any other data set, or an
             // unparseable eTimes03, gives not applicable.
             if (nemsisDataSet.Equals("NY") && DateTime.TryParse(et.eTimes03, out dt))
             {
                 // The cutoff carries a fixed -05:00 offset, so the comparison is against that
                 // instant, not local midnight.
                 DateTime dateLimit = DateTime.Parse("2021-06-01T00:00:00-05:00");
-                bool notReporting = true;
+                bool isNotApplicable = true;
                 if (dt < dateLimit)
-                    notReporting = false;
+                    isNotApplicable = false;
 
-                DefaultNullTimeString(eTimes12, "eTimes.12", db.GetValue("PR_MAIN_PARENT.DT_AVAILABLE"), notReporting);
+                DefaultNullTimeString(eTimes12, "eTimes.12", db.GetValue("PR_MAIN_PARENT.DT_AVAILABLE"), isNotApplicable);
             }
             else eTimes12.NV = NOTAPPLICABLE;
         }

@@ -37,7 +37,7 @@ public event AuthStatusEventHandler AuthStatus;
         public event tblListRecEventHandler tblListRec;
         public event uploadCompleteEventHandler uploadComplete;
 
-        // MDTCommDT.2-.4 raise the events through these names, as Visual Basic names an event's backing field.
+        // MDTCommDT.Commands, .TableReload and .Updates raise the events through these names, as Visual Basic names an event's backing field.
         private AccessExpiredEventHandler AccessExpiredEvent { get { return AccessExpired; } }
         private AttachCompleteEventHandler AttachCompleteEvent { get { return AttachComplete; } }
         private AuthStatusEventHandler AuthStatusEvent { get { return AuthStatus; } }
@@ -203,7 +203,7 @@ public event AuthStatusEventHandler AuthStatus;
         }
 
 
-        // The same 18 delegates stand in MDTCommDT.5.cs in the form that Main.cs and MDTCommDT.2-.4
+        // The same 18 delegates stand in MDTCommDT.Delegates.cs in the form that Main.cs and the other pieces
         // use; this older copy is not built.
 #if MDTCOMMDT_OLD_DELEGATES
         public delegate void AuthStatusEventHandler(byte byte1);

@@ -18,7 +18,7 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
     {
         eDisposition dispo = new eDisposition();
 
-        string dept = db.GetValue("PR_MAIN.REC_TYPE").ToString();
+        string recType = db.GetValue("PR_MAIN.REC_TYPE").ToString();
 
         string nemsisOutcomeID = db.StandardLookup("PR_MAIN.OUTCOME",
             "nemsis3").ToString();
@@ -336,9 +336,9 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
          eDistination22.NV = NOTAPPLICABLE;
       else if (string.IsNullOrEmpty(db.StandardLookup("PR_MAIN.REC_UNIT", "nemsis3")))
       {
-         // dept holds REC_TYPE. When no receiving unit maps, type "2" is reported as Not Recorded
+         // When no receiving unit maps, type "2" is reported as Not Recorded
          // and every other type as Not Applicable.
-         if (dept.Equals("2"))
+         if (recType.Equals("2"))
             eDistination22.NV = NOTRECORDED;
          else
             eDistination22.NV = NOTAPPLICABLE;

@@ -26,7 +26,7 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
         var statecode = db.GetValue("V_LOCATION_REC.STATE_ID").ToString();
 
         // from PR_MAIN.TO_LOCATION_ID when the location is for a common address
-        var morriscol = db.GetValue("V_LOCATION_REC.COUNTRY").ToString();
+        var country = db.GetValue("V_LOCATION_REC.COUNTRY").ToString();
 
         // from PR_MAIN.TO_LOCATION_ID when the location is for a common address
         var county_id = db.GetValue("V_LOCATION_REC.COUNTY").ToString();
@@ -457,12 +457,12 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
                     if (string.IsNullOrEmpty(idchk)) idchk = "EMS0001";
                 }
 
-                else if (rectype.Equals("2") && string.IsNullOrEmpty(idchk) && !string.IsNullOrEmpty(morriscol) &&
-                         !morriscol.Equals("1")) //out of state
+                else if (rectype.Equals("2") && string.IsNullOrEmpty(idchk) && !string.IsNullOrEmpty(country) &&
+                         !country.Equals("1")) //out of state
                 {
                     // COUNTRY "1" is treated as in-country, so an empty or "1" country goes on to
                     // the state checks below.
-                    if (morriscol.Equals("134"))
+                    if (country.Equals("134"))
                         idchk = "OOS0012"; //Mexico
                     else //Other Out of U.S., Not Mexico
                         idchk = "OOS0015";

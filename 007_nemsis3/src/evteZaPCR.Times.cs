@@ -332,17 +332,17 @@ public partial class evteZaPCR
 
     private DateTime TZ(string time)
     {
-        DateTime heard =
+        DateTime parsedTime =
             DateTime.ParseExact(time,
                 "M/d/yyyy h:mm:ss tt",
                 CultureInfo.InvariantCulture);
         bool isGMT = db.QueryDataSetMeta(nemsisDataSet, "V3_USE_GMT").Equals("1");
         if (isGMT)
         {
-            DateTime gmt = TimeZoneInfo.ConvertTimeToUtc(heard, TimeZoneInfo.FindSystemTimeZoneById(ServiceInfo["MSTZ_ID"].ToString()));
+            DateTime gmt = TimeZoneInfo.ConvertTimeToUtc(parsedTime, TimeZoneInfo.FindSystemTimeZoneById(ServiceInfo["MSTZ_ID"].ToString()));
             return gmt;
         }
-        return heard;
+        return parsedTime;
     }
 
     private string TZString(string time)
@@ -350,7 +350,7 @@ public partial class evteZaPCR
         // The input is parsed loosely first, then reformatted to the exact pattern that ParseExact
         // expects. Two-digit hours still match "h" on the way back in.
         time = DateTime.Parse(time).ToString("M/d/yyyy hh:mm:ss tt", CultureInfo.InvariantCulture);
-        DateTime heard =
+        DateTime parsedTime =
             DateTime.ParseExact(time,
                 "M/d/yyyy h:mm:ss tt",
                 CultureInfo.InvariantCulture);
@@ -362,7 +362,7 @@ public partial class evteZaPCR
         bool isGMT = db.QueryDataSetMeta(nemsisDataSet, "V3_USE_GMT").Equals("1");
         if (isGMT)
         {
-            DateTime gmt = TimeZoneInfo.ConvertTimeToUtc(heard, TimeZoneInfo.FindSystemTimeZoneById(ServiceInfo["MSTZ_ID"].ToString()));
+            DateTime gmt = TimeZoneInfo.ConvertTimeToUtc(parsedTime, TimeZoneInfo.FindSystemTimeZoneById(ServiceInfo["MSTZ_ID"].ToString()));
             // Subtracting the seconds truncates to the minute. For example, 10:15:42 becomes
             // 10:15:00.
             if (!keepSeconds)
@@ -373,11 +373,11 @@ public partial class evteZaPCR
         }
 
         if (!keepSeconds)
-            heard = heard.AddSeconds(-heard.Second);
+            parsedTime = parsedTime.AddSeconds(-parsedTime.Second);
 
         // Local times carry the service's configured offset string appended after the sortable "s"
         // format, which has no zone of its own.
-        return $"{heard:s}" + ServiceInfo["trueTimeOffset"].ToString();
+        return $"{parsedTime:s}" + ServiceInfo["trueTimeOffset"].ToString();
     }
 
     System.Nullable<bool> IsPTA(string eventDate, string PTAColumnValue)
@@ -414,17 +414,17 @@ public partial class evteZaPCR
         // CLOSESTPATIENTDATE is overwritten with the reformatted value.
         CLOSESTPATIENTDATE = DateTime.Parse(CLOSESTPATIENTDATE).ToString("M/d/yyyy hh:mm:ss tt", CultureInfo.InvariantCulture);
 
-        DateTime heard =
+        DateTime eventTime =
             DateTime.ParseExact(eventDate,
                 "M/d/yyyy h:mm:ss tt",
                 CultureInfo.InvariantCulture);
 
-        DateTime peardih =
+        DateTime patientTime =
             DateTime.ParseExact(CLOSESTPATIENTDATE,
                 "M/d/yyyy h:mm:ss tt",
                 CultureInfo.InvariantCulture);
 
-        TimeSpan diff = heard - peardih;
+        TimeSpan diff = eventTime - patientTime;
 
         // Each TimeSpan component carries the sign of the whole span, so any negative part means
         // the event came before the closest patient time. A span of exactly zero counts as not

@@ -391,10 +391,8 @@ using nemsis334demog;
 
         private bool Isd16NotRecorded(DataRow dr)
             {
-            // The local named recorded is true when the value is empty, that is, when it is not
-            // recorded.
-            bool recorded = string.IsNullOrEmpty(dr["SVC_AREA_SIZE"]?.ToString());
-            return recorded && string.IsNullOrEmpty(dr["SVC_AREA_SIZE_NV"]?.ToString());
+            bool valueIsEmpty = string.IsNullOrEmpty(dr["SVC_AREA_SIZE"]?.ToString());
+            return valueIsEmpty && string.IsNullOrEmpty(dr["SVC_AREA_SIZE_NV"]?.ToString());
             }
 
         private bool Isd16NotApplicable(DataRow dr)
@@ -436,8 +434,8 @@ using nemsis334demog;
 
         private bool Isd17NotRecorded(DataRow dr)
             {
-            bool recorded = string.IsNullOrEmpty(dr["SVC_AREA_POPULATION"]?.ToString());
-            return recorded && string.IsNullOrEmpty(dr["SVC_AREA_POPULATION_NV"]?.ToString());
+            bool valueIsEmpty = string.IsNullOrEmpty(dr["SVC_AREA_POPULATION"]?.ToString());
+            return valueIsEmpty && string.IsNullOrEmpty(dr["SVC_AREA_POPULATION_NV"]?.ToString());
             }
 
         private bool Isd17NotApplicable(DataRow dr)
@@ -479,8 +477,8 @@ using nemsis334demog;
 
         private bool Isd18NotRecorded(DataRow dr)
             {
-            bool recorded = string.IsNullOrEmpty(dr["CALL_VOLUME"]?.ToString());
-            return recorded && string.IsNullOrEmpty(dr["CALL_VOLUME_NV"]?.ToString());
+            bool valueIsEmpty = string.IsNullOrEmpty(dr["CALL_VOLUME"]?.ToString());
+            return valueIsEmpty && string.IsNullOrEmpty(dr["CALL_VOLUME_NV"]?.ToString());
             }
 
         private bool Isd18NotApplicable(DataRow dr)
@@ -521,8 +519,8 @@ using nemsis334demog;
 
         private bool Isd19NotRecorded(DataRow dr)
             {
-            bool recorded = string.IsNullOrEmpty(dr["DISPATCH_VOLUME"]?.ToString());
-            return recorded && string.IsNullOrEmpty(dr["DISPATCH_VOLUME_NV"]?.ToString());
+            bool valueIsEmpty = string.IsNullOrEmpty(dr["DISPATCH_VOLUME"]?.ToString());
+            return valueIsEmpty && string.IsNullOrEmpty(dr["DISPATCH_VOLUME_NV"]?.ToString());
             }
 
         private bool Isd19NotApplicable(DataRow dr)
@@ -563,8 +561,8 @@ using nemsis334demog;
 
         private bool Isd20NotRecorded(DataRow dr)
             {
-            bool recorded = string.IsNullOrEmpty(dr["TRANSPORT_VOLUME"]?.ToString());
-            return recorded && string.IsNullOrEmpty(dr["TRANSPORT_VOLUME_NV"]?.ToString());
+            bool valueIsEmpty = string.IsNullOrEmpty(dr["TRANSPORT_VOLUME"]?.ToString());
+            return valueIsEmpty && string.IsNullOrEmpty(dr["TRANSPORT_VOLUME_NV"]?.ToString());
             }
 
         private bool Isd20NotApplicable(DataRow dr)
@@ -608,8 +606,8 @@ using nemsis334demog;
 
         private bool Isd21NotRecorded(DataRow dr)
             {
-            bool recorded = string.IsNullOrEmpty(dr["CONTACT_VOLUME"]?.ToString());
-            return recorded && string.IsNullOrEmpty(dr["CONTACT_VOLUME_NV"]?.ToString());
+            bool valueIsEmpty = string.IsNullOrEmpty(dr["CONTACT_VOLUME"]?.ToString());
+            return valueIsEmpty && string.IsNullOrEmpty(dr["CONTACT_VOLUME_NV"]?.ToString());
             }
 
         private bool Isd21NotApplicable(DataRow dr)
@@ -651,8 +649,8 @@ using nemsis334demog;
 
         private bool Isd22NotRecorded(DataRow dr)
             {
-            bool recorded = string.IsNullOrEmpty(dr["BILLABLE_CALLS"]?.ToString());
-            return recorded && string.IsNullOrEmpty(dr["BILLABLE_CALLS_NV"]?.ToString());
+            bool valueIsEmpty = string.IsNullOrEmpty(dr["BILLABLE_CALLS"]?.ToString());
+            return valueIsEmpty && string.IsNullOrEmpty(dr["BILLABLE_CALLS_NV"]?.ToString());
             }
 
         private bool Isd22NotApplicable(DataRow dr)

@@ -15,7 +15,7 @@ public partial class evteZaPCR : nemsis334ems.NorraTiaSetHeaderPatientCareReport
         bool arrestNotApplicable = DataPoints["DP_CARDIACARREST"].ToString().Equals("0");//Not a cardiac arrest
         nemsis334ems.eArrestEArrest01 arrest01 = new nemsis334ems.eArrestEArrest01();
 
-        DataRow carma = db.QueryPRTable("V_PR_CARDIAC_ARREST", prid.ToString(), false).Rows[0];
+        DataRow cardiacArrestRow = db.QueryPRTable("V_PR_CARDIAC_ARREST", prid.ToString(), false).Rows[0];
         string CardiacValue = db.GetValue("PR_CARDIAC_ARREST.ARREST_PRESENT");
         string override_value = db.GetCardiacArrestOverride(nemsisDataSet, prid);
         if (arrestNotApplicable)
@@ -140,9 +140,9 @@ public partial class evteZaPCR : nemsis334ems.NorraTiaSetHeaderPatientCareReport
         {
             arrest05.NV = NOTAPPLICABLE;
         }
-        else if (!string.IsNullOrEmpty(carma["cpr_prior_ems_arrival"].ToString()))
+        else if (!string.IsNullOrEmpty(cardiacArrestRow["cpr_prior_ems_arrival"].ToString()))
         {
-            switch (carma["cpr_prior_ems_arrival"].ToString())
+            switch (cardiacArrestRow["cpr_prior_ems_arrival"].ToString())
             {
                 case "0":
                     arrest05.Value = nemsis334ems.YesNoValues.Item9923001;
@@ -158,9 +158,9 @@ public partial class evteZaPCR : nemsis334ems.NorraTiaSetHeaderPatientCareReport
                     break;
             }
         }
-        else if (!string.IsNullOrEmpty(carma["NEMSIS3_CPR_NV"].ToString()))
+        else if (!string.IsNullOrEmpty(cardiacArrestRow["NEMSIS3_CPR_NV"].ToString()))
         {
-            arrest05.NV = carma["NEMSIS3_CPR_NV"].ToString();
+            arrest05.NV = cardiacArrestRow["NEMSIS3_CPR_NV"].ToString();
         }
         else
         {

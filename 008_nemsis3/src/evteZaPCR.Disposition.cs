@@ -74,18 +74,17 @@ public partial class evteZaPCR : nemsis334ems.NorraTiaSetHeaderPatientCareReport
 			} 
 		}
 		
-		// These three locals hold the negation of the flags: true means the element is NOT
-		// applicable. Every "if (destinationApplicable)" below therefore writes NOTAPPLICABLE.
-		bool destinationApplicable = !dispositionUtil.DestinationApplicable;
-		bool transportApplicable = !dispositionUtil.TransportApplicable;
-		bool sceneApplicable = !dispositionUtil.IsSceneApplicable(arriveTimeString);
+		// true means the element is not applicable.
+		bool destinationNotApplicable = !dispositionUtil.DestinationApplicable;
+		bool transportNotApplicable = !dispositionUtil.TransportApplicable;
+		bool sceneNotApplicable = !dispositionUtil.IsSceneApplicable(arriveTimeString);
 		// The destination group is built before the element checks below because it reads the same
 		// negated flag.
-		Disposition.eDispositionDestinationGroup = DestinationGroup(destinationApplicable);
+		Disposition.eDispositionDestinationGroup = DestinationGroup(destinationNotApplicable);
 		if (dsContains("eDisposition.11"))
 		{
 			eDispositionEDisposition11 eDisposition11 = new eDispositionEDisposition11();
-			if (destinationApplicable)
+			if (destinationNotApplicable)
 			{
 				eDisposition11.NV = NOTAPPLICABLE;
 			}
@@ -151,11 +150,11 @@ public partial class evteZaPCR : nemsis334ems.NorraTiaSetHeaderPatientCareReport
 		string unitid = db.GetValue("PR_MAIN.UNIT_ID");
 		// The New York check has to come first. Otherwise the generic branch would write
 		// NOTAPPLICABLE where NY expects NOTRECORDED.
-		if (transportApplicable && nemsisDataSet.Equals("NY"))
+		if (transportNotApplicable && nemsisDataSet.Equals("NY"))
 		{
 			eDisposition16.NV = NOTRECORDED;
 		}
-		else if (transportApplicable)
+		else if (transportNotApplicable)
 		{
 			eDisposition16.NV = NOTAPPLICABLE;
 		}
@@ -176,7 +175,7 @@ public partial class evteZaPCR : nemsis334ems.NorraTiaSetHeaderPatientCareReport
 
 		eDispositionEDisposition17 eDisposition17 = new eDispositionEDisposition17();
 		string recmode = db.GetValue("PR_MAIN.REC_MODE");
-		if (destinationApplicable)
+		if (destinationNotApplicable)
 		{
 			// Prehospital - destination not applicable
 			eDisposition17.NV = NOTAPPLICABLE;
@@ -221,7 +220,7 @@ public partial class evteZaPCR : nemsis334ems.NorraTiaSetHeaderPatientCareReport
 			eDisposition18.NV = NOTRECORDED;
 			addTrans.Add(eDisposition18);
 		}
-		else if (sceneApplicable)
+		else if (sceneNotApplicable)
 		{
 			eDisposition18.NV = NOTAPPLICABLE;
 			addTrans.Add(eDisposition18);
@@ -277,7 +276,7 @@ public partial class evteZaPCR : nemsis334ems.NorraTiaSetHeaderPatientCareReport
 		}
 		Disposition.eDisposition18 = addTrans.ToArray();
 
-		ProcessEDisposition19FinalAcuity(Disposition, dispositionUtil, destinationApplicable);
+		ProcessEDisposition19FinalAcuity(Disposition, dispositionUtil, destinationNotApplicable);
 
 		List<eDispositionEDisposition20> destinationBasisProvidersLastReceivedDestination = new List<eDispositionEDisposition20>();
 		eDispositionEDisposition20 eDisposition20 = new eDispositionEDisposition20();
@@ -296,7 +295,7 @@ public partial class evteZaPCR : nemsis334ems.NorraTiaSetHeaderPatientCareReport
 			ds = db.GetValues(dssecond, "ID");
 		}
 
-		if (destinationApplicable)
+		if (destinationNotApplicable)
 		{
 			eDisposition20.NV = NOTAPPLICABLE;
 			destinationBasisProvidersLastReceivedDestination.Add(eDisposition20);
@@ -340,10 +339,10 @@ public partial class evteZaPCR : nemsis334ems.NorraTiaSetHeaderPatientCareReport
 		}
 		Disposition.eDisposition20 = destinationBasisProvidersLastReceivedDestination.ToArray();
 
-		Disposition.eDisposition21 = ProcessEDisposition21(destinationApplicable);
+		Disposition.eDisposition21 = ProcessEDisposition21(destinationNotApplicable);
 
 		eDispositionEDisposition22 eDisposition22 = new eDispositionEDisposition22();
-		if (destinationApplicable)
+		if (destinationNotApplicable)
 		{
 			eDisposition22.NV = NOTAPPLICABLE;
 		}
@@ -381,7 +380,7 @@ public partial class evteZaPCR : nemsis334ems.NorraTiaSetHeaderPatientCareReport
 		}
 		Disposition.eDisposition22 = eDisposition22;
 
-		ProcessHospitalCapability(Disposition, dispositionUtil, destinationApplicable);
+		ProcessHospitalCapability(Disposition, dispositionUtil, destinationNotApplicable);
 
 		// Pre arrival destination teams activated
 		List<eDispositionEDispositionHospitalTeamActivationGroup> destinationTeamsActivatedGroup = new List<eDispositionEDispositionHospitalTeamActivationGroup>();
@@ -392,7 +391,7 @@ public partial class evteZaPCR : nemsis334ems.NorraTiaSetHeaderPatientCareReport
 		bool BlankActivation = false;
 		// With no destination and no team alerts, Mississippi goes to the configured blank
 		// activation at the end. All others get one NOTAPPLICABLE group.
-		if ((destinationApplicable) && ((destinationteams == null) || (destinationteams.Count < 1)))
+		if ((destinationNotApplicable) && ((destinationteams == null) || (destinationteams.Count < 1)))
 		{
 			if (nemsisDataSet.Equals("MS"))
 			{
@@ -603,15 +602,15 @@ public partial class evteZaPCR : nemsis334ems.NorraTiaSetHeaderPatientCareReport
 		// 02 Receiving Facility's ID
 		if (dsContains("eDisposition.02"))
 		{
-			bool tempDestinationApplicable = destinationNotApplicable;
+			bool destination02NotApplicable = destinationNotApplicable;
 			eDispositionEDispositionDestinationGroupEDisposition02 eDispositionEDispositionDestinationGroupEDisposition02 = new eDispositionEDispositionDestinationGroupEDisposition02();
 			// Illinois records with receiving type "0" always export eDisposition.02 as not
 			// applicable.
 			if (rectype.Equals("0") && nemsisDataSet.Equals("IL"))
 			{
-				tempDestinationApplicable = true;
+				destination02NotApplicable = true;
 			}
-			defaultNull(eDispositionEDispositionDestinationGroupEDisposition02, "eDisposition.02", ReceivingLocationID(ref shouldBeOutofState, state), tempDestinationApplicable);
+			defaultNull(eDispositionEDispositionDestinationGroupEDisposition02, "eDisposition.02", ReceivingLocationID(ref shouldBeOutofState, state), destination02NotApplicable);
 			eDispositionEDispositionDestinationGroup.eDisposition02 = eDispositionEDispositionDestinationGroupEDisposition02;
 		}
 		// 01 Receiving Facility's Name

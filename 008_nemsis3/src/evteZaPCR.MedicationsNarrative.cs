@@ -753,7 +753,7 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport {
     /// </summary>
     private void GetRunNarrative(DispositionUtil disposition, ref eNarrativeENarrative01 e01)
     {
-        bool outcomeAndDestinationRequired = !disposition.NarrativeApplicable;
+        bool narrativeNotApplicable = !disposition.NarrativeApplicable;
 
         // append chief complaint and dispatch narrative
         narrativeBuilder.AppendNarrative(BuildDefaultNarrative());
@@ -761,7 +761,7 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport {
         string secondaryImpression = db.StandardLookup("PR_MAIN.OUTCOME", "NAME") + " " + db.StandardLookup("PR_MAIN.CATEGORY", "NAME");
         // When the disposition makes a narrative not applicable and none exists, the field is sent
         // as not applicable rather than not recorded, unless auto-populate is on.
-        if (outcomeAndDestinationRequired && string.IsNullOrEmpty(narrative))
+        if (narrativeNotApplicable && string.IsNullOrEmpty(narrative))
         {
             if (NJAutoPopulateEmpty)
             {

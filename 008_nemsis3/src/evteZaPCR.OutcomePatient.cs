@@ -17,7 +17,7 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
         eOutcome eoutcome = new eOutcome();
 
         eOutcomeEOutcome01 eOutcome01 = new eOutcomeEOutcome01();
-        bool pateintNotTransperted = thisDisposition.EDApplicable == false;
+        bool edNotApplicable = thisDisposition.EDApplicable == false;
         bool patientTransportedToHospital = thisDisposition.HospitalApplicable;
         
         // For NY this check comes before the not-transported check, so NY always gets Not Recorded
@@ -27,7 +27,7 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
         {
             eOutcome01.NV = NOTRECORDED;
         }
-        else if (pateintNotTransperted)
+        else if (edNotApplicable)
         {
             eOutcome01.NV = NOTAPPLICABLE;
         }

@@ -16,13 +16,13 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
     {
 
         // Only passed by ref to StrokeScale and never read afterwards in this method.
-        var BPOneAndPerformedBy = 0;
+        var strokeCount = 0;
 
         /// Pointers to avoid using function output variables
-        var BPisPerformedBySpecified = false;
+        var correlationIsUsed = false;
         // Passed by ref to each group builder, which may change it. A builder called later sees
         // whatever state the earlier builders left.
-        var isGlasgow = true;
+        var foundNotNull = true;
 
         /// Initialize NEMSIS Object
         var VGroup = new eVitalsEVitalsVitalGroup();
@@ -60,16 +60,16 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
         VGroup.eVitals02 = vitals02;
 
         /// Vital 11 Cardiac Rhythm SET
-        VGroup.eVitalsCardiacRhythmGroup = CardiacGroup(ref isGlasgow, isNA, "-1", "", "", "");
+        VGroup.eVitalsCardiacRhythmGroup = CardiacGroup(ref foundNotNull, isNA, "-1", "", "", "");
 
         /// Vital 07 BP-SET
 
-        VGroup.eVitalsBloodPressureGroup = BloodPressure(ref isGlasgow, isNA, "-1", null);
+        VGroup.eVitalsBloodPressureGroup = BloodPressure(ref foundNotNull, isNA, "-1", null);
 
 
         /// Vital 09 HR-SET
 
-        VGroup.eVitalsHeartRateGroup = HeartRate(ref isGlasgow, isNA, "-1", null);
+        VGroup.eVitalsHeartRateGroup = HeartRate(ref foundNotNull, isNA, "-1", null);
 
 
         /// Vital 12 END TIDAL CARBON DIOXIDE
@@ -151,12 +151,12 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
         GSub = null;
         // GSub starts as null and is passed by ref, so Glasgow may assign it. It is not used again
         // here.
-        VGroup.eVitalsGlasgowScoreGroup = Glasgow(ref isGlasgow, isNA, "-1", null, ref GSub);
+        VGroup.eVitalsGlasgowScoreGroup = Glasgow(ref foundNotNull, isNA, "-1", null, ref GSub);
 
         /// Vital 24 TEMPERATURE SET | 25 TEMPERATURE
         if (dsContains("eVitals.24") || dsContains("eVitals.25"))
         {
-            VGroup.eVitalsTemperatureGroup = Temperature(ref isGlasgow, isNA, "-1", null, null, ref BPisPerformedBySpecified);
+            VGroup.eVitalsTemperatureGroup = Temperature(ref foundNotNull, isNA, "-1", null, null, ref correlationIsUsed);
         }
 
         /// Vital 26 TRAUMA TRIAGE SCALE
@@ -173,7 +173,7 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
 
 
         /// Vital 27 PAIN SCALE
-        VGroup.eVitalsPainScaleGroup = PainScale(ref isGlasgow, isNA, "-1", null);
+        VGroup.eVitalsPainScaleGroup = PainScale(ref foundNotNull, isNA, "-1", null);
 
 
         /// Vital 28 STROKE SCALE
@@ -181,7 +181,7 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
         StrokeSub = null;
         // StrokeSub is passed by value, so anything StrokeScale assigns to the parameter is not
         // seen here.
-        VGroup.eVitalsStrokeScaleGroup = StrokeScale(ref isGlasgow, isNA, "-1", null, ref BPOneAndPerformedBy, StrokeSub, thisDisposition);
+        VGroup.eVitalsStrokeScaleGroup = StrokeScale(ref foundNotNull, isNA, "-1", null, ref strokeCount, StrokeSub, thisDisposition);
 
 
         /// Vital 31

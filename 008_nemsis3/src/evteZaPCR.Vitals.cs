@@ -96,26 +96,26 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
 
             //
             //eVitals_02
-            eVitalsEVitalsVitalGroupEVitals02 eVitals02REPLACEME = new eVitalsEVitalsVitalGroupEVitals02();
+            eVitalsEVitalsVitalGroupEVitals02 eVitals02 = new eVitalsEVitalsVitalGroupEVitals02();
             // The three-state isPTA maps as follows: null gives NOTRECORDED, true gives
             // YesNoValues.Item2, and false gives YesNoValues.Item1. The same value is stored in
             // vitalTimes for later lookups by event ID.
             if (isPTA == null)
             {
-                eVitals02REPLACEME.NV = NOTRECORDED;
+                eVitals02.NV = NOTRECORDED;
                 vitalTimes.PTANull = NOTRECORDED;
             }
             else if (isPTA == true)
             {
-                eVitals02REPLACEME.Value = YesNoValues.Item2;
-                vitalTimes.IsPTA = eVitals02REPLACEME.Value;
+                eVitals02.Value = YesNoValues.Item2;
+                vitalTimes.IsPTA = eVitals02.Value;
             }
             else
             {
-                eVitals02REPLACEME.Value = YesNoValues.Item1;
-                vitalTimes.IsPTA = eVitals02REPLACEME.Value;
+                eVitals02.Value = YesNoValues.Item1;
+                vitalTimes.IsPTA = eVitals02.Value;
             }
-            eVitals.eVitals02 = eVitals02REPLACEME;
+            eVitals.eVitals02 = eVitals02;
             // Add throws if the caller's dictionary already holds this event ID.
             vitalTimeHash.Add(eventID, vitalTimes);
 
@@ -136,17 +136,17 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
 
             //
             //SPO2 Read and Transcutaneous
-            eVitalsEVitalsVitalGroupEVitals12 eVitals12REPLACEME = new eVitalsEVitalsVitalGroupEVitals12();
+            eVitalsEVitalsVitalGroupEVitals12 eVitals12 = new eVitalsEVitalsVitalGroupEVitals12();
             // For each element here, a pertinent negative recorded for this event overrides the
             // raw column value.
             if (db.GetValues(PERTNEG("eVitals.12", eventID)).Count > 0)
             {
-                GetNegative(eVitals12REPLACEME, PERTNEG("eVitals.12", eventID));
-                if (!string.IsNullOrEmpty(eVitals12REPLACEME.PN)) { foundNotNull = true; }
+                GetNegative(eVitals12, PERTNEG("eVitals.12", eventID));
+                if (!string.IsNullOrEmpty(eVitals12.PN)) { foundNotNull = true; }
             }
             else if (string.IsNullOrEmpty(dr["VS_SAO2"].ToString()))
             {
-                eVitals12REPLACEME.NV = NOTRECORDED;
+                eVitals12.NV = NOTRECORDED;
             }
             else
             {
@@ -155,10 +155,10 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
                 // SpO2 is rounded to a whole number with midpoints away from zero, so 97.5 becomes
                 // 98. A value that does not parse leaves Value empty with no NV set.
                 if (decimal.TryParse(Format("eVitals.12", dr["VS_SAO2"].ToString()), out convIn))
-                    eVitals12REPLACEME.Value = Math.Round(convIn, 0, MidpointRounding.AwayFromZero).ToString();
-                if (!string.IsNullOrEmpty(eVitals12REPLACEME.Value)) { foundNotNull = true; }
+                    eVitals12.Value = Math.Round(convIn, 0, MidpointRounding.AwayFromZero).ToString();
+                if (!string.IsNullOrEmpty(eVitals12.Value)) { foundNotNull = true; }
             }
-            eVitals.eVitals12 = eVitals12REPLACEME;
+            eVitals.eVitals12 = eVitals12;
 
             //
             //PulseRythm
@@ -179,22 +179,22 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
 
             //
             //Respiratory Rate
-            eVitalsEVitalsVitalGroupEVitals14 eVitals14REPLACEME = new eVitalsEVitalsVitalGroupEVitals14();
+            eVitalsEVitalsVitalGroupEVitals14 eVitals14 = new eVitalsEVitalsVitalGroupEVitals14();
             if (db.GetValues(PERTNEG("eVitals.14", eventID)).Count > 0)
             {
-                GetNegative(eVitals14REPLACEME, PERTNEG("eVitals.14", eventID));
-                if (!string.IsNullOrEmpty(eVitals14REPLACEME.PN)) { foundNotNull = true; }
+                GetNegative(eVitals14, PERTNEG("eVitals.14", eventID));
+                if (!string.IsNullOrEmpty(eVitals14.PN)) { foundNotNull = true; }
             }
             else if (string.IsNullOrEmpty(dr["VS_RESP"].ToString()))
             {
-                eVitals14REPLACEME.NV = NOTRECORDED;
+                eVitals14.NV = NOTRECORDED;
             }
             else
             {
-                eVitals14REPLACEME.Value = Format("eVitals.14", dr["VS_RESP"].ToString());
-                if (!string.IsNullOrEmpty(eVitals14REPLACEME.Value)) { foundNotNull = true; }
+                eVitals14.Value = Format("eVitals.14", dr["VS_RESP"].ToString());
+                if (!string.IsNullOrEmpty(eVitals14.Value)) { foundNotNull = true; }
             }
-            eVitals.eVitals14 = eVitals14REPLACEME;
+            eVitals.eVitals14 = eVitals14;
 
             //
             //RespiratoryEffort
@@ -223,7 +223,7 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
             // CO
             if (dsContains("eVitals.17"))
             {
-                eVitalsEVitalsVitalGroupEVitals17 eVitals17REPLACEME = new eVitalsEVitalsVitalGroupEVitals17();
+                eVitalsEVitalsVitalGroupEVitals17 eVitals17 = new eVitalsEVitalsVitalGroupEVitals17();
                 // This branch is taken when the SPCO data point is "0" and no reading was entered.
                 // Only a pertinent negative or NOTRECORDED can come out of it.
                 if ((DataPoints["DP_VS_SPCO"].ToString().Equals("0") && string.IsNullOrEmpty(dr["VS_SPCO"].ToString()))
@@ -231,48 +231,48 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
                 {
                     if (db.GetValues(PERTNEG("eVitals.17", eventID)).Count > 0)
                     {
-                        GetNegative(eVitals17REPLACEME, PERTNEG("eVitals.17", eventID));
-                        if (!string.IsNullOrEmpty(eVitals17REPLACEME.PN)) { foundNotNull = true; }
+                        GetNegative(eVitals17, PERTNEG("eVitals.17", eventID));
+                        if (!string.IsNullOrEmpty(eVitals17.PN)) { foundNotNull = true; }
                     }
                     else
                     {
-                        eVitals17REPLACEME.NV = NOTRECORDED;
+                        eVitals17.NV = NOTRECORDED;
                         // For NY this assigns the same NOTRECORDED again, so the result matches
                         // other states.
                         if (nemsisDataSet.Equals("NY"))
                         {
-                            eVitals17REPLACEME.NV = NOTRECORDED;
+                            eVitals17.NV = NOTRECORDED;
                         }
                     }
                 }
                 else if (db.GetValues(PERTNEG("eVitals.17", eventID)).Count > 0)
                 {
-                    GetNegative(eVitals17REPLACEME, PERTNEG("eVitals.17", eventID));
-                    if (!string.IsNullOrEmpty(eVitals17REPLACEME.PN)) { foundNotNull = true; }
+                    GetNegative(eVitals17, PERTNEG("eVitals.17", eventID));
+                    if (!string.IsNullOrEmpty(eVitals17.PN)) { foundNotNull = true; }
                 }
                 else if (string.IsNullOrEmpty(dr["VS_SPCO"].ToString()))
                 {
-                    eVitals17REPLACEME.NV = NOTRECORDED;
+                    eVitals17.NV = NOTRECORDED;
                 }
                 else
                 {
-                    eVitals17REPLACEME.Value = Format("eVitals.17", dr["VS_SPCO"].ToString());
-                    if (!string.IsNullOrEmpty(eVitals17REPLACEME.Value)) { foundNotNull = true; }
+                    eVitals17.Value = Format("eVitals.17", dr["VS_SPCO"].ToString());
+                    if (!string.IsNullOrEmpty(eVitals17.Value)) { foundNotNull = true; }
                 }
-                eVitals.eVitals17 = eVitals17REPLACEME;
+                eVitals.eVitals17 = eVitals17;
             }
 
             //
             //Blood Glucose
-            eVitalsEVitalsVitalGroupEVitals18 eVitals18REPLACEME = new eVitalsEVitalsVitalGroupEVitals18();
+            eVitalsEVitalsVitalGroupEVitals18 eVitals18 = new eVitalsEVitalsVitalGroupEVitals18();
             if (db.GetValues(PERTNEG("eVitals.18", eventID)).Count > 0)
             {
-                GetNegative(eVitals18REPLACEME, PERTNEG("eVitals.18", eventID));
-                if (!string.IsNullOrEmpty(eVitals18REPLACEME.PN)) { foundNotNull = true; }
+                GetNegative(eVitals18, PERTNEG("eVitals.18", eventID));
+                if (!string.IsNullOrEmpty(eVitals18.PN)) { foundNotNull = true; }
             }
             else if (string.IsNullOrEmpty(dr["VS_GLU"].ToString()))
             {
-                eVitals18REPLACEME.NV = NOTRECORDED;
+                eVitals18.NV = NOTRECORDED;
             }
             else
             {
@@ -289,11 +289,11 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
                 else
                     glu = new string(glu.Where(c => char.IsDigit(c)).ToArray());
 
-                eVitals18REPLACEME.Value = Format("eVitals.18", glu);
-                if (!string.IsNullOrEmpty(eVitals18REPLACEME.Value)) { foundNotNull = true; }
-                else { eVitals18REPLACEME.NV = NOTRECORDED; }
+                eVitals18.Value = Format("eVitals.18", glu);
+                if (!string.IsNullOrEmpty(eVitals18.Value)) { foundNotNull = true; }
+                else { eVitals18.NV = NOTRECORDED; }
             }
-            eVitals.eVitals18 = eVitals18REPLACEME;
+            eVitals.eVitals18 = eVitals18;
 
             //
             eVitals.eVitalsGlasgowScoreGroup = Glasgow(ref foundNotNull, treatmentCrewDidNotPerformThisAssessment, eventID, dr, ref lastGlasgowScoreGroup);
@@ -307,17 +307,17 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
 
             //
             //LevelOfConsciousness
-            eVitalsEVitalsVitalGroupEVitals26 eVitals26REPLACEME = new eVitalsEVitalsVitalGroupEVitals26();
+            eVitalsEVitalsVitalGroupEVitals26 eVitals26 = new eVitalsEVitalsVitalGroupEVitals26();
             if (string.IsNullOrEmpty(dr["VS_LEVELCON"].ToString()))
             {
-                eVitals26REPLACEME.NV = NOTRECORDED;
+                eVitals26.NV = NOTRECORDED;
             }
             else
             {
-                eVitals26REPLACEME.Value = (PatientsHighestLevelResponsiveness)EnumParse(typeof(PatientsHighestLevelResponsiveness), db.NEMSISLookupByValue("TB_PRNEURO_LOC", dr["VS_LEVELCON"].ToString(), "nemsis3"), true);
-                if (!eVitals26REPLACEME.Value.Equals(default(PatientsHighestLevelResponsiveness))) { foundNotNull = true; }
+                eVitals26.Value = (PatientsHighestLevelResponsiveness)EnumParse(typeof(PatientsHighestLevelResponsiveness), db.NEMSISLookupByValue("TB_PRNEURO_LOC", dr["VS_LEVELCON"].ToString(), "nemsis3"), true);
+                if (!eVitals26.Value.Equals(default(PatientsHighestLevelResponsiveness))) { foundNotNull = true; }
             }
-            eVitals.eVitals26 = eVitals26REPLACEME;
+            eVitals.eVitals26 = eVitals26;
 
             //
             //Pain Scale Group
@@ -354,15 +354,15 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
 
             //
             //Reperfusion Checklist
-            eVitalsEVitalsVitalGroupEVitals31 eVitals31REPLACEME = new eVitalsEVitalsVitalGroupEVitals31();
+            eVitalsEVitalsVitalGroupEVitals31 eVitals31 = new eVitalsEVitalsVitalGroupEVitals31();
             if (db.GetValues(PERTNEG("eVitals.31", eventID)).Count > 0)
             {
-                GetNegative(eVitals31REPLACEME, PERTNEG("eVitals.31", eventID));
-                if (!string.IsNullOrEmpty(eVitals31REPLACEME.PN)) { foundNotNull = true; }
+                GetNegative(eVitals31, PERTNEG("eVitals.31", eventID));
+                if (!string.IsNullOrEmpty(eVitals31.PN)) { foundNotNull = true; }
             }
             else if (string.IsNullOrEmpty(dr["VS_THROM"].ToString()))
             {
-                eVitals31REPLACEME.NV = NOTRECORDED;
+                eVitals31.NV = NOTRECORDED;
             }
             else
             {
@@ -371,63 +371,63 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
                 // pertinent negative goes to PN rather than NV.
                 if (IsNegative(checklistID))
                 {
-                    eVitals31REPLACEME.PN = checklistID;
+                    eVitals31.PN = checklistID;
                 }
                 else if (IsNull(checklistID))
                 {
-                    eVitals31REPLACEME.NV = checklistID;
+                    eVitals31.NV = checklistID;
                 }
                 else
                 {
-                    eVitals31REPLACEME.Value = (ReperfusionChecklist)EnumParse(typeof(ReperfusionChecklist), "Item" + checklistID, true);
-                    if (!eVitals31REPLACEME.Value.Equals(default(ReperfusionChecklist))) { foundNotNull = true; }
+                    eVitals31.Value = (ReperfusionChecklist)EnumParse(typeof(ReperfusionChecklist), "Item" + checklistID, true);
+                    if (!eVitals31.Value.Equals(default(ReperfusionChecklist))) { foundNotNull = true; }
                 }
             }
-            eVitals.eVitals31 = eVitals31REPLACEME;
+            eVitals.eVitals31 = eVitals31;
 
             //
             // APGAR
             if (dsContains("eVitals.32"))
             {
-                eVitalsEVitalsVitalGroupEVitals32 eVitals32REPLACEME = new eVitalsEVitalsVitalGroupEVitals32();
+                eVitalsEVitalsVitalGroupEVitals32 eVitals32 = new eVitalsEVitalsVitalGroupEVitals32();
                 if (db.GetValues(PERTNEG("eVitals.32", eventID)).Count > 0)
                 {
-                    GetNegative(eVitals32REPLACEME, PERTNEG("eVitals.32", eventID));
-                    if (!string.IsNullOrEmpty(eVitals32REPLACEME.PN)) { foundNotNull = true; }
+                    GetNegative(eVitals32, PERTNEG("eVitals.32", eventID));
+                    if (!string.IsNullOrEmpty(eVitals32.PN)) { foundNotNull = true; }
                 }
                 else
                 {
                     // APGAR takes the raw total as it stands. An empty total leaves both Value and
                     // NV unset.
-                    eVitals32REPLACEME.Value = dr["APGARTOTAL"].ToString();
-                    if (!string.IsNullOrEmpty(eVitals32REPLACEME.Value)) { foundNotNull = true; }
+                    eVitals32.Value = dr["APGARTOTAL"].ToString();
+                    if (!string.IsNullOrEmpty(eVitals32.Value)) { foundNotNull = true; }
                 }
-                eVitals.eVitals32 = eVitals32REPLACEME;
+                eVitals.eVitals32 = eVitals32;
             }
             // TRAUMA SCORE
             if (dsContains("eVitals.33"))
             {
-                eVitalsEVitalsVitalGroupEVitals33 eVitals33REPLACEME = new eVitalsEVitalsVitalGroupEVitals33();
+                eVitalsEVitalsVitalGroupEVitals33 eVitals33 = new eVitalsEVitalsVitalGroupEVitals33();
                 if (db.GetValues(PERTNEG("eVitals.33", eventID)).Count > 0)
                 {
-                    GetNegative(eVitals33REPLACEME, PERTNEG("eVitals.33", eventID));
-                    if (!string.IsNullOrEmpty(eVitals33REPLACEME.PN)) { foundNotNull = true; }
+                    GetNegative(eVitals33, PERTNEG("eVitals.33", eventID));
+                    if (!string.IsNullOrEmpty(eVitals33.PN)) { foundNotNull = true; }
                 }
                 else if (!string.IsNullOrEmpty(dr["VS_TRAUMA_SCORE"].ToString()))
                 {
-                    eVitals33REPLACEME.Value = dr["VS_TRAUMA_SCORE"].ToString();
-                    if (!string.IsNullOrEmpty(eVitals33REPLACEME.Value)) { foundNotNull = true; }
+                    eVitals33.Value = dr["VS_TRAUMA_SCORE"].ToString();
+                    if (!string.IsNullOrEmpty(eVitals33.Value)) { foundNotNull = true; }
                 }
                 else if (!string.IsNullOrEmpty(dr["VS_PEDTRAUMA_SCORE"].ToString()))
                 {
-                    eVitals33REPLACEME.Value = dr["VS_PEDTRAUMA_SCORE"].ToString();
-                    if (!string.IsNullOrEmpty(eVitals33REPLACEME.Value)) { foundNotNull = true; }
+                    eVitals33.Value = dr["VS_PEDTRAUMA_SCORE"].ToString();
+                    if (!string.IsNullOrEmpty(eVitals33.Value)) { foundNotNull = true; }
                 }
 
                 // The trauma score is attached only when it has a value or a pertinent negative.
                 // The adult score takes precedence over the pediatric one.
-                if (!string.IsNullOrEmpty(eVitals33REPLACEME.PN) || !string.IsNullOrEmpty(eVitals33REPLACEME.Value))
-                    eVitals.eVitals33 = eVitals33REPLACEME;
+                if (!string.IsNullOrEmpty(eVitals33.PN) || !string.IsNullOrEmpty(eVitals33.Value))
+                    eVitals.eVitals33 = eVitals33;
             }
             // strokeCount is cumulative, so this keeps the first group counted once any stroke
             // score has been seen.
@@ -555,24 +555,24 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
         {
             eVitalsEVitalsVitalGroupEVitalsStrokeScaleGroup reval = new eVitalsEVitalsVitalGroupEVitalsStrokeScaleGroup();
             //Stroke Scale Score
-            eVitalsEVitalsVitalGroupEVitalsStrokeScaleGroupEVitals29 eVitals29REPLACEME = new eVitalsEVitalsVitalGroupEVitalsStrokeScaleGroupEVitals29();
-            eVitalsEVitalsVitalGroupEVitalsStrokeScaleGroupEVitals30 eVitals30REPLACEME = new eVitalsEVitalsVitalGroupEVitalsStrokeScaleGroupEVitals30();
+            eVitalsEVitalsVitalGroupEVitalsStrokeScaleGroupEVitals29 eVitals29 = new eVitalsEVitalsVitalGroupEVitalsStrokeScaleGroupEVitals29();
+            eVitalsEVitalsVitalGroupEVitalsStrokeScaleGroupEVitals30 eVitals30 = new eVitalsEVitalsVitalGroupEVitalsStrokeScaleGroupEVitals30();
             if (vitalNotApplicable)
             {
-                eVitals29REPLACEME.NV = NOTAPPLICABLE;
-                eVitals30REPLACEME.NV = NOTAPPLICABLE;
+                eVitals29.NV = NOTAPPLICABLE;
+                eVitals30.NV = NOTAPPLICABLE;
             }
             else if (db.GetValues(PERTNEG("eVitals.29", eventID)).Count > 0)
             {
-                GetNegative(eVitals29REPLACEME, PERTNEG("eVitals.29", eventID));
+                GetNegative(eVitals29, PERTNEG("eVitals.29", eventID));
                 foundNotNull = true;
                 // With a negative on the scale, the scale type does not apply.
-                eVitals30REPLACEME.NV = NOTAPPLICABLE;
+                eVitals30.NV = NOTAPPLICABLE;
             }
             else if (vitalRow == null || string.IsNullOrEmpty(vitalRow["VS_STROKESCALE"].ToString()))
             {
-                eVitals29REPLACEME.NV = NOTRECORDED;
-                eVitals30REPLACEME.NV = NOTRECORDED;
+                eVitals29.NV = NOTRECORDED;
+                eVitals30.NV = NOTRECORDED;
             }
             else
             {
@@ -581,16 +581,16 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
                 string strokeScale = db.StandardLookupByValue("TB_STROKE_SCALE", vitalRow["VS_STROKESCALE"].ToString(), nPath, "ID");
                 if (IsNull(strokeScale))
                 {
-                    eVitals29REPLACEME.NV = strokeScale;
+                    eVitals29.NV = strokeScale;
                 }
                 else if (IsNegative(strokeScale))
                 {
-                    eVitals29REPLACEME.PN = strokeScale;
+                    eVitals29.PN = strokeScale;
                     strokeCount++;
                 }
                 else
                 {
-                    eVitals29REPLACEME.Value = (StrokeScale)EnumParse(typeof(StrokeScale), "Item" + strokeScale, true);
+                    eVitals29.Value = (StrokeScale)EnumParse(typeof(StrokeScale), "Item" + strokeScale, true);
                     strokeCount++;
                     foundNotNull = true;
                 }
@@ -599,11 +599,11 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
                 string strokeType = db.StandardLookupByValue("TB_STROKE_SCALE", vitalRow["VS_STROKESCALE"].ToString(), nPath2, "ID");
                 if (IsNull(strokeType))
                 {
-                    eVitals30REPLACEME.NV = strokeType;
+                    eVitals30.NV = strokeType;
                 }
                 else
                 {
-                    eVitals30REPLACEME.Value = (TypeOfStrokeScale)EnumParse(typeof(TypeOfStrokeScale), "Item" + strokeType, true);
+                    eVitals30.Value = (TypeOfStrokeScale)EnumParse(typeof(TypeOfStrokeScale), "Item" + strokeType, true);
                     foundNotNull = true;
                 }
             }
@@ -613,50 +613,50 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
             // from this.
             if (nemsisDataSet.Equals("TN") || nemsisDataSet.Equals("MS")) { //STATE SPECIFIC
                 if (!eventID.Equals("-1")
-                    && !(string.IsNullOrEmpty(eVitals29REPLACEME.NV))
+                    && !(string.IsNullOrEmpty(eVitals29.NV))
                     && thisDisposition.StrokeApplicable)
                 {
                     if(thisDisposition.TransportApplicable || thisDisposition.TransferredCareApplicable)
                     {
-                        eVitals29REPLACEME = new eVitalsEVitalsVitalGroupEVitalsStrokeScaleGroupEVitals29();
-                        eVitals30REPLACEME = new eVitalsEVitalsVitalGroupEVitalsStrokeScaleGroupEVitals30();
+                        eVitals29 = new eVitalsEVitalsVitalGroupEVitalsStrokeScaleGroupEVitals29();
+                        eVitals30 = new eVitalsEVitalsVitalGroupEVitalsStrokeScaleGroupEVitals30();
 
                         if (previousStrokeScale == null)
                         {
-                            eVitals29REPLACEME.PN = UNABLE_TO_COMPLETE;
-                            eVitals30REPLACEME.NV = NOTAPPLICABLE;
+                            eVitals29.PN = UNABLE_TO_COMPLETE;
+                            eVitals30.NV = NOTAPPLICABLE;
                         } else
                         {
                             // NV, PN and Value are copied in that order of precedence, so only one
                             // of them ends up set.
                             if (previousStrokeScale.eVitals29.NV != null)
                             {
-                                eVitals29REPLACEME.NV = previousStrokeScale.eVitals29.NV;
+                                eVitals29.NV = previousStrokeScale.eVitals29.NV;
                             }
                             else if (previousStrokeScale.eVitals29.PN != null)
                             {
-                                eVitals29REPLACEME.PN = previousStrokeScale.eVitals29.PN;
+                                eVitals29.PN = previousStrokeScale.eVitals29.PN;
                             }
                             else
                             {
-                                eVitals29REPLACEME.Value = previousStrokeScale.eVitals29.Value;
+                                eVitals29.Value = previousStrokeScale.eVitals29.Value;
                             }
 
                             if (previousStrokeScale.eVitals30.NV != null)
                             {
-                                eVitals30REPLACEME.NV = previousStrokeScale.eVitals30.NV;
+                                eVitals30.NV = previousStrokeScale.eVitals30.NV;
                             }
                             else
                             {
-                                eVitals30REPLACEME.Value = previousStrokeScale.eVitals30.Value;
+                                eVitals30.Value = previousStrokeScale.eVitals30.Value;
                             }
                         }
                             
                         }
                     }
                 }
-            reval.eVitals29 = eVitals29REPLACEME;
-            reval.eVitals30 = eVitals30REPLACEME;
+            reval.eVitals29 = eVitals29;
+            reval.eVitals30 = eVitals30;
             return reval;
         }
         /// <summary>
@@ -667,9 +667,9 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
         {
             eVitalsEVitalsVitalGroupEVitalsPainScaleGroup eReval = new eVitalsEVitalsVitalGroupEVitalsPainScaleGroup();
             //Pain Scale
-            eVitalsEVitalsVitalGroupEVitalsPainScaleGroupEVitals27 eVitals27REPLACEME = new eVitalsEVitalsVitalGroupEVitalsPainScaleGroupEVitals27();
+            eVitalsEVitalsVitalGroupEVitalsPainScaleGroupEVitals27 eVitals27 = new eVitalsEVitalsVitalGroupEVitalsPainScaleGroupEVitals27();
             bool isNumericPainScale = false;
-            bool patientDidNotPresentThisImproment = false;
+            bool painScoreNotRecorded = false;
             string nemsisFieldValue = "";
 
             /* 
@@ -677,17 +677,17 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
                  **/
             if (vitalNotApplicable)
             {
-                eVitals27REPLACEME.NV = NOTAPPLICABLE;
+                eVitals27.NV = NOTAPPLICABLE;
             }
             else if (db.GetValues(PERTNEG("eVitals.27", eventID)).Count > 0)
             {
-                GetNegative(eVitals27REPLACEME, PERTNEG("eVitals.27", eventID));
+                GetNegative(eVitals27, PERTNEG("eVitals.27", eventID));
                 foundNotNull = true;
             }
             else if ((db.GetValues("PR_PAINSCALE.GROUPNUM.PAINSCALE_ID IS NOT NULL AND EVENTID=" + eventID).Count < 0) && string.IsNullOrEmpty(vitalRow["PAIN"].ToString()))
             {
-                eVitals27REPLACEME.NV = NOTRECORDED;
-                patientDidNotPresentThisImproment = true;
+                eVitals27.NV = NOTRECORDED;
+                painScoreNotRecorded = true;
             }
             else
             {
@@ -720,47 +720,47 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
 
                 if (isNumericPainScale || pScore > 0 || !pID.Equals("0"))
                 {
-                    eVitals27REPLACEME.Value = pScore.ToString();
+                    eVitals27.Value = pScore.ToString();
                     foundNotNull = true;
                 }
                 else
                 {
-                    eVitals27REPLACEME.NV = NOTRECORDED;
-                    patientDidNotPresentThisImproment = true;
+                    eVitals27.NV = NOTRECORDED;
+                    painScoreNotRecorded = true;
                 }
             }
-            eReval.eVitals27 = eVitals27REPLACEME;
-            eVitalsEVitalsVitalGroupEVitalsPainScaleGroupEVitals28 eVitals28REPLACEME = new eVitalsEVitalsVitalGroupEVitalsPainScaleGroupEVitals28();
+            eReval.eVitals27 = eVitals27;
+            eVitalsEVitalsVitalGroupEVitalsPainScaleGroupEVitals28 eVitals28 = new eVitalsEVitalsVitalGroupEVitalsPainScaleGroupEVitals28();
             // The scale type is NOTAPPLICABLE whenever the score is not applicable or is a
             // pertinent negative.
-            if (vitalNotApplicable || !string.IsNullOrEmpty(eVitals27REPLACEME.PN) || (eVitals27REPLACEME.NV != null && eVitals27REPLACEME.NV.Equals(NOTAPPLICABLE)))
+            if (vitalNotApplicable || !string.IsNullOrEmpty(eVitals27.PN) || (eVitals27.NV != null && eVitals27.NV.Equals(NOTAPPLICABLE)))
             {
-                eVitals28REPLACEME.NV = NOTAPPLICABLE;
+                eVitals28.NV = NOTAPPLICABLE;
             }
             else if (db.SendNotReporting("eVitals.28"))
             {
-                eVitals28REPLACEME.NV = NOTREPORTING;
+                eVitals28.NV = NOTREPORTING;
             }
-            else if (patientDidNotPresentThisImproment)
+            else if (painScoreNotRecorded)
             {
-                eVitals28REPLACEME.NV = NOTRECORDED;
+                eVitals28.NV = NOTRECORDED;
             }
             else if (isNumericPainScale)
             {
                 // A raw PAIN value is always reported with pain scale type Item02.
-                eVitals28REPLACEME.Value = TypeOfPainScale.Item02;
+                eVitals28.Value = TypeOfPainScale.Item02;
             }
             else if (!string.IsNullOrEmpty(nemsisFieldValue))
             {
-                eVitals28REPLACEME.Value = (TypeOfPainScale)EnumParse(typeof(TypeOfPainScale), "Item" + nemsisFieldValue, true);
+                eVitals28.Value = (TypeOfPainScale)EnumParse(typeof(TypeOfPainScale), "Item" + nemsisFieldValue, true);
                 foundNotNull = true;
             }
             else
             {
                 // This is the fallback when the scale rows gave a score but no NEMSIS type.
-                eVitals28REPLACEME.Value = TypeOfPainScale.Item03;
+                eVitals28.Value = TypeOfPainScale.Item03;
             }
-            eReval.eVitals28 = eVitals28REPLACEME;
+            eReval.eVitals28 = eVitals28;
             return eReval;
         }
 
@@ -773,20 +773,20 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
         eVitalsEVitalsVitalGroupEVitalsTemperatureGroup eReval = new eVitalsEVitalsVitalGroupEVitalsTemperatureGroup();
         if (dsContains("eVitals.24"))
         {
-            eVitalsEVitalsVitalGroupEVitalsTemperatureGroupEVitals24 eVitals24REPLACEME = new eVitalsEVitalsVitalGroupEVitalsTemperatureGroupEVitals24();
+            eVitalsEVitalsVitalGroupEVitalsTemperatureGroupEVitals24 eVitals24 = new eVitalsEVitalsVitalGroupEVitalsTemperatureGroupEVitals24();
             if (db.SendNotReporting("eVitals.24"))
             {
-                eVitals24REPLACEME.NV = NOTREPORTING;
+                eVitals24.NV = NOTREPORTING;
             }
             else if (nabcdr == null || string.IsNullOrEmpty(nabcdr["CV_TEMP"].ToString()))
             {
-                eVitals24REPLACEME.NV = NOTRECORDED;
+                eVitals24.NV = NOTRECORDED;
             }
             else
             {
                 if (nabcdr["CV_TEMP_DEGREES"].ToString().ToUpper().Equals("C"))
                 {
-                    eVitals24REPLACEME.Value = Format("eVitals.24", nabcdr["CV_TEMP"].ToString());
+                    eVitals24.Value = Format("eVitals.24", nabcdr["CV_TEMP"].ToString());
                     double k = 0;
                     double.TryParse(nabcdr["CV_TEMP"].ToString(), out k);
                     // A Celsius value above 90 is only logged, not corrected.
@@ -794,19 +794,19 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
                 }
                 else
                 {
-                    string foo;
-                    foo = Fahrenheit_to_Celsius(nabcdr["CV_TEMP"].ToString());
+                    string celsius;
+                    celsius = Fahrenheit_to_Celsius(nabcdr["CV_TEMP"].ToString());
                     // The converter returns "-1" to signal failure. In that case the temperature
                     // is left without Value or NV.
-                    if (foo.Equals("-1"))
+                    if (celsius.Equals("-1"))
                         db.LogError("Problem converting Vital Temp to Celcius");
                     else
-                        eVitals24REPLACEME.Value = Format("eVitals.24", foo);
+                        eVitals24.Value = Format("eVitals.24", celsius);
                 }
                 // This is set even when conversion failed and no value was written.
                 foundNotNull = true;
             }
-            eReval.eVitals24 = eVitals24REPLACEME;
+            eReval.eVitals24 = eVitals24;
         }
 
         // eVitals.25 is set only when the method maps to a NEMSIS ID. Otherwise Specified is false

@@ -365,8 +365,8 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
 	public eHistoryEHistoryImmunizationsGroup[] Immunizations()
 	{
 		List<eHistoryEHistoryImmunizationsGroup> listEHistoryImmunizationsGroup = new List<eHistoryEHistoryImmunizationsGroup>();
-        bool convertCodesToListWithUniqueValues = true;
-        DataRow eHistory10CorrelationRow = customElements.Search("eHistory.10", ref convertCodesToListWithUniqueValues); 
+        bool mapToNemsis3 = true;
+        DataRow eHistory10CorrelationRow = customElements.Search("eHistory.10", ref mapToNemsis3); 
 		foreach (DataRow row in db.GetRows("PT_IMMUNE", "", ""))
 		{
 			eHistoryEHistoryImmunizationsGroup group = new eHistoryEHistoryImmunizationsGroup();

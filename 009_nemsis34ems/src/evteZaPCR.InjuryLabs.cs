@@ -139,10 +139,10 @@ public partial class evteZaPCR:NorraTiaSetHeaderPatientCareReport {
 #else
                     eval3.Value = (TraumaCenterCriteria)EnumParse(typeof(TraumaCenterCriteria), "Item" + valueNew, true);
 #endif
-                // customElements.Search takes kids by ref, so it must be a variable and not a
+                // customElements.Search takes mapToNemsis3 by ref, so it must be a variable and not a
                 // literal.
-                bool kids = true;
-                DataRow customElement = customElements.Search("eInjury.03", ref kids, null, null, null);
+                bool mapToNemsis3 = true;
+                DataRow customElement = customElements.Search("eInjury.03", ref mapToNemsis3, null, null, null);
                 if (customElement != null) {
                     List<string> done = new List<string>();
                     foreach (DataRow customRow in customElements.Values(customElement["ID"].ToString(), "")) {

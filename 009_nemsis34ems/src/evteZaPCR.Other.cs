@@ -700,11 +700,11 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
             // ServiceInfo["PR_EXPOSURE"] equal to "0" is what selects not reporting; together with
             // a target version at or above 3.5.0 the placeholder crew group carries NOTREPORTING
             // in eOther.05, and otherwise NOTAPPLICABLE.
-            bool is350orGreater = (ServiceInfo["PR_EXPOSURE"].ToString().Equals("0")) ? true : false;
+            bool exposureIsTracked = (ServiceInfo["PR_EXPOSURE"].ToString().Equals("0")) ? true : false;
             eOtherEOtherEMSCrewMemberGroup eOtherEOtherEMSCrewMemberGroup = new eOtherEOtherEMSCrewMemberGroup();
             eOtherEOtherEMSCrewMemberGroupEOther05 eOther05 = new eOtherEOtherEMSCrewMemberGroupEOther05();
 
-            if ((long)NEMSIS3VERSION_TARGET.CompareTo(NEMSISVERSION_350) >= 0 & is350orGreater)
+            if ((long)NEMSIS3VERSION_TARGET.CompareTo(NEMSISVERSION_350) >= 0 & exposureIsTracked)
             { //PR_EXPOSURE for NEMSIS 3.5.0 - eOther.05
                 eOther05.NV = NOTREPORTING;
                 eOtherEOtherEMSCrewMemberGroup.eOther05 = eOther05;

@@ -462,7 +462,7 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
 
 		private eResponse Response()
 		{
-			var mockedResponse = new eResponse();
+			var response = new eResponse();
 			var eResponseGroup = new eResponseEResponseAgencyGroup();
 			var unitId = db.GetValue("PR_MAIN.UNIT_ID");
 			eResponseGroup.eResponse01 = this.agencyNumber; // from sql
@@ -473,7 +473,7 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
 				eResponse02.NV = NOTREPORTING;
 
 			eResponseGroup.eResponse02 = eResponse02;
-			mockedResponse.eResponseAgencyGroup = eResponseGroup;
+			response.eResponseAgencyGroup = eResponseGroup;
 			var incidentNumber = db.GetValue("PR_MAIN.DISPID");
 			var eResponse03 = new eResponseEResponse03();
 			// For a blank incident number, the NJ placeholder text takes priority over the
@@ -486,25 +486,25 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
 			else
 				defaultNull(eResponse03, "eResponse.03", incidentNumber);
 
-			mockedResponse.eResponse03 = eResponse03;
+			response.eResponse03 = eResponse03;
 			var eResponse04 = new eResponseEResponse04();
 			// A LOCALID of two characters or fewer is treated as missing.
 			if (db.GetValue("PR_MAIN.LOCALID").Length > 2)
 			{
 				defaultNull(eResponse04, "eResponse.04", db.GetValue("PR_MAIN.LOCALID"));
-				mockedResponse.eResponse04 = eResponse04;
+				response.eResponse04 = eResponse04;
 			}
 			else if (db.QueryDataSetMeta(nemsisDataSet, "export_blank_responsenum_as_prid").Equals("1"))
 			{
 				var eResponse04_2 = new eResponseEResponse04();
 				eResponse04_2.Value = prid.ToString();
-				mockedResponse.eResponse04 = eResponse04_2;
+				response.eResponse04 = eResponse04_2;
 			}
 			else
 			{
 				var eResponse04_2 = new eResponseEResponse04();
 				eResponse04_2.NV = NOTAPPLICABLE; 
-				mockedResponse.eResponse04 = eResponse04_2;
+				response.eResponse04 = eResponse04_2;
 			}
 
 			var eResponseServiceGroup = new eResponseEResponseServiceGroup();
@@ -536,25 +536,25 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
 			else
 				eResponseServiceGroup.eResponse06Specified = false;
 
-			mockedResponse.eResponseServiceGroup = eResponseServiceGroup;
+			response.eResponseServiceGroup = eResponseServiceGroup;
 			var unitTypeRow = db.StandardLookupByValue("UNITS", unitId, "UNIT_TYPE", "ID");
 
-			mockedResponse.eResponse07 =
+			response.eResponse07 =
 				(PrimaryRoleOfUnit)EnumParse(typeof(PrimaryRoleOfUnit), db.NEMSISLookupByValue("TB_UNIT_TYPE", unitTypeRow, "nemsis3"), true);
-			mockedResponse.eResponse08 = DispatchDelay();
-			mockedResponse.eResponse09 = ResponseDelay();
-			mockedResponse.eResponse10 = SceneDelay();
-			mockedResponse.eResponse11 = TransportDelay();
-			mockedResponse.eResponse12 = TurnAroundDelay();
+			response.eResponse08 = DispatchDelay();
+			response.eResponse09 = ResponseDelay();
+			response.eResponse10 = SceneDelay();
+			response.eResponse11 = TransportDelay();
+			response.eResponse12 = TurnAroundDelay();
 			var prTail = db.GetValue("PR_MAIN.TAIL_NUMBER"); //this will match with NAME rather than ID
 			var agencyNumber = db.StandardLookupByValue("UNITS", unitId, "UNIT_LOCAL_ID", "ID");
 			var tailId = "";
 			if (!string.IsNullOrEmpty(prTail))
 			{
-				var tailDopply = db.QueryCodeTable("TB_UNIT_TAIL",string.Format("NAME='{0}' AND SERVICE_ID = {1}", EscapeSqlLiteral(prTail), SqlNumericLiteral(ServiceInfo["SERVICE_ID"])),"*", false);
-				if (tailDopply.Length > 0)
+				var tailRows = db.QueryCodeTable("TB_UNIT_TAIL",string.Format("NAME='{0}' AND SERVICE_ID = {1}", EscapeSqlLiteral(prTail), SqlNumericLiteral(ServiceInfo["SERVICE_ID"])),"*", false);
+				if (tailRows.Length > 0)
 				{
-					tailId = tailDopply[0]["ID"].ToString();
+					tailId = tailRows[0]["ID"].ToString();
 				}
 			}
 			var dataSet = nemsisDataSet;
@@ -567,20 +567,20 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
 
 			// Coalesce order differs between the two elements: eResponse.13 prefers the tail
 			// value, while eResponse.14 prefers the unit value.
-			mockedResponse.eResponse13 = CoalesceAndFormat("eResponse.13", myExport.Tail_NEMSIS11_eResponse13, myExport.Unit_NEMSIS11_eResponse13, prTail, agencyNumber);
-			mockedResponse.eResponse14 = CoalesceAndFormat("eResponse.14", myExport.Unit_NEMSIS12_eResponse14, myExport.Tail_NEMSIS12_eResponse14, agencyNumber);
+			response.eResponse13 = CoalesceAndFormat("eResponse.13", myExport.Tail_NEMSIS11_eResponse13, myExport.Unit_NEMSIS11_eResponse13, prTail, agencyNumber);
+			response.eResponse14 = CoalesceAndFormat("eResponse.14", myExport.Unit_NEMSIS12_eResponse14, myExport.Tail_NEMSIS12_eResponse14, agencyNumber);
 
-			ProcessLevelOfCareOfUnit(mockedResponse);
+			ProcessLevelOfCareOfUnit(response);
 
 			if (dsContains("eResponse.16"))
-				mockedResponse.eResponse16 =
+				response.eResponse16 =
 					CoalesceAndFormat("eResponse.16", db.GetValue("PR_MAIN.VEHCLOC"), db.StandardLookup("PR_MAIN.BASE_ID", "NAME"));
 
 			if (dsContains("eResponse.17"))
-				mockedResponse.eResponse17 = CoalesceAndFormat("eResponse.17", db.GetValue("PR_MAIN.VEHCGPS"));
+				response.eResponse17 = CoalesceAndFormat("eResponse.17", db.GetValue("PR_MAIN.VEHCGPS"));
 
 			if (dsContains("eResponse.18"))
-				mockedResponse.eResponse18 = CoalesceAndFormat("eResponse.18", db.GetValue("PR_MAIN.VEHCUSNG"));
+				response.eResponse18 = CoalesceAndFormat("eResponse.18", db.GetValue("PR_MAIN.VEHCUSNG"));
 
 			var useOdom = 2;
 			// TryParse overwrites the initial 2 with 0 when parsing fails. For example, an empty
@@ -595,20 +595,20 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
 				// sent as 0 and the total goes to eResponse.22.
 				if (useOdom < 2 && lpmTool == 2 && !String.IsNullOrEmpty(db.GetValue("PR_MAIN.LPM_TOT")))
 				{
-					mockedResponse.eResponse19 = 0;
-					mockedResponse.eResponse19Specified = true;
+					response.eResponse19 = 0;
+					response.eResponse19Specified = true;
 				}
 				else if (!String.IsNullOrEmpty(db.GetValue("PR_MAIN.LPM_START")))
 				{
-					mockedResponse.eResponse19 =
+					response.eResponse19 =
 						Convert.ToDecimal(Format("eResponse.19", db.GetValue("PR_MAIN.LPM_START")));
-					mockedResponse.eResponse19Specified = true;
+					response.eResponse19Specified = true;
 				}
 				else //part not reporting, because incidents entered before the odometer was implemented does not have a starting reading
-					mockedResponse.eResponse19Specified = false;
+					response.eResponse19Specified = false;
 			}
 			else
-				mockedResponse.eResponse19Specified = false;
+				response.eResponse19Specified = false;
 
 			if (dsContains("eResponse.20"))
 			{
@@ -616,59 +616,59 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
 				// sent as 0, and LPM_PT goes to eResponse.21.
 				if (useOdom == 0 && lpmTool >= 1 && !String.IsNullOrEmpty(db.GetValue("PR_MAIN.LPM_PT")))
 				{
-					mockedResponse.eResponse20 = 0;
-					mockedResponse.eResponse20Specified = true;
+					response.eResponse20 = 0;
+					response.eResponse20Specified = true;
 				}
 				else if (!String.IsNullOrEmpty(db.GetValue("PR_MAIN.LPM_ATREF")))
 				{
-					mockedResponse.eResponse20 =
+					response.eResponse20 =
 						Convert.ToDecimal(Format("eResponse.20", db.GetValue("PR_MAIN.LPM_ATREF")));
-					mockedResponse.eResponse20Specified = true;
+					response.eResponse20Specified = true;
 				}
 				else
-					mockedResponse.eResponse20Specified = false;
+					response.eResponse20Specified = false;
 			}
 			else
-				mockedResponse.eResponse20Specified = false;
+				response.eResponse20Specified = false;
 
 			if (dsContains("eResponse.21"))
 			{
 				if (useOdom == 0 && lpmTool >= 1 && !String.IsNullOrEmpty(db.GetValue("PR_MAIN.LPM_PT")))
 				{
-					mockedResponse.eResponse21 =
+					response.eResponse21 =
 						Convert.ToDecimal(Format("eResponse.21", db.GetValue("PR_MAIN.LPM_PT")));
-					mockedResponse.eResponse21Specified = true;
+					response.eResponse21Specified = true;
 				}
 				else if (!String.IsNullOrEmpty(db.GetValue("PR_MAIN.LPM_ATREC")))
 				{
-					mockedResponse.eResponse21 =
+					response.eResponse21 =
 						Convert.ToDecimal(Format("eResponse.21", db.GetValue("PR_MAIN.LPM_ATREC")));
-					mockedResponse.eResponse21Specified = true;
+					response.eResponse21Specified = true;
 				}
 				else
-					mockedResponse.eResponse21Specified = false;
+					response.eResponse21Specified = false;
 			}
 			else
-				mockedResponse.eResponse21Specified = false;
+				response.eResponse21Specified = false;
 
 			if (dsContains("eResponse.22"))
 			{
 				if (useOdom < 2 && lpmTool == 2 && !String.IsNullOrEmpty(db.GetValue("PR_MAIN.LPM_TOT")))
 				{
-					mockedResponse.eResponse22 = Convert.ToDecimal(Format("eResponse.22", db.GetValue("PR_MAIN.LPM_TOT")));
-					mockedResponse.eResponse22Specified = true;
+					response.eResponse22 = Convert.ToDecimal(Format("eResponse.22", db.GetValue("PR_MAIN.LPM_TOT")));
+					response.eResponse22Specified = true;
 				}
 				else if (!String.IsNullOrEmpty(db.GetValue("PR_MAIN.LPM_END")))
 				{
-					mockedResponse.eResponse22 =
+					response.eResponse22 =
 						Convert.ToDecimal(Format("eResponse.22", db.GetValue("PR_MAIN.LPM_END")));
-					mockedResponse.eResponse22Specified = true;
+					response.eResponse22Specified = true;
 				}
 				else
-					mockedResponse.eResponse22Specified = false;
+					response.eResponse22Specified = false;
 			}
 			else
-				mockedResponse.eResponse22Specified = false;
+				response.eResponse22Specified = false;
 
 			
 			var dbResponseMode = "";
@@ -686,22 +686,22 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
 			if (string.IsNullOrEmpty(dbResponseMode) || IsNull(dbResponseMode)) //Response Mode to Scene is mandatory, cannot be null.
 			{
 				db.LogWarning("Response Mode to Scene is mandatory, cannot be null. Exporting as Emergent.");
-				mockedResponse.eResponse23 = EMSResponseMode.EmergentLightsandSirens;
+				response.eResponse23 = EMSResponseMode.EmergentLightsandSirens;
 			}
 			else
-				mockedResponse.eResponse23 =
+				response.eResponse23 =
 					(EMSResponseMode)EnumParse(typeof(EMSResponseMode), "Item" + dbResponseMode, true);
 
 			//eResponse.24
 			var listOfModes = db.GetValues("PR_RESPONSEMODE_DESCR.ID");
-			var mockedAdditionalMode = new List<eResponseEResponse24>();
+			var additionalModes = new List<eResponseEResponse24>();
 			// NY always sends not-recorded for additional response modes, whatever modes are
 			// charted.
 			if (listOfModes.Count == 0 || nemsisDataSet.Equals("NY"))
 			{
 				var additionalModeTag = new eResponseEResponse24();
 				additionalModeTag.NV = NOTRECORDED;
-				mockedAdditionalMode.Add(additionalModeTag);
+				additionalModes.Add(additionalModeTag);
 			}
 			else
 			{
@@ -717,7 +717,7 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
 								(EMSAdditionalResponseMode)EnumParse(typeof(EMSAdditionalResponseMode), "Item" + mode,
 									true);
 
-						mockedAdditionalMode.Add(additionalModeTag);
+						additionalModes.Add(additionalModeTag);
 					}
 				}
 			}
@@ -725,7 +725,7 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
 			var schedResponseMode = db.NEMSISLookup("PR_MAIN.SCHED", "response_mode_default_v3");
 			// With at most one entry and no selected mode, the scheduled default replaces the list
 			// when the data set enables it.
-			if (mockedAdditionalMode.Count <= 1 && mockedAdditionalMode.All(m => m.NV != null))
+			if (additionalModes.Count <= 1 && additionalModes.All(m => m.NV != null))
 			{
 				if (!string.IsNullOrEmpty(schedResponseMode)
 				    && db.QueryDataSetMeta(nemsisDataSet, "export_blank_respmode_as_sched").Equals("1"))
@@ -734,14 +734,14 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
 					additionalModeTagSCHED.Value =
 						(EMSAdditionalResponseMode)EnumParse(typeof(EMSAdditionalResponseMode),
 							schedResponseMode, true);
-					mockedAdditionalMode = new List<eResponseEResponse24>();
-					mockedAdditionalMode.Add(additionalModeTagSCHED);
+					additionalModes = new List<eResponseEResponse24>();
+					additionalModes.Add(additionalModeTagSCHED);
 				}
 			}
 
-			mockedResponse.eResponse24 = mockedAdditionalMode.ToArray();
+			response.eResponse24 = additionalModes.ToArray();
 			
-			return mockedResponse;
+			return response;
 		}
 
 		/// <summary>

@@ -21,7 +21,7 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
     private eVitalsEVitalsVitalGroup NullVitals(bool isNA, DispositionUtil thisDisposition)
     {
         int stroke_score = 0;
-        bool tempUnitSettingIsC = false;
+        bool correlationIsUsed = false;
         bool first = true;
 
         eVitalsEVitalsVitalGroup vitalsGroup = new nemsis34ems.eVitalsEVitalsVitalGroup();
@@ -96,7 +96,7 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
 
         if (dsContains("eVitals.24") || dsContains("eVitals.25"))
         {
-            vitalsGroup.eVitalsTemperatureGroup = Temperature(ref first, isNA, "-1", null, null, ref tempUnitSettingIsC);
+            vitalsGroup.eVitalsTemperatureGroup = Temperature(ref first, isNA, "-1", null, null, ref correlationIsUsed);
         }
 
         eVitalsEVitalsVitalGroupEVitals26 vitals26 = new nemsis34ems.eVitalsEVitalsVitalGroupEVitals26();

@@ -36,10 +36,10 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
 			string CorrelationID = "vital" + eventId;
 			bool usedCorrelation = false;
 			eVitalsEVitalsVitalGroup thisVitalGroup = new eVitalsEVitalsVitalGroup();
-			bool doTime = true;
-			// doTime is passed by ref and may be changed by the search. Its value after the call
+			bool mapToNemsis3 = true;
+			// mapToNemsis3 is passed by ref and may be changed by the search. Its value after the call
 			// is not used here.
-			DataRow printRow = customElements.Search("eVitals.26", ref doTime, eventId);
+			DataRow printRow = customElements.Search("eVitals.26", ref mapToNemsis3, eventId);
 			List<string> correlationSearch = new List<string>();
 			if (printRow != null)
 			{
@@ -209,8 +209,8 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
 				eVitalsEVitalsVitalGroupEVitals17 o2 = new eVitalsEVitalsVitalGroupEVitals17();
 				// Carbon monoxide is sent as "not reporting" only when the DP_VS_SPCO data point
 				// is "0", no SPCO value exists and there is no pertinent negative.
-				bool doCarbonMonoxide = DataPoints["DP_VS_SPCO"].ToString().Equals("0") ? true : false;
-				if (doCarbonMonoxide && String.IsNullOrEmpty(vitalRow["VS_SPCO"].ToString()) && db.GetValues(PERTNEG("eVitals.17", eventId)).Count == 0)
+				bool spcoDataPointOff = DataPoints["DP_VS_SPCO"].ToString().Equals("0") ? true : false;
+				if (spcoDataPointOff && String.IsNullOrEmpty(vitalRow["VS_SPCO"].ToString()) && db.GetValues(PERTNEG("eVitals.17", eventId)).Count == 0)
 				{
 					o2.NV = NOTREPORTING;
 					if (nemsisDataSet.Equals("NY"))

@@ -10,7 +10,7 @@ using nemsis34ems;
         {
             // eDisposition
             eDisposition dispo = new eDisposition(); // Note: This is out of order due to dispositionUtil usage for arriveTimeString.IsValid()
-            string triageOnly = db.GetValue("PR_MAIN.REC_TYPE").ToString();
+            string recType = db.GetValue("PR_MAIN.REC_TYPE").ToString();
 
             string outcome = db.StandardLookup("PR_MAIN.OUTCOME", "nemsis3").ToString();
             DataRow dispo_info = null;
@@ -325,7 +325,7 @@ using nemsis34ems;
             {
                 // When there is no receiving-unit mapping, record type "2" is reported as
                 // NotRecorded and every other type as NotApplicable.
-                if (triageOnly.Equals("2"))
+                if (recType.Equals("2"))
                     receivingArea.NV = NOTRECORDED;
                 else
                     receivingArea.NV = NOTAPPLICABLE;
@@ -554,15 +554,15 @@ using nemsis34ems;
             // eDisposition.02 value.
             if (dsContains("eDisposition.02"))
             {
-                bool destMagicBlankWA = destinationNotApplicable;
+                bool destination02NotApplicable = destinationNotApplicable;
                 eDispositionEDispositionDestinationGroupEDisposition02 destinationCode = new eDispositionEDispositionDestinationGroupEDisposition02();
                 // For IL, receiving type "0" forces the blank handling of eDisposition.02 even
                 // when the destination is applicable.
                 if (receiveOrDestination.Equals("0") && nemsisDataSet.Equals("IL"))
                 {
-                    destMagicBlankWA = true;
+                    destination02NotApplicable = true;
                 }
-                defaultNull(destinationCode, "eDisposition.02", ReceivingLocationID(ref dest01Compliant, locationState), destMagicBlankWA);
+                defaultNull(destinationCode, "eDisposition.02", ReceivingLocationID(ref dest01Compliant, locationState), destination02NotApplicable);
                 destinationGroup.eDisposition02 = destinationCode;
             }
             if (dsContains("eDisposition.01"))

@@ -992,12 +992,12 @@ namespace nemsisbase
             string sqlstring = "SELECT NVL(" + nemsis3col
                 + ", CODE) CODE FROM HOSPITAL_STATE_EXPORT WHERE state = :DATASET and HOSP_ID = :HOSPID";
             bool useDataset = true;
-            bool useDataset2 = false;
+            bool useService = false;
 
             if (dataset.Equals("BILL") || dataset.Substring(0, 2).Equals("US"))
             {
                 useDataset = false;
-                useDataset2 = true;
+                useService = true;
                 sqlstring = "SELECT DECODE(sb.FACILITY_ID, 'ST', NVL(" + nemsis3col + ", CODE), 'ID', h.hosp_id, null) CODE " 
                         + @" FROM HOSPITAL_STATE_EXPORT he, hospital h, services_billing_export_nemsis sb
                         WHERE sb.service_id = :SERVICEID and he.state(+) = h.state and he.hosp_id(+) = h.hosp_id and h.HOSP_ID(+) = :HOSPID";
@@ -1019,7 +1019,7 @@ namespace nemsisbase
                     cmdLookup.Parameters.Add(new OracleParameter("DATASET", dataset));
                 }
 
-                if (useDataset2)
+                if (useService)
                 {
                     cmdLookup.Parameters.Add(new OracleParameter("SERVICEID", Convert.ToInt32(serviceID)));
                 }

@@ -625,7 +625,7 @@ public partial class evteZaPCR : nemsis334ems.NorraTiaSetHeaderPatientCareReport
             {
                 eHistory08List = new List<nemsis334ems.eHistoryEHistory08>();
                 eHistory08 = new nemsis334ems.eHistoryEHistory08();
-                eHistory08.PN = ("8801023");
+                eHistory08.PN = UNABLE_TO_COMPLETE;
                 eHistory08List.Add(eHistory08);
             }
         }

@@ -431,7 +431,7 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
             // Integers from 1 to 9 or above 500 are exported as a pertinent negative code instead
             // of a value. A value of 0 is not caught here and is formatted as it is.
             if (isInt && intVal > 0 && (intVal < 10 || intVal > 500))
-                diastolic.PN = "8801023";
+                diastolic.PN = UNABLE_TO_COMPLETE;
             else if (stringVal.ToUpper().Equals("P"))
                 diastolic.Value = "P"; // indicates pulse system is used?
             else if (isInt)
@@ -531,7 +531,7 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
 
         // The group counts as unavailable only when the rhythm list is a single entry whose NV is
         // 7701001.
-        bool isCardiacGroupNotAvailable = (eVitals03.Count == 1 && !string.IsNullOrEmpty(eVitals03[0].NV) && eVitals03[0].NV.Equals("7701001")) ? true : false;
+        bool isCardiacGroupNotAvailable = (eVitals03.Count == 1 && !string.IsNullOrEmpty(eVitals03[0].NV) && eVitals03[0].NV.Equals(NOTAPPLICABLE)) ? true : false;
         cardiacRhythm.eVitals03 = eVitals03.ToArray();
 
         // ECG Type

@@ -80,7 +80,7 @@ public partial class Nemsis3Demog : DEMInterface
             if (db.SendNotReporting("dVehicle.04"))
             {
                 // This is the same code as NOTREPORTING.
-                dVehicle04.NV = "7701005";
+                dVehicle04.NV = NOTREPORTING;
             }
             else if (!String.IsNullOrEmpty(tailReg["VEHICLE_TYPE"].ToString()))
             {
@@ -97,7 +97,7 @@ public partial class Nemsis3Demog : DEMInterface
             {
                 // This is the same code as NOTRECORDED. It is reached only when neither the tail
                 // nor the corresponding unit has a vehicle type.
-                dVehicle04.NV = "7701003";
+                dVehicle04.NV = NOTRECORDED;
             }
 
             group.dVehicle04 = dVehicle04;
@@ -120,11 +120,11 @@ public partial class Nemsis3Demog : DEMInterface
             string modelYear = tailReg["MODEL_YEAR"].ToString();
 
             if (db.SendNotReporting("dVehicle.10"))
-                dVehicle10.NV = "7701005";
+                dVehicle10.NV = NOTREPORTING;
             else if (!String.IsNullOrEmpty(modelYear))
                 dVehicle10.Value = modelYear;
             else
-                dVehicle10.NV = "7701003";
+                dVehicle10.NV = NOTRECORDED;
         }
         else
         {

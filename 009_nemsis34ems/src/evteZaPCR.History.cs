@@ -496,7 +496,7 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
 		{
             listMedHistory = listMedHistory = new List<eHistoryEHistory08>();
             eHistoryEHistory08 = new eHistoryEHistory08();
-			eHistoryEHistory08.PN = "8801023";   //Unable to complete
+			eHistoryEHistory08.PN = UNABLE_TO_COMPLETE;
 			listMedHistory.Add(eHistoryEHistory08);
 		}
 

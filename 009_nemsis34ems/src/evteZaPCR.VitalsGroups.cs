@@ -259,7 +259,7 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
             // through as the literal value.
             if (bpdIsInt && bpdValue > 0 && (bpdValue < 10 || bpdValue > 500))
             {
-                e_BPD.PN = "8801023";
+                e_BPD.PN = UNABLE_TO_COMPLETE;
             }
             else if (bpd.ToUpper().Equals("P")) e_BPD.Value = "P";
             //Ennn = Integer value (where nnn = assesed BP) ex: “80”
@@ -333,7 +333,7 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
         // "Not available" means exactly one rhythm entry carrying NV 7701001. It then drives
         // eVitals04 and eVitals05 to not applicable, unless a cardiac procedure makes the ECG type
         // required.
-        Boolean isCardiacGroupNotAvailable = rhythmXML.Count == 1 && (!String.IsNullOrEmpty(rhythmXML[0].NV) && rhythmXML[0].NV.Equals("7701001"));
+        Boolean isCardiacGroupNotAvailable = rhythmXML.Count == 1 && (!String.IsNullOrEmpty(rhythmXML[0].NV) && rhythmXML[0].NV.Equals(NOTAPPLICABLE));
         e_VitalCardiacRhythmGroup.eVitals03 = rhythmXML.ToArray();
         e_VitalCardiacRhythmGroup.eVitals04 = ProcesseVitals04_EKGType(vitalNotApplicable, isCardiacGroupNotAvailable, cardiacRequired, eVitals04Default, vitalDT, ecgtype);
 

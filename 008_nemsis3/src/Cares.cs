@@ -689,7 +689,7 @@ public class Cares
     }
     
     /// <summary>
-    /// CARES chokes on invalid date of birth (EMS-2413)
+    /// CARES chokes on invalid date of birth
     /// </summary>
     private void ProcessDOB()
     {
@@ -704,7 +704,7 @@ public class Cares
     }
 
     /// <summary>
-    /// CARES chokes on "other" gender (EMS-2414)
+    /// CARES chokes on "other" gender
     /// </summary>
     private void ProcessGender()
     {

@@ -301,7 +301,7 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
         if (dsContains("ePatient.01"))
         {
             // this code is a little bit hard to follow, but there are two scenarios where we want to use the PTID for
-            // patient 01 which is why you see a rather complex condition (see Jira EPPP-223)
+            // patient 01 which is why you see a rather complex condition
             // 1. For TELEH if there's an actual patient ID being used
             // 2. The value in DATASET_SETTINGS.NEMSIS3_EXPORT_EPATIENT_01 field is a "1" which in this case we choose to
             //    use PTID

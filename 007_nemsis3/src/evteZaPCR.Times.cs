@@ -339,8 +339,7 @@ public partial class evteZaPCR
         bool isGMT = db.QueryDataSetMeta(nemsisDataSet, "V3_USE_GMT").Equals("1");
         if (isGMT)
         {
-            DateTime gmt = TimeZoneInfo.ConvertTimeToUtc(parsedTime, TimeZoneInfo.FindSystemTimeZoneById(ServiceInfo["MSTZ_ID"].ToString()));
-            return gmt;
+            return TimeZoneInfo.ConvertTimeToUtc(parsedTime, TimeZoneInfo.FindSystemTimeZoneById(ServiceInfo["MSTZ_ID"].ToString()));
         }
         return parsedTime;
     }

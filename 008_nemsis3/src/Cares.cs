@@ -403,7 +403,7 @@ public class Cares
 
         // Strings are passed into this method as objects
         // Sometimes
-        if(o.GetType() == typeof(string) || o.GetType() == typeof(string))
+        if(o.GetType() == typeof(string))
         {
             return !string.IsNullOrEmpty(((string)o).Trim());
         }

@@ -506,13 +506,11 @@ public partial class Nemsis3Demog : DEMInterface
     {
         if (nemsisDataSet.Equals("BILL"))
         {
-            var vehicles = ProcessVehicles(serviceID);
-            return vehicles;
+            return ProcessVehicles(serviceID);
         }
         else
         {
-            var vehicles = Units(serviceID);
-            return vehicles;
+            return Units(serviceID);
         }
     }
 

@@ -219,7 +219,7 @@ public class Cares
 
         Type t = o.GetType();
 
-        if (t == typeof(string) || t == typeof(string)) return !string.IsNullOrEmpty(((string)o).Trim());
+        if (t == typeof(string)) return !string.IsNullOrEmpty(((string)o).Trim());
 
         if (IsNumericType(o)) return true; // check all numeric values
 

@@ -126,8 +126,7 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
             font2.Dispose();
         }
         System.Drawing.ImageConverter converter = new System.Drawing.ImageConverter();
-        byte[] fileArr = (byte[])converter.ConvertTo(Img, typeof(byte[]));
-        return fileArr;
+        return (byte[])converter.ConvertTo(Img, typeof(byte[]));
     }
 
     public void NEMSISSignatures(List<eOtherEOtherSignatureGroup> list)
@@ -704,7 +703,7 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
             eOtherEOtherEMSCrewMemberGroup eOtherEOtherEMSCrewMemberGroup = new eOtherEOtherEMSCrewMemberGroup();
             eOtherEOtherEMSCrewMemberGroupEOther05 eOther05 = new eOtherEOtherEMSCrewMemberGroupEOther05();
 
-            if ((long)NEMSIS3VERSION_TARGET.CompareTo(NEMSISVERSION_350) >= 0 & exposureIsTracked)
+            if (NEMSIS3VERSION_TARGET.CompareTo(NEMSISVERSION_350) >= 0 & exposureIsTracked)
             { //PR_EXPOSURE for NEMSIS 3.5.0 - eOther.05
                 eOther05.NV = NOTREPORTING;
                 eOtherEOtherEMSCrewMemberGroup.eOther05 = eOther05;

@@ -286,8 +286,7 @@ public partial class evteZaPCR : nemsis34ems.NorraTiaSetHeaderPatientCareReport
         {
             // The stored time is read as local to the service's time zone from MSTZ_ID, and
             // FindSystemTimeZoneById throws if that id is unknown on the host.
-            DateTime day = TimeZoneInfo.ConvertTimeToUtc(incident, TimeZoneInfo.FindSystemTimeZoneById(ServiceInfo["MSTZ_ID"].ToString()));
-            return day;
+            return TimeZoneInfo.ConvertTimeToUtc(incident, TimeZoneInfo.FindSystemTimeZoneById(ServiceInfo["MSTZ_ID"].ToString()));
         }
         return incident;
     }

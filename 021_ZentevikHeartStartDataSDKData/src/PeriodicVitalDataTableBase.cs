@@ -371,8 +371,7 @@ namespace Zentevik.HeartStart.DataSDK.Data
                     object prop = column.ExtendedProperties["unit"];
                     if (prop != null)
                     {
-                        MeasurementUnit unit = (MeasurementUnit)prop;
-                        return unit;
+                        return (MeasurementUnit)prop;
                     }
                 }
                 catch (Exception)
@@ -412,8 +411,7 @@ namespace Zentevik.HeartStart.DataSDK.Data
                     object expval = column.ExtendedProperties[column_type_property_name];
                     if (expval != null)
                     {
-                        bool isval = (bool)expval;
-                        return isval;
+                        return (bool)expval;
                     }
                 }
                 catch (Exception)

@@ -29,8 +29,7 @@ namespace pelsaZo.Framework.Data.Gateway
 		{
             try {
                 sql = this.ParameterReplace(sql, parameters);
-                var dt = database.CreateCommand(sql).AsDataTable();
-                return dt;
+                return database.CreateCommand(sql).AsDataTable();
             }
             catch (Exception e)
             {
@@ -43,8 +42,7 @@ namespace pelsaZo.Framework.Data.Gateway
             try
             {
                 sql = this.ParameterReplace(sql, parameters);
-                var o = database.CreateCommand(sql).AsScalar<object>();
-                return o;
+                return database.CreateCommand(sql).AsScalar<object>();
             }
             catch (Exception e)
             {
@@ -162,8 +160,7 @@ namespace pelsaZo.Framework.Data.Gateway
 
 		public DataTable CreateCommand(string sql)
 		{
-            var dt = database.CreateCommand(sql).AsDataTable();
-            return dt;
+            return database.CreateCommand(sql).AsDataTable();
         }
 
 		private DataTable GetViewDataTable(string viewName, Dictionary<String, string> parameterMappings)
@@ -172,8 +169,7 @@ namespace pelsaZo.Framework.Data.Gateway
             // Unlike ParameterReplace, this neither orders keys by length nor rejects values equal
             // to a key, and a null dictionary throws here.
             parameterMappings.ForEach(kv => sql = sql.Replace(kv.Key, QuoteValue(kv.Value)));
-            var dt = database.CreateCommand(sql).AsDataTable();
-            return dt;
+            return database.CreateCommand(sql).AsDataTable();
         }
 
 		public int GetServiceId()

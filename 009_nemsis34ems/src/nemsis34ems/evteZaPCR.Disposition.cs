@@ -582,7 +582,7 @@ using nemsis34ems;
                         name = db.GetHospitalStateName(destinationGroup.eDisposition02?.Value, locationID, nemsisDataSet);
                     else if (receiveOrDestination.Equals("1") && !string.IsNullOrEmpty(locationID))
                         name = db.GetEMSStateName(locationID, nemsisDataSet);
-                    else if (override1.Equals("2") && receiveOrDestination.Equals("0") && destinationGroup.eDisposition02 != null && !string.IsNullOrEmpty(destinationGroup.eDisposition02.Value))
+                    else if (override1.Equals("2") && receiveOrDestination.Equals("0") && !string.IsNullOrEmpty(destinationGroup.eDisposition02?.Value))
                         name = db.GetOtherStateName(destinationGroup.eDisposition02.Value, nemsisDataSet);
                 }
                    

@@ -792,20 +792,22 @@ namespace MDTComm
                     {
                         if (messLength == 0)
                         {
-                            if (checked(length - i) < 4)
+                            if (checked(length - i + messStore.Length) < 4)
                             {
-                                messStore.Write(e.Segment.Buffer, i, length);
+                                messStore.Write(e.Segment.Buffer, i, checked(length - i));
                                 break;
                             }
                             else
                             {
+                                int hLen = checked((int)(4 - messStore.Length));
+                                messStore.Write(e.Segment.Buffer, i, hLen);
+                                messLength = BitConverter.ToInt32(messStore.ToArray(), 0);
                                 if (messStore.Length > 0L)
                                 {
                                     messStore.Close();
                                     messStore = new MemoryStream();
                                 }
-                                messLength = BitConverter.ToInt32(e.Segment.Buffer, i);
-                                i = checked(i + 4);
+                                i = checked(i + hLen);
                             }
                         }
                         else
@@ -822,10 +824,10 @@ namespace MDTComm
                                 if (Operators.CompareString(sTemp, "", false) != 0)
                                 {
                                     mdtCommDT.MakeRecieveFile(sTemp + '\x0001');
-                                    messStore.Close();
-                                    messStore = new MemoryStream();
-                                    messLength = 0;
                                 }
+                                messStore.Close();
+                                messStore = new MemoryStream();
+                                messLength = 0;
                                 i = length;
                             }
                             else
@@ -836,10 +838,10 @@ namespace MDTComm
                                 if (Operators.CompareString(sReturn, "", false) != 0)
                                 {
                                     mdtCommDT.MakeRecieveFile(sReturn + '\x0001');
-                                    messStore.Close();
-                                    messStore = new MemoryStream();
-                                    messLength = 0;
                                 }
+                                messStore.Close();
+                                messStore = new MemoryStream();
+                                messLength = 0;
                                 i = checked((int)(imissing + i));
                             }
                         }

@@ -191,6 +191,17 @@ namespace MDTComm.Tests
                     server.Send(first, 10, first.Length - 10, SocketFlags.None);
                     terminal.Expect("time stamp: 3.3.2021.9.5.7");
 
+                    // A length header split across segments, then replies that decrypt to nothing.
+                    byte[] second = Frame("CURTSP|3.3.2021.9.5.8");
+                    server.Send(first.Concat(second.Take(2)).ToArray());
+                    Thread.Sleep(300);
+                    server.Send(second.Skip(2).ToArray());
+                    terminal.Expect("time stamp: 3.3.2021.9.5.8");
+                    server.Send(Frame(""));
+                    Thread.Sleep(300);
+                    server.Send(Frame("").Concat(Frame("CURTSP|3.3.2021.9.5.9")).ToArray());
+                    terminal.Expect("time stamp: 3.3.2021.9.5.9");
+
                     // One segment: a document's header, its bytes, its end and another reply.
                     byte[] document = Encoding.ASCII.GetBytes("refusal form, page 1");
                     server.Send(Frame("ATTCHM|" + document.Length + "|forms|refusal.txt")

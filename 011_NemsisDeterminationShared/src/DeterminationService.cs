@@ -68,7 +68,7 @@ namespace NemsisDetermination.Shared
         }
 
         /// <summary>
-        /// Resets the chart, both lists and the working DataSet so each PRID starts from an empty result, then loads
+        /// Resets the chart, both lists, the determination value and the working DataSet so each PRID starts from an empty result, then loads
         /// data before deciding.
         /// </summary>
         public void SetExportedDataSets(ulong prid)
@@ -77,6 +77,7 @@ namespace NemsisDetermination.Shared
             ChartInfo.PRID = prid;
             ExportDataSetList = new List<string>();
             _configuredDatasetList = new List<string>();
+            _determinationValue = null;
             _lib.DetermineDS = new DataSet();
 
             loadBaseQueries();
@@ -118,15 +119,13 @@ namespace NemsisDetermination.Shared
         {
             /// Get the ServiceID for this PRID
             query(DataQuery.SERVICES_NEMSIS, "SERVICES_NEMSIS");
-            // Reads row zero before the row count check below, so a service with no
-            // SERVICES_NEMSIS row throws here.
-            _ChartInfo.ServiceID = Convert.ToInt32(DetermineDS.Tables["SERVICES_NEMSIS"].Rows[0]["SERVICE_ID"]);
 
             /// Accumulate some things that you can think of as providing additional
             /// context for doing the work at hand (ie: work about finding the right
             /// export code for a given NEMSIS file.)
             if (DetermineDS.Tables["SERVICES_NEMSIS"].Rows.Count > 0)
             {
+                _ChartInfo.ServiceID = Convert.ToInt32(DetermineDS.Tables["SERVICES_NEMSIS"].Rows[0]["SERVICE_ID"]);
                 _determinationValue = DetermineDS.Tables["SERVICES_NEMSIS"].Rows[0]["dataset_determinate"].ToString();
                 _ChartInfo.ServiceNEMSISDefaultState = DetermineDS.Tables["SERVICES_NEMSIS"].Rows[0]["state"].ToString();
             }

@@ -118,6 +118,20 @@ insert into pr_resuscitation values (2, 'Y');";
 		}
 
 		[Fact]
+		public void ChartOfServiceWithoutNemsisSettingsGetsOnlyItsCustomDataSets()
+		{
+			string rows = Determination("KY", "1") + @"
+insert into services values (2, 'Other', '1');
+insert into services_custom_datasets values (2, 'HIE');
+insert into pr_main (prid, service_id) values (2, 2);";
+			DatasetDetermination engine = new DeterminationDb(rows).Engine();
+
+			Assert.Equal("KY", engine.GetNemsisDatasetInfoCsv(1));
+			// Nothing of chart 1's determination carries over to chart 2.
+			Assert.Equal("HIE", engine.GetNemsisDatasetInfoCsv(2));
+		}
+
+		[Fact]
 		public void IllinoisChartGetsItsEmsSystemOnce()
 		{
 			string rows = Determination("IL", "1") + @"

@@ -110,7 +110,8 @@ namespace Schematron
                     }
                     else if (string.IsNullOrEmpty(entry.ErrorLevel))
                     {
-                        entry.PassFail = PassFail.PASS;
+                        // A failed assert without a role is still a failure.
+                        entry.PassFail = assertDiag.Name.LocalName.Equals(FAILED_ASSERT_ELT) ? PassFail.ERROR : PassFail.PASS;
                     }
                     else
                     {

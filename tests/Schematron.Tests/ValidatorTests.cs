@@ -71,11 +71,12 @@ namespace Schematron.Tests
         {
             string svrl = "<schematron-output xmlns=\"http://purl.oclc.org/dsdl/svrl\">"
                 + "<active-pattern name=\"Age\"/><fired-rule context=\"ePatient\"/><failed-assert role=\"[ERROR]\" test=\"false()\"><text>Age</text></failed-assert>"
-                + "<active-pattern name=\"Gender\"/><fired-rule context=\"ePatient\"/></schematron-output>";
+                + "<active-pattern name=\"Gender\"/><fired-rule context=\"ePatient\"/>"
+                + "<active-pattern name=\"Weight\"/><failed-assert test=\"false()\"><text>Weight</text></failed-assert></schematron-output>";
 
             SchematronResult result = SchematronHandler.Parse("rules.xsl", svrl);
 
-            Assert.Equal(new[] { "ERROR Age", "PASS Gender" }, result.Rows.Cast<ValidationEntry>().Select(r => r.PassFail + " " + r.Pattern));
+            Assert.Equal(new[] { "ERROR Age", "PASS Gender", "ERROR Weight" }, result.Rows.Cast<ValidationEntry>().Select(r => r.PassFail + " " + r.Pattern));
         }
 
         [Fact]

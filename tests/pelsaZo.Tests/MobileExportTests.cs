@@ -79,5 +79,13 @@ insert into PR_VITALS (PRID, EVENTID, DT, VS_SAO2) values (2002, 1, '2024-06-01 
 			Assert.Equal("0", db.QueryDataSetMeta("WY", "no_such_setting"));
 			Assert.Equal("0", db.QueryDataSetMeta("KY", "export_national_custom"));
 		}
+
+		[Fact]
+		public void EmsNameIsTheNameOfTheAskedEms()
+		{
+			pelsaZoDB db = Database(new MobileDb(Chart + "insert into EMS (ID, NAME) values (3, 'Lake Rescue'), (4, 'Hill Ambulance');"));
+
+			Assert.Equal("Hill Ambulance", db.GetEMSStateName("4", "WY"));
+		}
 	}
 }

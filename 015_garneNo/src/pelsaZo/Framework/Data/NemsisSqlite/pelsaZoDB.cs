@@ -750,7 +750,7 @@ namespace pelsaZo.Framework.Data.NemsisSqlite
         {
             try
             {
-                var dt = this._mobileExportGateway.QueryCodeTable("EMS", "1=1", "NAME");
+                var dt = QueryCodeTableP("EMS", new Dictionary<string, string> { { "ID", hospID } }, "NAME");
                 if (dt.Rows.Count > 0)
                 {
                     return dt.Rows[0]["NAME"].ToSafeString();

@@ -147,13 +147,13 @@ namespace nemsis3WS
                         if (WSID > 0)
                         {
                             SendDataToNEMSISWebService(returnResults, requestType, ws, dp, REQUESTDATASCHEMA.DEMDATASET, schemaVersion);
-                            // Checked before report processing so only transport-level errors on
-                            // the send set this message.
+                            ProcessWebServiceReportResults(returnResults, requestType, WSID, serviceid.ToString());
+                            // Checked after report processing, which logs a rejection (status -1)
+                            // as an error.
                             if (returnResults.Log.HasErrors)
                             {
                                 errMsg = "Submission failed. Try manual submission.";
                             }
-                            ProcessWebServiceReportResults(returnResults, requestType, WSID, serviceid.ToString());
                         }
                     }
                     else

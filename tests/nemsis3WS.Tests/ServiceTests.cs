@@ -257,13 +257,25 @@ namespace nemsis3WS.Tests
         }
 
         [Fact]
-        public void SubmitDemogToNemsisBasedOnThresholdAnswersBlankWhenSent()
+        public void SubmitDemogToNemsisBasedOnThresholdAnswersBlankWhenSentAndFailedWhenRefused()
         {
             NewUnitID();
 
             Assert.Equal("", service.Site.Call("SubmitDemogToNemsisBasedOnThreshold", "3.4.0", 1, "WY", ServiceSite.WSID, 7, false));
             Assert.Equal(1m, LastLog("attempted_transfer", "service_id = 1"));
             Assert.Equal(1m, LastLog("status_code", "service_id = 1"));
+
+            // The server refuses the connection's credentials (status -1).
+            NewUnitID();
+            ServiceSite.Execute("update tb_nemsis3_webservices set password = 'wrong' where id = 801");
+            try
+            {
+                Assert.Equal("Submission failed. Try manual submission.", service.Site.Call("SubmitDemogToNemsisBasedOnThreshold", "3.4.0", 1, "WY", ServiceSite.WSID, 7, false));
+            }
+            finally
+            {
+                ServiceSite.Execute("update tb_nemsis3_webservices set password = 'secret' where id = 801");
+            }
         }
 
         [Fact]

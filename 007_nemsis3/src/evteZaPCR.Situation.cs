@@ -429,7 +429,7 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
                 foreach (String id in db.GetValues("PR_PT_ACTIVITY.ID"))
                 {
                     // .ICD10 holds the NEMSIS 3.5 value
-                    eSituation17.Value = db.StandardLookup("PR_PT_ACTIVITY.ID", "ICD10");
+                    eSituation17.Value = db.StandardLookupByValue("TB_PT_ACTIVITY", id, "ICD10");
                     // A new object is created per row so the entries in the list stay distinct.
                     eSituation17Array.Add(eSituation17);
                     eSituation17 = new eSituationESituation17();

@@ -192,7 +192,7 @@ public partial class Nemsis3Demog : nemsisbase.DEMInterface
             // equals the string "1".
             if (configRow["RECURRENCE"].Equals("1"))
             {
-                configGroup.dCustomConfiguration04 = nemsis334demog.YesNoValues.Item1;
+                configGroup.dCustomConfiguration04 = nemsis334demog.YesNoValues.Yes;
             }
             else
             {

@@ -196,10 +196,10 @@ public partial class evteZaPCR : nemsis334ems.NorraTiaSetHeaderPatientCareReport
                         continue;
                     }
                     else {
-                        // First throws when tb_nemsis3_riskfact has no row for this code.
+                        // A code that has no row in tb_nemsis3_riskfact keeps its mapped value.
                         // nemsisCode is concatenated unquoted, so it has to be numeric.
-                        System.Data.DataRow nemsis3CodeRow = System.Linq.Enumerable.First<System.Data.DataRow>(db.QueryCodeTable("tb_nemsis3_riskfact", ("NEMSIS3 = " + nemsisCode), "*"));
-                        if ((string.IsNullOrEmpty(nemsis3CodeRow["NEMSIS3_CODE_VERSION"].ToString()) == false)) {
+                        System.Data.DataRow nemsis3CodeRow = System.Linq.Enumerable.FirstOrDefault<System.Data.DataRow>(db.QueryCodeTable("tb_nemsis3_riskfact", ("NEMSIS3 = " + nemsisCode), "*"));
+                        if ((nemsis3CodeRow != null) && (string.IsNullOrEmpty(nemsis3CodeRow["NEMSIS3_CODE_VERSION"].ToString()) == false)) {
                             // The stored code is replaced by the one valid for the configured
                             // NEMSIS version before it is classified as null, pertinent negative
                             // or value.

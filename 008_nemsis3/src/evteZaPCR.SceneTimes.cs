@@ -513,8 +513,7 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
             defaultNull(sceneValScene06, "eScene.06", str);
         }
 
-        // This compares the element object with an enum value, not its Value property.
-        if (sceneValScene06.Equals(NumberOfPatientsAtScene.Item2))
+        if (sceneValScene06.Value.Equals(NumberOfPatientsAtScene.Item2))
         {
             if (base.eDisposition.eDisposition12.Equals(IncidentPatientDisposition.Item4) ||
                 base.eDisposition.eDisposition12.Equals(IncidentPatientDisposition.Item5) ||

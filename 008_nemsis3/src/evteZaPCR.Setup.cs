@@ -373,7 +373,7 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
         string allow_scene_while_reporting_party = this.db.QueryDataSetMeta(this.nemsisDataSet, "allow_scene_for_not_applicable");
         DispositionUtil disposition = new DispositionUtil(nemsisDataSet, recType, allow_scene_while_reporting_party);
         // The response section has to exist first, because eResponse07 is read from it here.
-        pcr.eDisposition = this.Disposition(ref disposition, (int)pcr.eResponse.eResponse07);
+        pcr.eDisposition = base.eDisposition = this.Disposition(ref disposition, (int)pcr.eResponse.eResponse07);
 
         #region Setup time defaul
         // Set default values for the time strings 

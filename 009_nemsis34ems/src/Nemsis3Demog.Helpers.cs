@@ -177,7 +177,7 @@ public partial class Nemsis3Demog : DEMInterface
 
             //recurrence
             if (customConfigRow["RECURRENCE"].Equals("1"))
-                tmp.dCustomConfiguration04 = default(YesNoValues);
+                tmp.dCustomConfiguration04 = YesNoValues.Item9923003;
             else
                 tmp.dCustomConfiguration04 = default(YesNoValues);
 

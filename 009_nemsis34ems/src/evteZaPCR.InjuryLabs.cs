@@ -178,13 +178,13 @@ public partial class evteZaPCR:NorraTiaSetHeaderPatientCareReport {
                     // A mapped value of "0" logs an error and the code is skipped.
                     if(valueNew.Equals("0")) { db.LogError("Risk Factor not mapped."); continue; }
                     else {
-                        // First() throws when tb_nemsis3_riskfact has no row for valueNew, so
-                        // every mapped impact code needs a matching row.
+                        // A valueNew that has no row in tb_nemsis3_riskfact keeps its mapped
+                        // value.
                         DataRow safetyRow = db.QueryCodeTable("tb_nemsis3_riskfact",
-                            "NEMSIS3 = " + valueNew).First();
+                            "NEMSIS3 = " + valueNew).FirstOrDefault();
                         // When a code-version column is set, the value is replaced by the
                         // version-specific code for NEMSIS3VERSION before the checks below.
-                        if(!String.IsNullOrEmpty(safetyRow["NEMSIS3_CODE_VERSION"].ToString()))
+                        if(safetyRow != null && !String.IsNullOrEmpty(safetyRow["NEMSIS3_CODE_VERSION"].ToString()))
                             valueNew = db.CodeVersionLookup(NEMSIS3VERSION,
                                 safetyRow["NEMSIS3_CODE_VERSION"].ToString(), "");
                     }

@@ -558,16 +558,15 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
         else
             defaultNull(persons, "eScene.06", number_of_persons_on_scene, false);
 
-        // This compares the eScene06 object itself with an enum value, so it only replaces the
-        // element with Not Applicable if that Equals call matches.
+        // No patients at scene with a cancelled or no-patient disposition: Not Applicable.
         if (
 #if NEMSIS350
-            persons.Equals(NumberOfPatientsAtScene.Item2707003) &&
+            persons.Value.Equals(NumberOfPatientsAtScene.Item2707003) &&
             (eDisposition.eDispositionIncidentDispositionGroup.eDisposition27.Equals(UnitDisposition.Item4227003)
             || eDisposition.eDispositionIncidentDispositionGroup.eDisposition27.Equals(UnitDisposition.Item4227005)
             || eDisposition.eDispositionIncidentDispositionGroup.eDisposition27.Equals(UnitDisposition.Item4227009))
 #else
-            persons.Equals(NumberOfPatientsAtScene.Item2) &&
+            persons.Value.Equals(NumberOfPatientsAtScene.Item2) &&
             (eDisposition.eDisposition12.Equals(IncidentPatientDisposition.Item4)
             || eDisposition.eDisposition12.Equals(IncidentPatientDisposition.Item5)
             || eDisposition.eDisposition12.Equals(IncidentPatientDisposition.Item6))

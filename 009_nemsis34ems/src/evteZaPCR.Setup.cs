@@ -205,7 +205,7 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
         // Disposition depends on eResponse07, so Response() must run before Disposition().
         int disposition = (int)pcr.eResponse.eResponse07;
 
-        pcr.eDisposition = Disposition(ref dUtil, disposition);
+        pcr.eDisposition = eDisposition = Disposition(ref dUtil, disposition);
         #endregion
 
         #region eTimes

@@ -450,7 +450,7 @@ public partial class evteZaPCR : NorraTiaSetHeaderPatientCareReport
         {
             foreach (string id in db.GetValues("PR_PT_ACTIVITY.ID"))
             {
-                procedure.Value = db.StandardLookup("PR_PT_ACTIVITY.ID", "ICD10");
+                procedure.Value = db.StandardLookupByValue("TB_PT_ACTIVITY", id, "ICD10");
                 procedures.Add(procedure);
                 procedure = new eSituationESituation17();
             }

@@ -135,6 +135,7 @@ create table if not exists pr_procedures (prid numeric);
 alter table pr_procedures add column if not exists assessed_by varchar(4000), add column if not exists attempts varchar(4000), add column if not exists "authorization" varchar(4000), add column if not exists authorized_physician varchar(4000), add column if not exists comments varchar(4000), add column if not exists complication varchar(4000), add column if not exists consult_eventid numeric, add column if not exists dt timestamp, add column if not exists entered_by varchar(4000), add column if not exists eventid numeric, add column if not exists field1 varchar(4000), add column if not exists field2 varchar(4000), add column if not exists field3 varchar(4000), add column if not exists field4 varchar(4000), add column if not exists field5 varchar(4000), add column if not exists field6 varchar(4000), add column if not exists field7 varchar(4000), add column if not exists id numeric, add column if not exists insert_ts timestamp, add column if not exists nemsis3 numeric, add column if not exists outcome varchar(4000), add column if not exists performed_by_state_id numeric, add column if not exists procedure varchar(4000), add column if not exists procsize varchar(4000), add column if not exists pta varchar(4000), add column if not exists response varchar(4000), add column if not exists role_performed varchar(4000), add column if not exists role_performed_by varchar(4000), add column if not exists s varchar(4000), add column if not exists seq numeric, add column if not exists success varchar(4000), add column if not exists u varchar(4000), add column if not exists user_id numeric;
 create table if not exists pr_pt_activity (prid numeric);
 alter table pr_pt_activity add column if not exists id numeric;
+create table if not exists tb_pt_activity (id numeric, icd10 varchar(20));
 create table if not exists pr_pt_email (prid numeric);
 create table if not exists pr_pt_employer (prid numeric);
 alter table pr_pt_employer add column if not exists industry varchar(4000), add column if not exists occupation varchar(4000);
@@ -851,7 +852,7 @@ insert into tb_charts_meta (table_name, column_name, ct, ctidfield, data_in_pare
   ('PR_PTMAIN', 'RESIDENT', 'TB_RESIDENT', 'ID', 0),
   ('PR_PTMAIN', 'SEX', 'TB_SEX', 'ID', 0),
   ('PR_PTMAIN', 'STATE', 'TB_STATE', 'ID', 0),
-  ('PR_PT_ACTIVITY', 'ID', 'TB_PT_ACTIVITY_ID', 'ID', 0),
+  ('PR_PT_ACTIVITY', 'ID', 'TB_PT_ACTIVITY', 'ID', 0),
   ('PR_PT_EMPLOYER', 'INDUSTRY', 'TB_INDUSTRY', 'ID', 0),
   ('PR_PT_EMPLOYER', 'OCCUPATION', 'TB_OCCUPATION', 'ID', 0),
   ('PT_EMPLOYER', 'COUNTRY', 'TB_COUNTRY', 'ID', 0),

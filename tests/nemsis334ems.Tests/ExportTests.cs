@@ -96,6 +96,9 @@ public class ExportTests : IClassFixture<ExportFixture>
         Assert.Equal("7052", Text(doc, "//n:eMedications.MedicationGroup/n:eMedications.03"));
         Assert.Equal("Fell from ladder, right wrist pain.", Text(doc, "//n:eNarrative/n:eNarrative.01"));
         Assert.Equal("4212033", Text(doc, "//n:eDisposition/n:eDisposition.12"));
+        // The impact code has no risk factor row, so it is sent as mapped.
+        Assert.Equal("2904001", Text(doc, "//n:eInjury/n:eInjury.04"));
+        Assert.Equal(new[] { "Y93.01", "Y93.11" }, doc.SelectNodes("//n:eSituation.17", Nemsis(doc)).Cast<XmlNode>().Select(n => n.InnerText));
         // An element the data set leaves out is sent as Not Reporting, and a not-value is nil.
         var agencyId = (XmlElement)doc.SelectSingleNode("//n:eResponse.AgencyGroup/n:eResponse.02", Nemsis(doc));
         Assert.Equal("7701005", agencyId.GetAttribute("NV"));
@@ -167,6 +170,7 @@ public class ExportTests : IClassFixture<ExportFixture>
         Assert.Equal("1016003", Text(doc, "//n:dAgency/n:dAgency.12"));
         Assert.Equal("2023", Text(doc, "//n:dAgency.AgencyYearGroup/n:dAgency.15"));
         Assert.Equal("880", Text(doc, "//n:dAgency.AgencyYearGroup/n:dAgency.18"));
+        Assert.Equal("9923003", Text(doc, "//n:dCustomConfiguration.04"));
         Assert.Equal("dem/WY/3.3.4/334.xml", Scalar("select d.s3_storage_location from service_demog_files_v3 d join service_demog_files_v3_svc s on s.file_id = d.id where s.service_id = 334 order by d.id desc limit 1"));
         Assert.Contains("<dAgency.02>A334</dAgency.02>", new StreamReader(fixture.S3.Client.GetObject("nemsis334-exports", "dem/WY/3.3.4/334.xml").ResponseStream).ReadToEnd());
     }

@@ -4,6 +4,9 @@ delete from services where service_id in (334, 335);
 delete from services_export where service_id in (334, 335);
 delete from services_demog where service_id = 334;
 delete from services_demog_year_group where service_id = 334;
+delete from tb_nemsis3_custom_config_demog where id = 61;
+delete from pr_pt_activity where prid = 33401;
+delete from tb_pt_activity where id in (3341, 3342);
 delete from tb_datapoints where cmdfac_id = 3340;
 delete from pr_main where prid in (33401, 33402);
 delete from pt_main where ptid = 33401;
@@ -12,6 +15,7 @@ delete from pr_vitals where prid = 33401;
 delete from pr_crew where prid = 33401;
 delete from pr_procedures where prid = 33401;
 delete from v_pr_blob_export where prid = 33401;
+delete from pr_mvi_impact where prid = 33401;
 delete from units where id = 3342;
 delete from units_export where unit_id = 3342;
 delete from users where user_id = 3341;
@@ -38,6 +42,8 @@ delete from tb_nhtsa_orgstatus where id = 3341;
 delete from tb_nhtsa_orgtype where id = 3341;
 delete from tb_nemsis3_levelofservice where id = 3341;
 delete from tb_nemsis3_code_version where id = 3341;
+delete from tb_prmvi_impact where id = 3341;
+delete from tb_nemsis3_riskfact where nemsis3 = 2904001;
 
 -- The agency, its WY settings, one crew member and one unit.
 insert into services (service_id, service_name, cmdfac_id, state, mstz_id, truetimeoffset, ground)
@@ -91,6 +97,9 @@ insert into tb_util_age_type (id, nemsis3) select 'Y', 2516009 where not exists 
 insert into tb_nemsis3_licensure_master (licensure_level, nemsis_node_filter)
   select '9925007', 'dPersonnel.24' where not exists (select 1 from tb_nemsis3_licensure_master where licensure_level = '9925007');
 insert into tb_nemsis3_externaldocs (id, nemsis3) values (3341, 4509003);
+-- A vehicle impact whose code has no row in tb_nemsis3_riskfact.
+insert into pr_mvi_impact (prid, id) values (33401, 3341);
+insert into tb_prmvi_impact (id, nemsis3) values (3341, 2904001);
 
 -- The agency's demographics: general setup, one statistics year and the codes they map to.
 insert into services_demog (service_id, orgstatus, orgtype, taxstatus, v3_levelofservice) values (334, '3341', '3341', '1018005', '3341');
@@ -101,3 +110,9 @@ insert into tb_nhtsa_orgstatus (id, nemsis3) values (3341, 1016003);
 insert into tb_nhtsa_orgtype (id, nemsis3) values (3341, 9912003);
 insert into tb_nemsis3_levelofservice (id, nemsis_node_filter, nemsis3_code_version) values (3341, 'dAgency.11', 3341);
 insert into tb_nemsis3_code_version (id, version, code, nemsis_node_filter) values (3341, '3.3.4', '9917007', 'dAgency.11');
+-- A recurring custom element of the WY demographics.
+insert into tb_nemsis3_custom_config_demog (id, custom_element_id, dataset, version, title, definition, data_type, recurrence, usage)
+  values (61, 61, 'WY', '3.3.4', 'Station', 'The stations of the agency', '9902001', '1', '9903001');
+-- Two activities at the time of injury, each with its own code.
+insert into pr_pt_activity (prid, id) values (33401, 3341), (33401, 3342);
+insert into tb_pt_activity (id, icd10) values (3341, 'Y93.01'), (3342, 'Y93.11');

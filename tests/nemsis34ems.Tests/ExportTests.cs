@@ -89,6 +89,9 @@ public class ExportTests
         Assert.Equal("79321009", Element(doc, "eProcedures.03").Value);
         Assert.Equal("P-700", Element(doc, "eCrew.01").Value);
         Assert.Equal("Fell from ladder, right wrist pain.", Element(doc, "eNarrative.01").Value);
+        Assert.Equal(new[] { "Y93.01", "Y93.11" }, doc.Descendants(N + "eSituation.17").Select(e => e.Value));
+        // The impact code has no risk factor row, so it is sent as mapped.
+        Assert.Equal("2904001", Element(doc, "eInjury.04").Value);
 
         string saved = (string)ChartsDatabase.Scalar("select x.data::text from pr_ext_nemsis3_output o join pr_ext_nemsis3_output_xml x on x.id = o.id where o.prid = @prid and o.dataset = 'WY' and o.nemsis_version = '3.4.0'", 1001);
         Assert.Contains("<ePatient.02>Doe</ePatient.02>", saved);
@@ -133,6 +136,8 @@ public class ExportTests
         Assert.Equal("8801019", (string)heartRate.Attribute("PN"));
         Assert.Equal("true", (string)heartRate.Attribute(xsi + "nil"));
         Assert.Equal("", heartRate.Value);
+        // No patients at scene and cancelled on scene: the number of patients is not applicable.
+        Assert.Equal("7701001", (string)Element(Export(1003, out log), "eScene.06").Attribute("NV"));
     }
 
     [Fact]
@@ -146,6 +151,7 @@ public class ExportTests
         Assert.Equal("9920001", Element(doc, "dAgency.09").Value);
         Assert.Equal("1016003", Element(doc, "dAgency.12").Value);
         Assert.Equal("2023", Element(doc, "dAgency.15").Value);
+        Assert.Equal("9923003", Element(doc, "dCustomConfiguration.04").Value);
         // Saving replaces the agency's file that was not sent yet; sent files stay.
         Assert.Equal(1L, ChartsDatabase.Scalar("select count(*) from service_demog_files_v3_svc s join service_demog_files_v3 f on f.id = s.file_id where s.service_id = @prid and f.nemsis_version = '3.4.0' and nvl(f.exported, 0) <> 1", 1));
     }

@@ -4,7 +4,7 @@ delete from services where service_id in (1, 2);
 delete from services_export where service_id = 1;
 delete from tb_nemsis3_dataset_config where dataset in ('WY', 'CARES');
 delete from tb_nemsis3_state_elements where dataset = 'WY';
-delete from pr_main where prid in (1001, 1002);
+delete from pr_main where prid in (1001, 1002, 1003);
 delete from pt_main where ptid = 501;
 delete from tb_datapoints where cmdfac_id = 10;
 delete from units where id = 5;
@@ -17,6 +17,7 @@ delete from pr_crew where prid = 1001;
 delete from pr_ptmain where prid = 1001;
 delete from pr_vitals where prid = 1001;
 delete from pr_procedures where prid = 1001;
+delete from pr_mvi_impact where prid = 1001;
 delete from tb_meds where id = 31;
 delete from tb_dispcomp where id = 40;
 delete from tb_nemsis3_complaint where id = 12;
@@ -24,6 +25,9 @@ delete from tb_prcategory where id = 40;
 delete from tb_ground where id = 1;
 delete from tb_util_age_type where id = 'Y';
 delete from pr_negative where prid = 1001;
+delete from pr_pt_activity where prid = 1001;
+delete from tb_pt_activity where id in (1, 2);
+delete from tb_nemsis3_custom_config_demog where id = 60;
 delete from services_demog where service_id = 1;
 delete from services_demog_year_group where service_id = 1;
 delete from tb_nhtsa_orgstatus where id = 2;
@@ -32,8 +36,10 @@ delete from tb_nemsis3_levelofservice where id = 4;
 delete from tb_nemsis3_code_version where id = 900;
 delete from tb_state_export where code = 'WY';
 delete from tb_state where state = 'WY';
-delete from tb_proutcome where id = 1;
-delete from tb_nemsis3_dispo where nemsis3 = '4212033';
+delete from tb_proutcome where id in (1, 2);
+delete from tb_nemsis3_dispo where nemsis3 in ('4212033', '4212009');
+delete from tb_prmvi_impact where id = 1;
+delete from tb_nemsis3_riskfact where nemsis3 = 2904001;
 
 insert into services (service_id, service_name, cmdfac_id, state, ground) values (1, 'Test County EMS', 10, 'WY', '1');
 insert into services_export (service_id, state, agency_number, general_state_id, state_state_id, run_state_id, statefips, default_mcd, nemsis3_demog_export_config)
@@ -63,8 +69,8 @@ insert into tb_proutcome (id, nemsis3, nemsis3_payment_applicable) values (1, '4
 -- The outcome is looked up through the code table the field meta names for PR_MAIN.OUTCOME.
 do $$ declare ct varchar; begin
   for ct in select distinct lower(m.ct) from tb_charts_meta m where m.table_name = 'PR_MAIN' and m.column_name = 'OUTCOME' and m.ct <> 'TB_PROUTCOME' loop
-    execute format('delete from %I where id = 1', ct);
-    execute format('insert into %I (id, nemsis3) values (1, 4212033)', ct);
+    execute format('delete from %I where id in (1, 2)', ct);
+    execute format('insert into %I (id, nemsis3) values (1, 4212033), (2, 4212009)', ct);
   end loop; end $$;
 insert into tb_nemsis3_dispo (nemsis3, destination_applicable, transport_applicable, patient_applicable, treatment_applicable)
   values ('4212033', 1, 1, 1, 1);
@@ -77,6 +83,9 @@ insert into pr_vitals (prid, eventid, dt, vs_bps, vs_bpd, vs_hr, vs_resp, vs_sao
 insert into pr_procedures (prid, id, eventid, seq, dt, procedure, nemsis3) values (1001, 7, 2, 1, '2024-03-05 14:18:00', 'Splint', 79321009);
 insert into pr_procedures (prid, id, eventid, seq, dt, procedure, field1, field3) values (1001, 7, 3, 2, '2024-03-05 14:20:00', 'Medication', '50', 31);
 insert into tb_meds (id, nemsis3) values (31, 7052);
+-- A vehicle impact whose code has no row in tb_nemsis3_riskfact.
+insert into pr_mvi_impact (prid, id) values (1001, 1);
+insert into tb_prmvi_impact (id, nemsis3) values (1, 2904001);
 insert into tb_dispcomp (id, nemsis_complaint_id) values (40, '12');
 insert into tb_nemsis3_complaint (id, nemsis3) values (12, 2301027);
 insert into tb_prcategory (id, show_injdetails) values (40, '1');
@@ -95,3 +104,14 @@ insert into services (service_id, service_name, cmdfac_id, state) values (2, 'No
 insert into pr_main (prid, parent_prid, service_id, cmdfac_id) values (1002, 1002, 2, 10);
 -- A pertinent negative on the heart rate of vital event 1.
 insert into pr_negative (prid, eventid, element, code) values (1001, 1, 'eVitals.10', '8801019');
+-- Two activities at the time of injury, each with its own code.
+insert into pr_pt_activity (prid, id) values (1001, 1), (1001, 2);
+insert into tb_pt_activity (id, icd10) values (1, 'Y93.01'), (2, 'Y93.11');
+-- A recurring custom element of the WY demographics.
+insert into tb_nemsis3_custom_config_demog (id, custom_element_id, dataset, version, title, definition, data_type, recurrence, usage)
+  values (60, 60, 'WY', '3.4.0', 'Station', 'The stations of the agency', '9902001', '1', '9903001');
+-- Chart 1003: the unit arrived, found no patient (0 patients at scene) and was cancelled on scene.
+insert into tb_proutcome (id, nemsis3, nemsis3_payment_applicable) values (2, '4212009', 0);
+insert into tb_nemsis3_dispo (nemsis3, destination_applicable, transport_applicable, patient_applicable, treatment_applicable) values ('4212009', 0, 0, 0, 0);
+insert into pr_main (prid, parent_prid, ptid, service_id, cmdfac_id, created_by, unit_id, outcome, dispcomp, num_pts_scene, dt_disp, dt_arrive)
+  values (1003, 1003, 501, 1, 10, 7, 5, 2, 40, '0', '2024-03-06 09:00:00', '2024-03-06 09:10:00');

@@ -44,6 +44,7 @@ public class ExportTests : IClassFixture<ExportDb>
         // The discontinue reason charted has no NEMSIS code: not recorded.
         Assert.Equal("7701003", (string)xml.Descendants(N + "eArrest.16").Single().Attribute("NV"));
         Assert.Contains("county fair", Value(xml, "eNarrative.01"));
+        Assert.Equal(new[] { "Y93.01", "Y93.11" }, xml.Descendants(N + "eSituation.17").Select(e => e.Value));
 
         Assert.Equal(1m, ExportDb.Scalar("select count(*) from pr_ext_nemsis3_output where prid = 35001 and dataset = 'ND' and nemsis_version = '3.5.0'"));
         using (var stored = db.S3.Client.GetObject(System.Configuration.ConfigurationManager.AppSettings["S3DefaultBucket"], "ems/ND/3.5.0/3501/35001.xml"))

@@ -18,6 +18,8 @@ delete from tb_nemsis3_eresponse07_lookup where unit_type_id = 3506;
 delete from tb_ih where id = 3508;
 delete from users_export where user_id = 3570;
 delete from pr_crew where prid = 35001;
+delete from pr_pt_activity where prid = 35001;
+delete from tb_pt_activity where id in (3501, 3502);
 delete from tb_crew_role where id = 3571;
 delete from pr_cardiac_arrest where prid in (35001, 35003);
 delete from tb_nemsis3_arrest_who where id between 3521 and 3523;
@@ -68,3 +70,6 @@ insert into v_pr_nemsis_exam_dt (prid, seq, assess_dt) values (35001, 1, '2024-0
 insert into v_pr_nemsis_exam (prid, seq, nemsis3_element, nemsis3, nemsis3_specific, exam_value_id, location_id) values
   (35001, 1, '23', '3523007', '3522001', 3531, 3532),
   (35001, 1, '25', '3525029', null, 3533, 3534);
+-- Two activities at the time of injury, each with its own code.
+insert into pr_pt_activity (prid, id) values (35001, 3501), (35001, 3502);
+insert into tb_pt_activity (id, icd10) values (3501, 'Y93.01'), (3502, 'Y93.11');

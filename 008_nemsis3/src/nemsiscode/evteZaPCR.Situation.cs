@@ -569,7 +569,7 @@ using nemsisbase;
                 // each add keeps the entries separate.
                 foreach(string activityId in db.GetValues("PR_PT_ACTIVITY.ID"))
                 {
-                    e17.Value = db.StandardLookup("PR_PT_ACTIVITY.ID", "ICD10");
+                    e17.Value = db.StandardLookupByValue("TB_PT_ACTIVITY", activityId, "ICD10");
                     situation17List.Add(e17);
 
                     e17 = new eSituationESituation17();

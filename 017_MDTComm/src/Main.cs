@@ -802,11 +802,8 @@ namespace MDTComm
                                 int hLen = checked((int)(4 - messStore.Length));
                                 messStore.Write(e.Segment.Buffer, i, hLen);
                                 messLength = BitConverter.ToInt32(messStore.ToArray(), 0);
-                                if (messStore.Length > 0L)
-                                {
-                                    messStore.Close();
-                                    messStore = new MemoryStream();
-                                }
+                                messStore.Close();
+                                messStore = new MemoryStream();
                                 i = checked(i + hLen);
                             }
                         }

@@ -266,7 +266,6 @@ namespace nemsis3WS.Tests
             Assert.Equal(1m, LastLog("status_code", "service_id = 1"));
 
             // The server refuses the connection's credentials (status -1).
-            NewUnitID();
             ServiceSite.Execute("update tb_nemsis3_webservices set password = 'wrong' where id = 801");
             try
             {
